@@ -1,0 +1,13 @@
+using ZenveVik.Common.Models;
+using ZenveVik.Common.Services;
+
+namespace ZenveVik.Services
+{
+    class ExecutionContext : IExecutionContext
+    {
+        /// <summary>
+        /// This host always reports the Visual Studio 2022 platform.
+        /// </summary>
+        public ExecutionPlatform ExecutingPlatform => ExecutionPlatform.Vs2022;
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZenveVik.Common.Services;
+
+using System;
+using ZenveVik.Core.Repositories;
+
+/// <summary>
+/// Raises ServiceProviderInitialized once ServiceProvider has been set.
+/// </summary>
+public interface IProvidesServiceProvider
+{
+    event EventHandler<IOrganizationServiceProvider> ServiceProviderInitialized;
+    IOrganizationServiceProvider ServiceProvider { get; }
+}

@@ -1,0 +1,9 @@
+namespace PRINETOR.ZenveVik.Common.ApplicationObjects
+{
+	public class AssemblyFile : FileBase
+	{
+		public override void CopyTo(FileBase item)
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace PRINETOR.ZenveVik.Common.ApplicationObjects
+{
+	public abstract class ChartFileBase : FileBase
+	{
+	}
+}

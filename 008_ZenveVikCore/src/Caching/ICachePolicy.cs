@@ -1,0 +1,12 @@
+using System;
+
+namespace ZenveVik.Core.Caching
+{
+    /// <summary>
+    /// Adds the item type the policy applies to.
+    /// </summary>
+    public interface ICachePolicy : ICacheOptions
+    {
+        Type ItemType { get; }
+    }
+}

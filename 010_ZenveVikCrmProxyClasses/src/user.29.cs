@@ -1,0 +1,510 @@
+namespace ZenveVik.Crm.ProxyClasses
+{
+	#region Usings
+
+	using Microsoft.Xrm.Sdk.Client;
+	using Microsoft.Xrm.Sdk;
+	using Microsoft.Xrm.Sdk.Messages;
+	using Microsoft.Xrm.Sdk.Query;
+	using System.Collections.Generic;
+	#endregion
+
+	#region Entity
+
+	public partial class User : BaseProxyClass
+	{
+		/// <summary>
+		/// The numeric suffix picks the lookup on the related record that must equal this user's
+		/// Id. With no suffix it is createdby, 2 is createdonbehalfby, 3 is modifiedby, 4 is
+		/// modifiedonbehalfby and 5 is owninguser. This pattern holds for every group in this
+		/// class, so renaming a method changes which lookup a caller filters on, not just a label.
+		/// </summary>
+		public List<Entity> GetDataAnalyticsReports2(IOrganizationService service, ColumnSet columns)
+		{
+			// The filter always uses this.Id, so the user record must already carry its Id before
+			// any of these helpers are called. The entity and attribute names are logical names
+			// and must match the platform schema exactly, lower case included.
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// Each lookup has two overloads with the same name, one taking column names as params and
+		/// one taking a ColumnSet. Both pass the same entity and attribute, so a change to one must
+		/// be copied to its twin or the two would return different record sets.
+		/// </summary>
+		public List<Entity> GetDataAnalyticsReports3(IOrganizationService service, params string[] columns)
+		{
+			// The record set returned here is those the user last modified in person, not those
+			// modified on someone's behalf. Those come from the 4 overload.
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetDataAnalyticsReports3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		/// <summary>
+		/// Records touched through delegation are matched on modifiedonbehalfby. A record modified
+		/// directly by this user has a different lookup value and is not returned here.
+		/// </summary>
+		public List<Entity> GetDataAnalyticsReports4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetDataAnalyticsReports4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// Only the 5 overloads filter on owninguser. Records owned through a team are held in a
+		/// different lookup and are not matched by this filter.
+		/// </summary>
+		public List<Entity> GetDataAnalyticsReports5(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "owninguser", columns: columns);
+		}
+
+		public List<Entity> GetDataAnalyticsReports5(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "owninguser", columns: columns);
+		}
+
+		/// <summary>
+		/// This group reads msdyn_dataanalyticsreport_csrmanager, a separate entity from
+		/// msdyn_dataanalyticsreport. Its results never overlap with the DataAnalyticsReports
+		/// methods even for the same user and lookup.
+		/// </summary>
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview(IOrganizationService service, params string[] columns)
+		{
+			// The no-suffix member of this group filters on createdby. Its suffix numbering
+			// therefore lines up with every other group in this class, with no owninguser member.
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		/// <summary>
+		/// The numbered variant matches records created on this user's behalf by another user, as
+		/// opposed to the createdby lookup used by the unnumbered overload.
+		/// </summary>
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// The Field Service reports live in msdyn_dataanalyticsreport_fs. The group follows the
+		/// same suffix to lookup order, createdby through modifiedonbehalfby.
+		/// </summary>
+		public List<Entity> GetFieldServiceHistoricalAnalytics(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetFieldServiceHistoricalAnalytics(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetFieldServiceHistoricalAnalytics2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetFieldServiceHistoricalAnalytics2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetFieldServiceHistoricalAnalytics3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetFieldServiceHistoricalAnalytics3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetFieldServiceHistoricalAnalytics4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetFieldServiceHistoricalAnalytics4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// The entity name msdyn_dataanalyticsreport_fspredictrs is passed as written. The method
+		/// name does not restate it, so search by the string when tracing where this entity is
+		/// used.
+		/// </summary>
+		public List<Entity> GetResourceDuration_preview(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetResourceDuration_preview(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetResourceDuration_preview2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetResourceDuration_preview2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetResourceDuration_preview3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetResourceDuration_preview3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetResourceDuration_preview4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetResourceDuration_preview4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// This group reads msdyn_dataanalyticsreport_fspredictwhd, not the fspredictrs entity of
+		/// the ResourceDuration group, even though both names read alike.
+		/// </summary>
+		public List<Entity> GetPredictiveDuration_preview(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetPredictiveDuration_preview(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetPredictiveDuration_preview2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetPredictiveDuration_preview2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetPredictiveDuration_preview3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetPredictiveDuration_preview3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetPredictiveDuration_preview4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetPredictiveDuration_preview4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// Knowledge search insights use msdyn_dataanalyticsreport_ksinsights. The four suffix
+		/// variants cover the creator and modifier lookups only.
+		/// </summary>
+		public List<Entity> GetKnowledgeSearchAnalytics_preview(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetKnowledgeSearchAnalytics_preview(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetKnowledgeSearchAnalytics_preview2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetKnowledgeSearchAnalytics_preview2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetKnowledgeSearchAnalytics_preview3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetKnowledgeSearchAnalytics_preview3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetKnowledgeSearchAnalytics_preview4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetKnowledgeSearchAnalytics_preview4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// Database versions are matched on the audit lookups only. No owninguser overload appears
+		/// in this group.
+		/// </summary>
+		public List<Entity> GetDatabaseVersion(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetDatabaseVersion(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetDatabaseVersion2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetDatabaseVersion2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetDatabaseVersion3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetDatabaseVersion3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetDatabaseVersion4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetDatabaseVersion4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// The Deprecated part belongs to the method name only. The call still queries
+		/// msdyn_dataexport in full and adds no filter on state or status.
+		/// </summary>
+		public List<Entity> GetActualDataExports_Deprecated(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// The owninguser match for data exports mirrors GetDataAnalyticsReports5 and
+		/// GetDataflows5. Keep the attribute string identical across these if one is edited.
+		/// </summary>
+		public List<Entity> GetActualDataExports_Deprecated5(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "owninguser", columns: columns);
+		}
+
+		public List<Entity> GetActualDataExports_Deprecated5(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "owninguser", columns: columns);
+		}
+
+		/// <summary>
+		/// Dataflows carry all five variants, from createdby through owninguser. A user can show up
+		/// in several of them for the same dataflow, for example as creator, modifier and owner.
+		/// </summary>
+		public List<Entity> GetDataflows(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetDataflows(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetDataflows2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetDataflows2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetDataflows3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetDataflows3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetDataflows4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetDataflows4(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+
+		/// <summary>
+		/// Records the user owns are returned here even when another user created or last modified
+		/// them.
+		/// </summary>
+		public List<Entity> GetDataflows5(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "owninguser", columns: columns);
+		}
+
+		public List<Entity> GetDataflows5(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "owninguser", columns: columns);
+		}
+
+		/// <summary>
+		/// The feature records in msdyn_datainsightsandanalyticsfeature are matched on the creator
+		/// and modifier lookups. As elsewhere, the params and ColumnSet forms must name the same
+		/// entity and attribute.
+		/// </summary>
+		public List<Entity> GetAnalyticsAndInsights(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetAnalyticsAndInsights(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdby", columns: columns);
+		}
+
+		public List<Entity> GetAnalyticsAndInsights2(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetAnalyticsAndInsights2(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdonbehalfby", columns: columns);
+		}
+
+		public List<Entity> GetAnalyticsAndInsights3(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		public List<Entity> GetAnalyticsAndInsights3(IOrganizationService service, ColumnSet columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "modifiedby", columns: columns);
+		}
+
+		/// <summary>
+		/// This overload accepts column names as params, so a caller may pass none. The empty array
+		/// is handed through as is, and what it selects is decided inside
+		/// GetRelatedOneToManyEntities.
+		/// </summary>
+		public List<Entity> GetAnalyticsAndInsights4(IOrganizationService service, params string[] columns)
+		{
+			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+		}
+	}
+
+	#endregion
+}

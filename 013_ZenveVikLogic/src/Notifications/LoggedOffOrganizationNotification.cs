@@ -1,0 +1,7 @@
+using MediatR;
+
+namespace ZenveVik.Logic.Notifications {
+	public class LoggedOffOrganizationNotification : INotification {
+
+	}
+}

@@ -1,0 +1,11 @@
+using MediatR;
+
+namespace ZenveVik.Logic.Notifications {
+	public class ZenveVikFileLoadedNotification : INotification {
+		#region Public Constructors
+
+		public ZenveVikFileLoadedNotification() { }
+
+		#endregion Public Constructors
+	}
+}

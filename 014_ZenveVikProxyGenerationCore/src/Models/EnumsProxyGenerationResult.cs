@@ -1,0 +1,9 @@
+namespace ZenveVik.ProxyGeneration.Core.Models
+{
+    /// <summary>
+    /// Adds no members; marks output that holds several enums together.
+    /// </summary>
+    public class EnumsProxyGenerationResult : ProxyGenerationResult
+    {
+    }
+}

@@ -1,0 +1,82 @@
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.LayoutControl;
+using MediatR;
+using Microsoft.CodeAnalysis;
+using Microsoft.Crm.Sdk.Messages;
+using Microsoft.Win32;
+using Microsoft.Xrm.Tooling.Connector;
+using SMD = System.Windows;
+using System;
+using System.ComponentModel.Design;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+using ZenveVik.Common;
+using ZenveVik.Common.Attributes;
+using ZenveVik.Common.Contracts;
+using ZenveVik.Common.Extensions;
+using ZenveVik.Common.Helpers;
+using ZenveVik.Common.Models.DTE;
+using ZenveVik.Common.Models.Persistent;
+using ZenveVik.Core;
+using ZenveVik.Crm.ProxyClasses;
+using ZenveVik.Crm.ProxyClasses.Enums;
+using ZenveVik.Crm.Serialization;
+using ZenveVik.Crm.Serialization.Extensions;
+using ZenveVik.Core.Progress;
+using ZenveVik.Logic;
+using ZenveVik.Logic.Features.Entity.Requests;
+using ZenveVik.Logic.Features.PluginAssembly.Requests;
+using ZenveVik.Logic.Features.PluginType.Requests;
+using ZenveVik.Logic.Features.SdkMessageProcessingStep.Requests;
+using ZenveVik.Logic.Features.SdkMessageProcessingStepSecureConfiguration.Requests;
+using ZenveVik.Logic.Features.ServiceEndpoint.Requests;
+using ZenveVik.Logic.Helpers;
+using ZenveVik.ProxyGeneration.Core.ValueTypes;
+using ZenveVik.UI.Wpf.Controls.Overlays.Data;
+using ZenveVik.UI.Wpf.Helper;
+using ZenveVik.UI.Wpf.Models;
+using ZenveVik.UI.Wpf.Models.Configs;
+using ZenveVik.UI.Wpf.ViewModels;
+using ZenveVik.UI.Wpf.Windows;
+using DevExpress.Xpf.Grid.Hierarchy;
+using DevExpress.Xpf.Ribbon.Customization;
+using DXC = DevExpress.Xpf.Core;
+using ZenveVik.Crm;
+using ZenveVik.Common.Models;
+
+namespace ZenveVik.UI.Wpf.Controls
+{
+    /// <summary>
+    /// Interaction logic for PluginRegistrationControl.xaml
+    /// </summary>
+    public partial class PluginRegistrationControl : ControlWithOverlay
+    {
+        /// <summary>
+        /// Builds and publishes each selected assembly item whose source type is Database and which
+        /// already has a platform entity; other selected rows are skipped without notice.
+        /// </summary>
+        private async Task TryRegisterPluginAsync()
+        {
+            using ProgressOperation? operation = await Overlay.BeginReportProgressAsync();
+            // OfType drops selected rows of other item types, so a selection with no assembly
+            // items does nothing.
+            foreach (PluginAssemblyTreeListItem pluginAssemblyTreeListItem in TreeListPluginItems.SelectedItems.OfType<PluginAssemblyTreeListItem>())
+            {
+                if (pluginAssemblyTreeListItem is null)
+                    continue;
+
+                // A missing project, property group or config makes the comparison false, so such
+                // items are skipped.
+                bool isNuGet = (pluginAssemblyTreeListItem.Project?.Properties
+                    .FindPropertyGroup<PluginAssemblyProjectProperties>()?.Config.SourceType == PlugInAssembly_SourceType.Database);
+
+                // Publishing runs one item at a time; each is awaited before the next starts.
+                if (isNuGet && pluginAssemblyTreeListItem.Entity != null)
+                   await _pluginRegistrationTreelistItemHelper.BuildAndPublishPluginAssemblyTreelistItem(operation, pluginAssemblyTreeListItem);
+            }
+        }
+    }
+}

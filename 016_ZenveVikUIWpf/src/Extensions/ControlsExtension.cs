@@ -1,0 +1,171 @@
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ZenveVik.UI.Wpf.Extensions;
+
+/// <summary>
+/// Extension class for controls used in an appliation.
+/// </summary>
+public static class ControlsExtension
+{
+    /// <summary>
+    /// Two-way by default so a binding can reflect the flag; changing it pushes read-only state
+    /// down the logical tree.
+    /// </summary>
+    public static readonly DependencyProperty IsContainerReadOnlyProperty =
+        DependencyProperty.RegisterAttached("IsContainerReadOnly",
+            typeof(bool), typeof(ControlsExtension),
+            new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, IsContainerReadOnlyPropertyChanged));
+
+    /// <summary>
+    /// Gets indication whether container item is read-only container
+    /// </summary>
+    /// <param name="element"></param>
+    /// <returns></returns>
+    public static bool GetIsContainerReadOnly(DependencyObject element)
+    {
+        return (bool)element.GetValue(IsContainerReadOnlyProperty);
+    }
+    /// <summary>
+    /// Sets indication whether container item is read-only container
+    /// </summary>
+    /// <param name="element"></param>
+    /// <param name="value"></param>
+    public static void SetIsContainerReadOnly(DependencyObject element, bool value)
+    {
+        element.SetValue(IsContainerReadOnlyProperty, value);
+    }
+
+    private static void IsContainerReadOnlyPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args)
+    {
+        FrameworkElement control = sender as FrameworkElement;
+        // Controls that are not loaded yet get the state applied again on Loaded, when templates
+        // and children exist. The lambda subscribes on every change and never unsubscribes.
+        if (control is not null && !control.IsLoaded)
+        {
+            control.Loaded += (obj, e) => SetControlToReadonly((FrameworkElement)obj, GetIsContainerReadOnly((FrameworkElement)obj), true);
+        }
+        UpdateChildControlsToReadonly(control, GetIsContainerReadOnly(control), true);
+    }
+
+    private static void UpdateChildControlsToReadonly(FrameworkElement control, bool isReadOnly, bool updateChildren)
+    {
+        if (!updateChildren)
+            return;
+
+        // Walks the logical tree, so template parts and items generated from data are not visited.
+        var children = LogicalTreeHelper.GetChildren(control);
+
+        foreach (var c in children)
+        {
+            if (c is FrameworkElement fe)
+            {
+                SetControlToReadonly(fe, isReadOnly, updateChildren);
+            }
+        }
+    }
+
+    public static void SetControlToReadonly(FrameworkElement control, bool isReadOnly, bool updateChildren)
+    {
+        if (control is null)
+            return;
+
+        // Read-only state is applied by reflection to any control with a public IsReadOnly
+        // property, including ones unknown to this class.
+        var isReadOnlyProperty = control.GetType().GetProperty("IsReadOnly");
+
+        if (isReadOnlyProperty != null)
+            isReadOnlyProperty.SetValue(control, isReadOnly, null);
+
+        // When a known control type is handled, its children are not visited.
+        if (UpdateSpecificControl(control, isReadOnly))
+        {
+            return;
+        }
+
+        if (updateChildren)
+        {
+            UpdateChildControlsToReadonly(control, isReadOnly, updateChildren);
+        }
+    }
+
+    private static bool UpdateSpecificControl(FrameworkElement control, bool isReadOnly)
+    {
+        if (control is ComboBox cb)
+        {
+            cb.IsEditable = !isReadOnly;
+            cb.IsReadOnly = isReadOnly;
+        }
+        else if (control is LookUpEditBase leb)
+        {
+            // Clearing Buttons removes all custom editor buttons and does not restore them when
+            // isReadOnly is false.
+            leb.Buttons.Clear();
+            leb.AllowDefaultButton = !isReadOnly;
+            leb.ShowPopupIfReadOnly = !isReadOnly;
+        }
+        else if (control is ComboBoxEdit cbe)
+        {
+            cbe.Buttons.Clear();
+            cbe.AllowDefaultButton = !isReadOnly;
+            cbe.ShowPopupIfReadOnly = !isReadOnly;
+        }
+        else if (control is ButtonEdit be)
+        {
+            be.Buttons.Clear();
+            be.AllowDefaultButton = !isReadOnly;
+        }
+        else if (control is GridControl gc)
+        {
+            // Editing is turned off whatever isReadOnly is; selection is blocked with the checkbox
+            // column still shown.
+            gc.View.AllowEditing = false;
+
+            if (gc.View is TableView tableView)
+            {
+                tableView.ShowCheckBoxSelectorColumn = true;
+
+                tableView.CanSelectRow += TableView_CanSelectRow;
+                tableView.CanUnselectRow += TableView_CanUnselectRow;
+
+                var window = Window.GetWindow(gc);
+                if (window is not null)
+                {
+                    CancelEventHandler windowClosingEventHandler = null;
+
+                    // Handlers are static and attached on each call, so they are removed when the
+                    // window closes to avoid keeping the view alive through static events.
+                    windowClosingEventHandler = (s, e) =>
+                    {
+                        window.Closing -= windowClosingEventHandler;
+
+                        tableView.CanSelectRow -= TableView_CanSelectRow;
+                        tableView.CanUnselectRow -= TableView_CanUnselectRow;
+                    };
+
+                    window.Closing += windowClosingEventHandler;
+                }
+            }
+        }
+        else
+        {
+            return false;
+        }
+
+        return true;
+    }
+
+    private static void TableView_CanUnselectRow(object sender, CanUnselectRowEventArgs e)
+    {
+        e.CanUnselectRow = false;
+    }
+
+    private static void TableView_CanSelectRow(object sender, CanSelectRowEventArgs e)
+    {
+        e.CanSelectRow = false;
+    }
+}

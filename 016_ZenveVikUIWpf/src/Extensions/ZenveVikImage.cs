@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Markup;
+
+namespace ZenveVik.UI.Wpf.Extensions;
+
+public class ZenveVikImage : MarkupExtension
+{
+    public string ResourceName { get; set; }
+
+    /// <summary>
+    /// Same value as FileImageSourceHelper.DefaultTargetWidth; both need to change together.
+    /// </summary>
+    public int TargetWidth { get; set; } = 2000;
+
+    /// <summary>
+    /// Runs while the XAML loads, so a missing file surfaces as a XAML load error.
+    /// </summary>
+    public override object ProvideValue(IServiceProvider serviceProvider)
+    {
+        return FileImageSourceHelper.GetBitmapFromSourceString(ResourceName, TargetWidth);
+    }
+}

@@ -1,0 +1,16 @@
+namespace ZenveVik.UI.Wpf.Forms
+{
+    /// <summary>
+    /// Interaction logic for DuplicateType.xaml
+    /// </summary>
+    public partial class DuplicateType : WindowWithOverlay
+    {
+        /// <summary>
+        /// Only loads the XAML, which holds the DuplicateTypeName box.
+        /// </summary>
+        public DuplicateType()
+        {
+            InitializeComponent();
+        }
+    }
+}
