@@ -15,7 +15,7 @@ public static class ZenveVikCommon
     public static IServiceCollection AddCommonServices(this IServiceCollection services)
     {
         services.AddSingleton<ISourceControlService, DefaultSourceControlService>();
-        services.AddSingleton(Serialization.FileJsonSerializerSettingsFactory.CreateSettings());
+        services.AddSingleton<Newtonsoft.Json.JsonSerializerSettings>(Serialization.FileJsonSerializerSettingsFactory.CreateSettings());
         services.AddSingleton<ICliExecutor, Cli.CliExecutor>();
         services.AddSingleton<GulpService>();
         services.AddSingleton<ICodeElementNamingService, CodeElementNamingService>();

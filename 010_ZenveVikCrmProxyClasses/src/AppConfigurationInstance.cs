@@ -134,7 +134,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			if(_errorStrings.ContainsKey(attributeName))
 				return _errorStrings[attributeName];
 
-			return defaultErrorType == eErrorType.String ? TextError : NumberError;
+			return defaultErrorType == eErrorType.Text ? TextError : NumberError;
 		}
 
 		/// <summary>

@@ -594,7 +594,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			if (_errorStrings.ContainsKey(attributeName))
 				return _errorStrings[attributeName];
 
-			return (defaultErrorType == eErrorType.NumberValidation ? NumberError : TextError);
+			return (defaultErrorType == eErrorType.Number ? NumberError : TextError);
 		}
 		
 		public static string TextError

@@ -210,7 +210,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             switch (defaultErrorType)
             {
-                case eErrorType.None:
+                case eErrorType.Text:
                     return TextError;
                 default:
                     return NumberError;

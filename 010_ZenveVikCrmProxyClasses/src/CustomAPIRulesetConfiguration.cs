@@ -246,7 +246,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// State of the component.
 		/// </summary>
 		[AttributeLogicalName("componentstate")]
-		public Proxies.Enums.ComponentState? ComponentState
+		public Enums.ComponentState? ComponentState
 		{
 			get
 			{
@@ -254,7 +254,7 @@ namespace ZenveVik.Crm.ProxyClasses
 				// and an integer with no matching enum member still casts through unchanged.
 				if(ComponentState_OptionSetValue != null)
 				{
-					return (Proxies.Enums.ComponentState?)ComponentState_OptionSetValue.Value;
+					return (Enums.ComponentState?)ComponentState_OptionSetValue.Value;
 				}
 				return null;
 			}
@@ -775,7 +775,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// Information about the state of the custom API Ruleset Configuration and whether it is available for use.
 		/// </summary>
 		[AttributeLogicalName("statecode")]
-		public Proxies.Enums.CustomAPIRulesetConfiguration_Status? Status
+		public Enums.CustomAPIRulesetConfiguration_Status? Status
 		{
 			get
 			{
@@ -783,7 +783,7 @@ namespace ZenveVik.Crm.ProxyClasses
 				{
 					// The cast keeps any integer the server returns, even one with no member in
 					// CustomAPIRulesetConfiguration_Status.
-					return (Proxies.Enums.CustomAPIRulesetConfiguration_Status?)Status_OptionSetValue.Value;
+					return (Enums.CustomAPIRulesetConfiguration_Status?)Status_OptionSetValue.Value;
 				}
 				return null;
 			}
@@ -839,13 +839,13 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// Reason for the status of the custom API Ruleset Configuration.
 		/// </summary>
 		[AttributeLogicalName("statuscode")]
-		public Proxies.Enums.CustomAPIRulesetConfiguration_StatusReason? StatusReason
+		public Enums.CustomAPIRulesetConfiguration_StatusReason? StatusReason
 		{
 			get
 			{
 				if(StatusReason_OptionSetValue != null)
 				{
-					return (Proxies.Enums.CustomAPIRulesetConfiguration_StatusReason?)StatusReason_OptionSetValue.Value;
+					return (Enums.CustomAPIRulesetConfiguration_StatusReason?)StatusReason_OptionSetValue.Value;
 				}
 				return null;
 			}

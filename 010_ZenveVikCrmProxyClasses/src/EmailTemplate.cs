@@ -1645,14 +1645,14 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		/// <summary>
 		/// A custom message for the attribute is returned regardless of error type. Without one,
-		/// TextError is used only for eErrorType.TextError, and every other type falls through to
+		/// TextError is used only for eErrorType.Text, and every other type falls through to
 		/// NumberError.
 		/// </summary>
 		protected override string GetErrorString(string attributeName, eErrorType defaultErrorType)
 		{
 			if (_errorStrings.ContainsKey(attributeName))
 				return _errorStrings[attributeName];
-			else if ( defaultErrorType == eErrorType.TextError )
+			else if ( defaultErrorType == eErrorType.Text )
 				return TextError;
 			else
 				return NumberError;

@@ -100,7 +100,7 @@ namespace ZenveVik.Crm.ProxyClasses
             if (_errorStrings.ContainsKey(attributeName))
                 return _errorStrings[attributeName];
 
-            return defaultErrorType == eErrorType.NumberError
+            return defaultErrorType == eErrorType.Number
                 ? NumberError
                 : TextError;
         }

@@ -177,7 +177,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue("content", value, maxLength: 1073741823, fieldName: "Content");
+                base.SetPropertyValue("content", value, maxLength: 1073741823, propertyName: "Content");
             }
         }
 
@@ -317,7 +317,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue("encodedcontents", value, maxLength: 1073741823, fieldName: "EncodedContents");
+                base.SetPropertyValue("encodedcontents", value, maxLength: 1073741823, propertyName: "EncodedContents");
             }
         }
 
@@ -361,7 +361,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue("importsequencenumber", value, minValue: -2147483648, maxValue: 2147483647, fieldName: "ImportSequenceNumber");
+                base.SetPropertyValue("importsequencenumber", value, minValue: -2147483648, maxValue: 2147483647, propertyName: "ImportSequenceNumber");
             }
         }
 
@@ -504,7 +504,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue(Properties.Name, value, maxLength: 100, fieldName: "Name");
+                base.SetPropertyValue(Properties.Name, value, maxLength: 100, propertyName: "Name");
             }
         }
 
@@ -754,7 +754,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue("timezoneruleversionnumber", value, minValue: -1, maxValue: 2147483647, fieldName: "TimeZoneRuleVersionNumber");
+                base.SetPropertyValue("timezoneruleversionnumber", value, minValue: -1, maxValue: 2147483647, propertyName: "TimeZoneRuleVersionNumber");
             }
         }
 
@@ -771,7 +771,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue("uniquename", value, maxLength: 128, fieldName: "UniqueName");
+                base.SetPropertyValue("uniquename", value, maxLength: 128, propertyName: "UniqueName");
             }
         }
 
@@ -788,7 +788,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue("utcconversiontimezonecode", value, minValue: -1, maxValue: 2147483647, fieldName: "UTCConversionTimeZoneCode");
+                base.SetPropertyValue("utcconversiontimezonecode", value, minValue: -1, maxValue: 2147483647, propertyName: "UTCConversionTimeZoneCode");
             }
         }
 
@@ -805,7 +805,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             set
             {
-                base.SetPropertyValue("version", value, maxLength: 100, fieldName: "Version");
+                base.SetPropertyValue("version", value, maxLength: 100, propertyName: "Version");
             }
         }
 

@@ -128,7 +128,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			{
 				return _errorStrings[attributeName];
 			}
-			if ((defaultErrorType == BaseProxyClass.eErrorType.NumberError))
+			if ((defaultErrorType == BaseProxyClass.eErrorType.Number))
 			{
 				return NumberError;
 			}

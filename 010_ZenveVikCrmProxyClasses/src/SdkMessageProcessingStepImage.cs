@@ -148,7 +148,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		{
 			if (_errorStrings.ContainsKey(attributeName))
 				return _errorStrings[attributeName];
-			else if (defaultErrorType == BaseProxyClass.eErrorType.NumberBounds)
+			else if (defaultErrorType == BaseProxyClass.eErrorType.Number)
 			{
 				return NumberError;
 			}

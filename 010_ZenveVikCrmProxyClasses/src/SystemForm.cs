@@ -148,7 +148,7 @@ namespace ZenveVik.Crm.ProxyClasses
             }
             else
             {
-                return defaultErrorType == eErrorType.Numeric ? NumberError : TextError;
+                return defaultErrorType == eErrorType.Number ? NumberError : TextError;
             }
 
         }

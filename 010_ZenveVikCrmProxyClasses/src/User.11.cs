@@ -3,9 +3,7 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.Collections.Generic;
-using ZenveVik.Crm.Enums;
-using ZenveVik.Crm.Extensions;
-using ZenveVik.Crm.FlagsEnums;
+using ZenveVik.Crm.ProxyClasses.Enums;
 
 namespace ZenveVik.Crm.ProxyClasses
 {

@@ -4,9 +4,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// 'SystemUser'.<br />
 	/// Individual user of the Microsoft CRM system and the owner of objects in the Microsoft CRM database.
 	/// </summary>
-	[System.Runtime.Serialization.DataContractAttribute(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts")]
-	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
 	public partial class User : ZenveVik.Crm.ProxyClasses.BaseProxyClass
 	{
 		/// <summary>

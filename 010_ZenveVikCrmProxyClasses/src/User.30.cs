@@ -10,7 +10,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// 'SystemUser'.<br />
 	/// User with access to the Microsoft CRM system and who owns objects in the Microsoft CRM database.
 	/// </summary>
-	[System.Runtime.Serialization.DataContractAttribute(Name="Entity", Namespace="http://schemas.microsoft.com/xrm/2011/Contracts"), System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0"), EntityLogicalNameAttribute("systemuser")]
 	public partial class User : BaseProxyClass
 	{
 		

@@ -17,9 +17,6 @@ namespace ZenveVik.Crm.ProxyClasses
     /// 'SystemUser'.<br />
     /// Represents a user in Microsoft Dynamics 365.
     /// </summary>
-    [System.Runtime.Serialization.DataContractAttribute(Name="Entity", Namespace="http://schemas.microsoft.com/xrm/2011/Contracts")]
-    [Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik","7.0.0.0")]
 	public partial class User : BaseProxyClass
 	{
 		public List<Entity> GetExpenses6(IOrganizationService service, params string[] columns)

@@ -5,9 +5,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	#region User
 	#region GetRelatedEntities
 
-	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
-	[System.Runtime.Serialization.DataContractAttribute(Name="Entity", Namespace="http://schemas.microsoft.com/xrm/2011/Contracts")]
 	public partial class User : BaseProxyClass
 	{
     public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetGeofences4(Microsoft.Xrm.Sdk.IOrganizationService service, Microsoft.Xrm.Sdk.Query.ColumnSet columns) {

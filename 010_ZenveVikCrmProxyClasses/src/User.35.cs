@@ -11,9 +11,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// 'SystemUser'.<br />
 	/// A person in an organization.
 	/// </summary>
-	[System.Runtime.Serialization.DataContractAttribute(Name="Entity", Namespace="http://schemas.microsoft.com/xrm/2011/Contracts")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
-	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
 	public partial class User : BaseProxyClass
 	{
 		public System.Collections.Generic.List<Entity> GetInspectionAttachments(Microsoft.Xrm.Sdk.IOrganizationService service, params string[] columns)

@@ -21,7 +21,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			// When no column names are given, params passes an empty array, not null. What that
 			// empty array selects is decided by the shared base helper, so this method adds no
 			// rule of its own.
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventoryjournal", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventoryjournal", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		/// <summary>
 		/// This overload differs from the one above only in taking a prebuilt ColumnSet instead of
@@ -30,7 +30,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInventoryJournals4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventoryjournal", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventoryjournal", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		/// <summary>
 		/// Suffix 5 filters on owninguser, so only records owned directly by this user match.
@@ -38,7 +38,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInventoryJournals5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventoryjournal", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventoryjournal", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// When a ColumnSet is passed, it goes to the shared helper exactly as given, without any
@@ -47,7 +47,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInventoryJournals5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventoryjournal", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventoryjournal", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// For each record type these methods come in pairs, one taking column names and one taking
@@ -56,11 +56,11 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInventoryTransfers(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetInventoryTransfers(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "createdby", columns: columns);
 		}
 		/// <summary>
 		/// The on-behalf-of lookups match records where this user was named as the delegating user,
@@ -69,11 +69,11 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInventoryTransfers2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInventoryTransfers2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		/// <summary>
 		/// The modifiedby lookup matches only the last user who modified the record. Someone who
@@ -81,19 +81,19 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInventoryTransfers3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInventoryTransfers3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInventoryTransfers4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInventoryTransfers4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		/// <summary>
 		/// Each method returns the list produced by the shared helper for one lookup only. A user
@@ -102,11 +102,11 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInventoryTransfers5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		public List<Entity> GetInventoryTransfers5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_inventorytransfer", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_inventorytransfer", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// Invoice frequencies stop at suffix 4. No owninguser lookup is queried for this record
@@ -114,19 +114,19 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInvoiceFrequencies(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencies(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencies2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencies2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		/// <summary>
 		/// Modified-by and created-by are separate queries. If callers want every record the user
@@ -134,19 +134,19 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInvoiceFrequencies3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencies3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencies4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencies4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequency", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequency", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		/// <summary>
 		/// Invoice frequency details also stop at suffix 4, with no owninguser variant. They follow
@@ -154,35 +154,35 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInvoiceFrequencyDetails(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencyDetails(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencyDetails2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencyDetails2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencyDetails3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencyDetails3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencyDetails4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceFrequencyDetails4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicefrequencydetail", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicefrequencydetail", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		/// <summary>
 		/// The method name says line details, but the queried record type is
@@ -191,43 +191,43 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetInvoiceLineDetails(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		public List<Entity> GetInvoiceLineDetails5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_invoicelinetransaction", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_invoicelinetransaction", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// Each call uses this.Id as the value the lookup must equal. The user record therefore
@@ -236,43 +236,43 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetIoTAlerts(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		public List<Entity> GetIoTAlerts5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotalert", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotalert", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// The relation name passed in is the logical name of the child record type, and the lookup
@@ -281,43 +281,43 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetIoTDevices(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDevices5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		public List<Entity> GetIoTDevices5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevice", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevice", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// Categories expose all five suffixes. That lets callers filter by creator, delegated
@@ -325,43 +325,43 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetIoTDeviceCategories(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCategories5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecategory", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecategory", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// Device commands follow the same five-way split as devices and alerts. Keep the suffix
@@ -370,43 +370,43 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetIoTDeviceCommands(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommands5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommand", lookupFieldName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommand", ownerIdAttribute: "owninguser", columns: columns);
 		}
 		/// <summary>
 		/// Command definitions are shown only with the plain, 2 and 3 suffixes. Those filter on
@@ -414,27 +414,27 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetIoTDeviceCommandDefinitions(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommanddefinition", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommanddefinition", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommandDefinitions(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommanddefinition", lookupFieldName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommanddefinition", ownerIdAttribute: "createdby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommandDefinitions2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommanddefinition", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommanddefinition", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommandDefinitions2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommanddefinition", lookupFieldName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommanddefinition", ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommandDefinitions3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommanddefinition", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommanddefinition", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 		public List<Entity> GetIoTDeviceCommandDefinitions3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationName: "msdyn_iotdevicecommanddefinition", lookupFieldName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id, relationshipSchemaName: "msdyn_iotdevicecommanddefinition", ownerIdAttribute: "modifiedby", columns: columns);
 		}
 	}
 }

@@ -5,9 +5,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// <summary>
 	/// System user.
 	/// </summary>
-	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
-	[System.Runtime.Serialization.DataContractAttribute(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
 	public partial class User : BaseProxyClass
 	{		
 public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetProcessNotes2(Microsoft.Xrm.Sdk.IOrganizationService service, Microsoft.Xrm.Sdk.Query.ColumnSet columns) {

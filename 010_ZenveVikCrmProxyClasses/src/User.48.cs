@@ -11,9 +11,6 @@ namespace ZenveVik.Crm.ProxyClasses
 
 #pragma warning disable 1591
 
-	[System.Runtime.Serialization.DataContractAttribute(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
-	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
 	public partial class User : BaseProxyClass	
 	{
 		public List<Microsoft.Xrm.Sdk.Entity> GetQuoteBookingServiceTasks2(IOrganizationService service, ColumnSet columns) {

@@ -5,9 +5,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// <summary>
 	/// Person with access to the Microsoft CRM system and who owns objects in the Microsoft CRM database.
 	/// </summary>
-	[System.Runtime.Serialization.DataContractAttribute(Name="Entity", Namespace="http://schemas.microsoft.com/xrm/2011/Contracts")]
-	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
 	public partial class User : ZenveVik.Crm.ProxyClasses.BaseProxyClass {
 		
 		#region Retrieve 1:N related entities (One to Many)

@@ -9,9 +9,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// 'systemuser'.<br />
 	/// User with access to the Microsoft CRM system and who owns objects in the Microsoft CRM database.
 	/// </summary>
-	[System.Runtime.Serialization.DataContractAttribute(Name="Entity", Namespace="http://schemas.microsoft.com/xrm/2011/Contracts")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
-	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
 	public partial class User : BaseProxyClass
 	{
 

@@ -4,7 +4,6 @@ namespace ZenveVik.Crm.ProxyClasses
 
 	#region User
 
-	[System.Runtime.Serialization.DataContractAttribute(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts"), System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0"), Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
 	public partial class User : ZenveVik.Crm.ProxyClasses.BaseProxyClass
 	{
 		#region Relationships

@@ -5,7 +5,7 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
-using ZenveVik.Crm.OptionsSets;
+using ZenveVik.Crm.ProxyClasses.Enums;
 
 namespace ZenveVik.Crm.ProxyClasses
 {

@@ -10,9 +10,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// <summary>
 	/// User
 	/// </summary>
-	[GeneratedCode("ZenveVik","7.0.0.0")]
-	[DataContract(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts")]
-	[EntityLogicalName("systemuser")]
 	public partial class User : BaseProxyClass
 	{
 		public List<Entity> GetCategories3(IOrganizationService service, params string[] columns)

@@ -28,8 +28,8 @@ namespace ZenveVik.Crm.ProxyClasses
 		{
 			BaseProxyClass.RegisterProxyType(typeof(WebFile), WebFile.LogicalName);
 
-			BaseProxyClass.TextError = "The value for attribute '{0}' cannot be longer than {3} characters. The length of the value is {2} characters.";
-			BaseProxyClass.NumberError = "The value for attribute '{0}' must be between {2} and {3}. The value is {1}";
+			TextError = "The value for attribute '{0}' cannot be longer than {3} characters. The length of the value is {2} characters.";
+			NumberError = "The value for attribute '{0}' must be between {2} and {3}. The value is {1}";
 		}
 
 		public WebFile() : 
@@ -100,7 +100,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		{
 			if (_errorStrings.ContainsKey(attributeName))
 				return _errorStrings[attributeName];
-			if (defaultErrorType == BaseProxyClass.eErrorType.EntityPropertyNumberException)
+			if (defaultErrorType == BaseProxyClass.eErrorType.Number)
 				return NumberError;
 			return TextError;
 		}

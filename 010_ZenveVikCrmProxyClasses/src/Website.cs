@@ -158,7 +158,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			}
 			else
 			{
-				return defaultErrorType == eErrorType.String ? TextError : NumberError;
+				return defaultErrorType == eErrorType.Text ? TextError : NumberError;
 			}
 		}
 

@@ -6,9 +6,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	/// 'SystemUser'.<br />
 	/// Information about the user.
 	/// </summary>
-	[global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("systemuser")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
-	[global::System.Runtime.Serialization.DataContractAttribute(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts")]
 	public partial class User : BaseProxyClass
 	{
 		

@@ -24,7 +24,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			// The filter always uses this.Id, so the user record must already carry its Id before
 			// any of these helpers are called. The entity and attribute names are logical names
 			// and must match the platform schema exactly, lower case included.
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -36,12 +36,12 @@ namespace ZenveVik.Crm.ProxyClasses
 		{
 			// The record set returned here is those the user last modified in person, not those
 			// modified on someone's behalf. Those come from the 4 overload.
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetDataAnalyticsReports3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		/// <summary>
@@ -50,12 +50,12 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetDataAnalyticsReports4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetDataAnalyticsReports4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -64,12 +64,12 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetDataAnalyticsReports5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport",ownerIdAttribute: "owninguser", columns: columns);
 		}
 
 		public List<Entity> GetDataAnalyticsReports5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport",relatedAttributeName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport",ownerIdAttribute: "owninguser", columns: columns);
 		}
 
 		/// <summary>
@@ -81,12 +81,12 @@ namespace ZenveVik.Crm.ProxyClasses
 		{
 			// The no-suffix member of this group filters on createdby. Its suffix numbering
 			// therefore lines up with every other group in this class, with no owninguser member.
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		/// <summary>
@@ -95,32 +95,32 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetCustomerServiceHistoricalAnalytics_preview4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_csrmanager",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_csrmanager",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -129,42 +129,42 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetFieldServiceHistoricalAnalytics(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetFieldServiceHistoricalAnalytics(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetFieldServiceHistoricalAnalytics2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetFieldServiceHistoricalAnalytics2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetFieldServiceHistoricalAnalytics3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetFieldServiceHistoricalAnalytics3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetFieldServiceHistoricalAnalytics4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetFieldServiceHistoricalAnalytics4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fs",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -174,42 +174,42 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetResourceDuration_preview(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetResourceDuration_preview(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetResourceDuration_preview2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetResourceDuration_preview2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetResourceDuration_preview3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetResourceDuration_preview3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetResourceDuration_preview4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetResourceDuration_preview4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictrs",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictrs",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -218,42 +218,42 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetPredictiveDuration_preview(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetPredictiveDuration_preview(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetPredictiveDuration_preview2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetPredictiveDuration_preview2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetPredictiveDuration_preview3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetPredictiveDuration_preview3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetPredictiveDuration_preview4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetPredictiveDuration_preview4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_fspredictwhd",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_fspredictwhd",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -262,42 +262,42 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetKnowledgeSearchAnalytics_preview(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetKnowledgeSearchAnalytics_preview(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetKnowledgeSearchAnalytics_preview2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetKnowledgeSearchAnalytics_preview2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetKnowledgeSearchAnalytics_preview3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetKnowledgeSearchAnalytics_preview3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetKnowledgeSearchAnalytics_preview4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetKnowledgeSearchAnalytics_preview4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataanalyticsreport_ksinsights",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataanalyticsreport_ksinsights",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -306,42 +306,42 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetDatabaseVersion(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetDatabaseVersion(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetDatabaseVersion2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetDatabaseVersion2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetDatabaseVersion3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetDatabaseVersion3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetDatabaseVersion4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetDatabaseVersion4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_databaseversion",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_databaseversion",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -350,42 +350,42 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetActualDataExports_Deprecated(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -394,12 +394,12 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetActualDataExports_Deprecated5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "owninguser", columns: columns);
 		}
 
 		public List<Entity> GetActualDataExports_Deprecated5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataexport",relatedAttributeName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataexport",ownerIdAttribute: "owninguser", columns: columns);
 		}
 
 		/// <summary>
@@ -408,42 +408,42 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetDataflows(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetDataflows(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetDataflows2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetDataflows2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetDataflows3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetDataflows3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetDataflows4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetDataflows4(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 
 		/// <summary>
@@ -452,12 +452,12 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetDataflows5(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "owninguser", columns: columns);
 		}
 
 		public List<Entity> GetDataflows5(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_dataflow",relatedAttributeName: "owninguser", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_dataflow",ownerIdAttribute: "owninguser", columns: columns);
 		}
 
 		/// <summary>
@@ -467,32 +467,32 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetAnalyticsAndInsights(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_datainsightsandanalyticsfeature",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetAnalyticsAndInsights(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_datainsightsandanalyticsfeature",ownerIdAttribute: "createdby", columns: columns);
 		}
 
 		public List<Entity> GetAnalyticsAndInsights2(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_datainsightsandanalyticsfeature",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetAnalyticsAndInsights2(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "createdonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_datainsightsandanalyticsfeature",ownerIdAttribute: "createdonbehalfby", columns: columns);
 		}
 
 		public List<Entity> GetAnalyticsAndInsights3(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_datainsightsandanalyticsfeature",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		public List<Entity> GetAnalyticsAndInsights3(IOrganizationService service, ColumnSet columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "modifiedby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_datainsightsandanalyticsfeature",ownerIdAttribute: "modifiedby", columns: columns);
 		}
 
 		/// <summary>
@@ -502,7 +502,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public List<Entity> GetAnalyticsAndInsights4(IOrganizationService service, params string[] columns)
 		{
-			return GetRelatedOneToManyEntities(service: service, recordId: this.Id,relatedEntityName: "msdyn_datainsightsandanalyticsfeature",relatedAttributeName: "modifiedonbehalfby", columns: columns);
+			return GetRelatedOneToManyEntities(service: service, id: this.Id,relationshipSchemaName: "msdyn_datainsightsandanalyticsfeature",ownerIdAttribute: "modifiedonbehalfby", columns: columns);
 		}
 	}
 

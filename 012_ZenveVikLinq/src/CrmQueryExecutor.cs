@@ -16,7 +16,6 @@ using ZenveVik.Linq.Extensions;
 using ZenveVik.Linq.GroupByQuery;
 using ZenveVik.Linq.Helpers;
 using ZenveVik.Linq.ResultOperators;
-using ZenveVik.Linq.ResultOperators.Aggregates;
 
 namespace ZenveVik.Linq
 {

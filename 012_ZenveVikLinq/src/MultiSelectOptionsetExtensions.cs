@@ -4,9 +4,6 @@ using System.Linq;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Query;
 using ZenveVik.Linq;
-using ZenveVik.Linq.QueryProvider;
-using ZenveVik.Linq.Reflection;
-using ZenveVik.Linq.Extensions.PropertyConfigurators;
 using System.Collections.Concurrent;
 using System.Linq.Expressions;
 

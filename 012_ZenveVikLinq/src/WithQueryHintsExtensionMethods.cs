@@ -2,6 +2,7 @@ using Microsoft.Xrm.Sdk;
 using System.Linq;
 using System.Linq.Expressions;
 using ZenveVik.Linq.Extensions;
+using ZenveVik.Linq.Models;
 
 namespace ZenveVik.Linq
 {

@@ -20,7 +20,7 @@ namespace ZenveVik.Common.Cli
         {
         }
 
-        public async Task ExecuteCliAsync(string commandName, IEnumerable<(string argumentName, object argumentValue)> arguments, Action<LogEventLevel, string> outputAction = null, Action<LogEventLevel, string> errorAction = null)
+        public async Task ExecuteCliAsync(string commandName, IEnumerable<(string Parameter, object Value)> arguments, Action<LogEventLevel, string> outputAction = null, Action<LogEventLevel, string> errorAction = null)
         {
             // Checking before launch gives a readable message instead of a process-start failure.
             if (!File.Exists(DefaultFileLocations.ZenveVikCliLocation))

@@ -15,7 +15,7 @@ namespace ZenveVik.Common.Extensions
 {
     public static class ApplicationObjectConverterExtensions
     {
-        public static UserSettings ToNewType(this AppObj.UserSettings old)
+        public static Models.Persistent.UserSettings ToNewType(this AppObj.UserSettings old)
         {
             var result = new Models.Persistent.UserSettings
             {
@@ -91,9 +91,9 @@ namespace ZenveVik.Common.Extensions
             return result;
         }
 
-        public static Organization ToNewType(this AppObj.CrmOrganization old)
+        public static Models.Persistent.Organization ToNewType(this AppObj.CrmOrganization old)
         {
-            var result = new Organization
+            var result = new Models.Persistent.Organization
             {
                 ConnectionProtocol = old.ConnectionProtocol,
                 CurrentSolution = old.SelectedSolution?.ToNewType(),

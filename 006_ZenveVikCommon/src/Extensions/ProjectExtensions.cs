@@ -11,7 +11,7 @@ namespace ZenveVik.Common.Extensions;
 /// <summary>
 /// Lookups of tracked CRM files within a project, by CRM id or by path.
 /// </summary>
-public static class ProjectExtensions
+public static partial class ProjectExtensions
 {
     /// <summary>
     /// An empty Guid returns null at once, so files without a CRM id are never matched.

@@ -71,7 +71,7 @@ namespace ZenveVik.Common.Models
 
             set
             {
-                this.OnAttributePropertyChanged(this.Version, value, "namespace", nameof(this.Namespace));
+                this.OnAttributePropertyChanged(this.Namespace, value, "namespace", nameof(this.Namespace));
             }
         }
 
@@ -88,7 +88,7 @@ namespace ZenveVik.Common.Models
 
             set
             {
-                this.OnAttributePropertyChanged(this.Version, value, "constructor", nameof(this.ConstructorName));
+                this.OnAttributePropertyChanged(this.ConstructorName, value, "constructor", nameof(this.ConstructorName));
             }
         }
 

@@ -6,7 +6,7 @@ using Microsoft.Xrm.Sdk.Metadata;
 
 namespace ZenveVik.Common.Serialization
 {
-    public class EntityMetadataSerializer
+    public class EntityMetadataSerializer : IEntityMetadataSerializer
     {
         public void SerializeMetadataToFile(string fileName, IEnumerable<EntityMetadata> metadatas)
         {

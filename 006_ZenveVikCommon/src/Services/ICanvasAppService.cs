@@ -6,9 +6,7 @@ using System.Net.Http;
 using System.Security.Policy;
 using System.Threading.Tasks;
 using Microsoft.Xrm.Sdk;
-using ZenveVik.Common.Logging;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Utility;
 using ZenveVik.Crm.ProxyClasses;
 
 /// <summary>

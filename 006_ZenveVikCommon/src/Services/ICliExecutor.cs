@@ -7,7 +7,6 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using Serilog;
 using Serilog.Events;
-using ZenveVik.Common.Logging;
 
 public interface ICliExecutor
 {

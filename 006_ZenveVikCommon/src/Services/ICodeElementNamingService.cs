@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Microsoft.CodeAnalysis;
 using Microsoft.Extensions.DependencyInjection;
 using ZenveVik.Common.Extensions;
-using ZenveVik.Core.Utility;
 using ZenveVik.Crm.ProxyClasses;
 
 /// <summary>

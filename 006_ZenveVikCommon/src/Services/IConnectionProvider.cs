@@ -3,19 +3,12 @@ namespace ZenveVik.Common.Services;
 using System.Runtime.CompilerServices;
 using System.Security.Policy;
 using System.Threading.Tasks;
-using Client;
-using Client.Extensions;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
-using Microsoft.Xrm.Sdk.Service;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.Persistent;
-using ZenveVik.Common.Utility;
-using ZenveVik.Core.Configuration;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Repositories;
-using ZenveVik.Core.Utility;
 using ZenveVik.Crm.ProxyClasses;
 
 /// <summary>

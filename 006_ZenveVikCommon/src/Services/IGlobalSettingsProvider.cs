@@ -2,7 +2,6 @@ namespace ZenveVik.Common.Services;
 
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
-using ZenveVik.Common.Configuration;
 using ZenveVik.Common.Models.Persistent;
 
 /// <summary>

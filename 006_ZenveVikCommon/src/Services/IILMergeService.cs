@@ -8,7 +8,6 @@ namespace ZenveVik.Common.Services
     using ZenveVik.Common.Models.DTE;
     using ZenveVik.Common.Models.Persistent;
     using ZenveVik.Core.Progress;
-    using ZenveVik.Core.Utility;
 
     /// <summary>
     /// Merges assemblies for a project using its ILMerge properties.

@@ -2,8 +2,6 @@ namespace ZenveVik.Common.Services;
 
 using System;
 using ZenveVik.Common.Models;
-using ZenveVik.Core.Configuration;
-using ZenveVik.Core.Repositories;
 
 /// <summary>
 /// Builds a separate service provider for a single connection, so repositories are scoped to that

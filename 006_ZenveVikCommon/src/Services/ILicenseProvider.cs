@@ -11,8 +11,6 @@ using Newtonsoft.Json.Linq;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models;
 using ZenveVik.Core;
-using ZenveVik.Core.Repositories;
-using ZenveVik.Core.Utility;
 using ZenveVik.Crm.ProxyClasses;
 
 /// <summary>

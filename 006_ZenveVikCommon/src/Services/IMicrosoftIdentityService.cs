@@ -3,7 +3,6 @@ namespace ZenveVik.Common.Services;
 using System;
 using System.Threading.Tasks;
 using Microsoft.Identity.Client;
-using ZenveVik.Common.Logging;
 
 /// <summary>
 /// Provides interactive sign-in, which can use an optional parent window, or sign-in with a

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using NuGet.Protocol.Core.Types;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.DTE;
-using ZenveVik.Core.Utility;
 
 /// <summary>
 /// An overload without a source uses the default package source. Versions can be given either as a

@@ -14,7 +14,6 @@ using Microsoft.Xrm.Sdk.Metadata.Query;
 using Microsoft.Xrm.Sdk.Query;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Repositories;
 
 /// <summary>
 /// Metadata results are cached. ClearCachedDataAsync empties the cache.

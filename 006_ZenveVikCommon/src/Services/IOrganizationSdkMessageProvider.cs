@@ -8,8 +8,6 @@ using System.Security.Policy;
 using System.Threading.Tasks;
 using OfficeOpenXml;
 using ZenveVik.Common.Models.SdkMessages;
-using ZenveVik.Core.Repositories;
-using ZenveVik.Crm.ProxyClasses;
 
 /// <summary>
 /// SDK messages and message pairs are cached separately.

@@ -9,9 +9,6 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
-using ZenveVik.Common.Logging;
-using ZenveVik.Core.Exceptions;
-using ZenveVik.Core.Repositories;
 
 /// <summary>
 /// Async wrappers around organization service calls and queries.

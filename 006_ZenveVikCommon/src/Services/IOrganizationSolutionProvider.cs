@@ -8,7 +8,6 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Query;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Repositories;
 using ZenveVik.Crm.ProxyClasses;
 
 /// <summary>

@@ -6,7 +6,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.Xrm.Sdk;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Repositories;
 using ZenveVik.Crm.ProxyClasses;
 
 /// <summary>

@@ -6,7 +6,6 @@ using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Utility;
 
 /// <summary>
 /// Builds a stored project together with its Visual Studio project.

@@ -2,12 +2,10 @@ namespace ZenveVik.Common.Services;
 
 using System;
 using System.Xml.Linq;
-using Microsoft.VisualStudio.TemplateWizard;
 using Models;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Core.Models;
-using ZenveVik.Core.Utility;
 
 /// <summary>
 /// Check IsReportProjectAvailable before using ReportProjectTemplatePath.

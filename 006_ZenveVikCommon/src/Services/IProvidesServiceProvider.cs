@@ -1,7 +1,6 @@
 namespace ZenveVik.Common.Services;
 
 using System;
-using ZenveVik.Core.Repositories;
 
 /// <summary>
 /// Raises ServiceProviderInitialized once ServiceProvider has been set.

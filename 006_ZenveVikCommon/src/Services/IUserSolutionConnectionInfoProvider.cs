@@ -3,10 +3,7 @@ namespace ZenveVik.Common.Services;
 using System.Reflection.Emit;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
-using ZenveVik.Common.Logging;
 using ZenveVik.Common.Models;
-using ZenveVik.Core.Repositories;
-using ZenveVik.Core.Utility;
 
 /// <summary>
 /// Load or initialize the file before using it or saving it.

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using EnvDTE;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.VisualStudio.Shell;
-using ZenveVik.Common.Logging;
 using ZenveVik.Common.Models.DTE;
 
 public interface IVsSolutionProvider

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using ZenveVik.Common.Logic.DataContexts;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
-using ZenveVik.Common.Models.PowerPlatform;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
@@ -758,77 +756,77 @@ namespace ZenveVik.Common.Utils
                     DisplayName = ".Net 4.0",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.0",
-                    TargetFramework = TargetFramework.dotNetFramework40
+                    TargetFramework = TargetFramework.net40
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.5",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.5",
-                    TargetFramework = TargetFramework.dotNetFramework45
+                    TargetFramework = TargetFramework.net45
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.5.1",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.5.1",
-                    TargetFramework = TargetFramework.dotNetFramework45_1
+                    TargetFramework = TargetFramework.net451
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.5.2",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.5.2",
-                    TargetFramework = TargetFramework.dotNetFramework45_2
+                    TargetFramework = TargetFramework.net452
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.6.0",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.6",
-                    TargetFramework = TargetFramework.dotNetFramework46
+                    TargetFramework = TargetFramework.net46
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.6.1",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.6.1",
-                    TargetFramework = TargetFramework.dotNetFramework46_1
+                    TargetFramework = TargetFramework.net461
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.6.2",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.6.2",
-                    TargetFramework = TargetFramework.dotNetFramework46_2
+                    TargetFramework = TargetFramework.net462
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.7.0",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.7",
-                    TargetFramework = TargetFramework.dotNetFramework47
+                    TargetFramework = TargetFramework.net47
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.7.1",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.7.1",
-                    TargetFramework = TargetFramework.dotNetFramework47_1
+                    TargetFramework = TargetFramework.net471
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.7.2",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.7.2",
-                    TargetFramework = TargetFramework.dotNetFramework47_2
+                    TargetFramework = TargetFramework.net472
                 },
                 new TargetFrameworkLocation
                 {
                     DisplayName = ".Net 4.8.0",
                     Location =
                         @"C:\Program Files (x86)\Reference Assemblies\Microsoft\Framework\.NETFramework\v4.8",
-                    TargetFramework = TargetFramework.dotNetFramework48
+                    TargetFramework = TargetFramework.net48
                 }
             };
 

@@ -11,7 +11,6 @@ using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
-using ZenveVik.Common.Services.Interfaces;
 using ZenveVik.Core.Utils;
 
 namespace ZenveVik.Common.Utils

@@ -4,7 +4,6 @@ using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
-using ZenveVik.Common.Services.Interfaces;
 using Microsoft.Xrm.Sdk.Metadata;
 using System.Collections.Generic;
 using ZenveVik.Common.Models.DTE;

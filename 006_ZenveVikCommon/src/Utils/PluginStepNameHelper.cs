@@ -11,6 +11,7 @@ using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Models.SdkMessages;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Crm.ProxyClasses.Enums;
+using EntityReference = Microsoft.Xrm.Sdk.EntityReference;
 
 namespace ZenveVik.Common.Utils
 {

@@ -1,5 +1,6 @@
 using System;
 using ZenveVik.Core.Models;
+using Version = System.Version;
 
 namespace ZenveVik.Common.Utils
 {
@@ -39,21 +40,21 @@ namespace ZenveVik.Common.Utils
         {
             if (version == null)
             {
-                return TargetFramework.Net462;
+                return TargetFramework.net462;
             }
             if (version.Major >= 9)
             {
-                return TargetFramework.Net462;
+                return TargetFramework.net462;
             }
             if (version.Major >= 7)
             {
-                return TargetFramework.Net452;
+                return TargetFramework.net452;
             }
             if (version.Major >= 6)
             {
-                return TargetFramework.Net45;
+                return TargetFramework.net45;
             }
-            return TargetFramework.Net40;
+            return TargetFramework.net40;
         }
     }
 }

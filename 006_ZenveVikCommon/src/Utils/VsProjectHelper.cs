@@ -366,99 +366,99 @@ namespace ZenveVik.Common.Utils
             switch (targetFrameworkMoniker)
             {
                 case "v4.0":
-                    return TargetFramework.Net40;
+                    return TargetFramework.net40;
                 case "v4.0.3":
-                    return TargetFramework.Net403;
+                    return TargetFramework.net403;
                 case "v4.5":
-                    return TargetFramework.Net45;
+                    return TargetFramework.net45;
                 case "v4.5.1":
-                    return TargetFramework.Net451;
+                    return TargetFramework.net451;
                 case "v4.5.2":
-                    return TargetFramework.Net452;
+                    return TargetFramework.net452;
                 case "v4.6":
-                    return TargetFramework.Net46;
+                    return TargetFramework.net46;
                 case "v4.6.1":
-                    return TargetFramework.Net461;
+                    return TargetFramework.net461;
                 case "v4.6.2":
-                    return TargetFramework.Net462;
+                    return TargetFramework.net462;
                 case "v4.7":
-                    return TargetFramework.Net47;
+                    return TargetFramework.net47;
                 case "v4.7.1":
-                    return TargetFramework.Net471;
+                    return TargetFramework.net471;
                 case "v4.7.2":
-                    return TargetFramework.Net472;
+                    return TargetFramework.net472;
                 case "v4.8":
-                    return TargetFramework.Net48;
+                    return TargetFramework.net48;
                 case "netstandard1.0":
-                    return TargetFramework.NetStandard1_0;
+                    return TargetFramework.netstandard10;
                 case "netstandard1.1":
-                    return TargetFramework.NetStandard1_1;
+                    return TargetFramework.netstandard11;
                 case "netstandard1.2":
-                    return TargetFramework.NetStandard1_2;
+                    return TargetFramework.netstandard12;
                 case "netstandard1.3":
-                    return TargetFramework.NetStandard1_3;
+                    return TargetFramework.netstandard13;
                 case "netstandard1.4":
-                    return TargetFramework.NetStandard1_4;
+                    return TargetFramework.netstandard14;
                 case "netstandard1.5":
-                    return TargetFramework.NetStandard1_5;
+                    return TargetFramework.netstandard15;
                 case "netstandard1.6":
-                    return TargetFramework.NetStandard1_6;
+                    return TargetFramework.netstandard16;
                 case "netstandard2.0":
-                    return TargetFramework.NetStandard2_0;
+                    return TargetFramework.netstandard20;
                 case "netstandard2.1":
-                    return TargetFramework.NetStandard2_1;
+                    return TargetFramework.netstandard21;
                 case "netcoreapp1.0":
-                    return TargetFramework.NetCoreApp1_0;
+                    return TargetFramework.netcoreapp10;
                 case "netcoreapp1.1":
-                    return TargetFramework.NetCoreApp1_1;
+                    return TargetFramework.netcoreapp11;
                 case "netcoreapp2.0":
-                    return TargetFramework.NetCoreApp2_0;
+                    return TargetFramework.netcoreapp20;
                 case "netcoreapp2.1":
-                    return TargetFramework.NetCoreApp2_1;
+                    return TargetFramework.netcoreapp21;
                 case "netcoreapp2.2":
-                    return TargetFramework.NetCoreApp2_2;
+                    return TargetFramework.netcoreapp22;
                 case "netcoreapp3.0":
-                    return TargetFramework.NetCoreApp3_0;
+                    return TargetFramework.netcoreapp30;
                 case "netcoreapp3.1":
-                    return TargetFramework.NetCoreApp3_1;
+                    return TargetFramework.netcoreapp31;
                 case "net11":
-                    return TargetFramework.Net11;
+                    return TargetFramework.net11;
                 case "net20":
-                    return TargetFramework.Net20;
+                    return TargetFramework.net20;
                 case "net35":
-                    return TargetFramework.Net35;
+                    return TargetFramework.net35;
                 case "net40":
-                    return TargetFramework.Net40;
+                    return TargetFramework.net40;
                 case "net403":
-                    return TargetFramework.Net403;
+                    return TargetFramework.net403;
                 case "net45":
-                    return TargetFramework.Net45;
+                    return TargetFramework.net45;
                 case "net451":
-                    return TargetFramework.Net451;
+                    return TargetFramework.net451;
                 case "net452":
-                    return TargetFramework.Net452;
+                    return TargetFramework.net452;
                 case "net46":
-                    return TargetFramework.Net46;
+                    return TargetFramework.net46;
                 case "net461":
-                    return TargetFramework.Net461;
+                    return TargetFramework.net461;
                 case "net462":
-                    return TargetFramework.Net462;
+                    return TargetFramework.net462;
                 case "net47":
-                    return TargetFramework.Net47;
+                    return TargetFramework.net47;
                 case "net471":
-                    return TargetFramework.Net471;
+                    return TargetFramework.net471;
                 case "net472":
-                    return TargetFramework.Net472;
+                    return TargetFramework.net472;
                 case "net48":
-                    return TargetFramework.Net48;
+                    return TargetFramework.net48;
                 case "net50":
-                    return TargetFramework.Net50;
+                    return TargetFramework.net50;
                 case "net60":
-                    return TargetFramework.Net60;
+                    return TargetFramework.net60;
                 case "net70":
-                    return TargetFramework.Net70;
+                    return TargetFramework.net70;
                 case "net80":
-                    return TargetFramework.Net80;
+                    return TargetFramework.net80;
                 default:
                     return null;
             }
@@ -615,18 +615,17 @@ namespace ZenveVik.Common.Utils
         {
             switch (targetFramework)
             {
-                case TargetFramework.NetCoreApp1_0:
-                case TargetFramework.NetCoreApp1_1:
-                    return TargetFramework.NetStandard1_6;
-                case TargetFramework.NetCoreApp2_0:
-                case TargetFramework.NetCoreApp2_1:
-                case TargetFramework.NetCoreApp2_2:
-                    return TargetFramework.NetStandard2_0;
-                case TargetFramework.NetCoreApp3_0:
-                case TargetFramework.NetCoreApp3_1:
-                case TargetFramework.NetCoreApp5_0:
-                case TargetFramework.Net50:
-                    return TargetFramework.NetStandard2_1;
+                case TargetFramework.netcoreapp10:
+                case TargetFramework.netcoreapp11:
+                    return TargetFramework.netstandard16;
+                case TargetFramework.netcoreapp20:
+                case TargetFramework.netcoreapp21:
+                case TargetFramework.netcoreapp22:
+                    return TargetFramework.netstandard20;
+                case TargetFramework.netcoreapp30:
+                case TargetFramework.netcoreapp31:
+                case TargetFramework.net50:
+                    return TargetFramework.netstandard21;
                 default:
                     return targetFramework;
             }

@@ -9,4 +9,11 @@ namespace ZenveVik.Core.Caching
     {
         Type ItemType { get; }
     }
+
+    /// <summary>
+    /// The policy for the cached items of type T.
+    /// </summary>
+    public interface ICachePolicy<T> : ICachePolicy
+    {
+    }
 }

@@ -1,3 +1,4 @@
+using Serilog;
 using Serilog.Configuration;
 using Serilog.Core;
 using Serilog.Events;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ZenveVik.Common.Data;
-using ZenveVik.Common.Query;
 using ZenveVik.Common.Services;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Linq;
@@ -34,7 +33,7 @@ namespace ZenveVik.Crm.Data
         {
             // The filter on CanvasAppId means at most one app is expected; FirstOrDefault returns
             // null when none matches.
-            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<CanvasApp>(null).Where(x => x.CanvasAppId == canvasAppId);
+            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<CanvasApp>().Where(x => x.CanvasAppId == canvasAppId);
             return await _organizationServiceExecutor.FirstOrDefaultAsync(query);
         }
 
@@ -43,7 +42,7 @@ namespace ZenveVik.Crm.Data
         {
             // No filter is applied here, so every canvas app in the environment is loaded into the
             // list.
-            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<CanvasApp>(null);
+            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<CanvasApp>();
             return await _organizationServiceExecutor.ToListAsync(query);
         }
         

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ZenveVik.Common.Data;
-using ZenveVik.Common.Query;
 using ZenveVik.Common.Services;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Core.Extensions;
@@ -69,7 +68,7 @@ namespace ZenveVik.Crm.Data
             var service = await _connectionProvider.GetOrganizationServiceAsync(true);
             // Only id, name and description are projected, so the returned headers carry no other
             // chart data.
-            IQueryable<SystemChart> query = service.Queryable<SystemChart>(null).Select(x => new SystemChart
+            IQueryable<SystemChart> query = service.Queryable<SystemChart>().Select(x => new SystemChart
             {
                 SystemChartId = x.SystemChartId,
                 Name = x.Name,
@@ -80,7 +79,7 @@ namespace ZenveVik.Crm.Data
             // solution restricts the headers to its components.
             if (solutionId.IsNotNullOrEmptyGuid() && solutionId.Value != Constants.DefaultSolutionId)
             {
-                var solutionComponents = service.Queryable<SolutionComponent>(null);
+                var solutionComponents = service.Queryable<SolutionComponent>();
                 // The join matches each chart id against the component's Regarding value and keeps
                 // only components of the requested solution.
                 query = (from x in query
@@ -96,7 +95,7 @@ namespace ZenveVik.Crm.Data
         /// <inheritdoc />
         public async Task<List<SystemChart>> GetSystemChartsAsync(IEnumerable<Guid> chartIds)
         {
-            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<SystemChart>(null);
+            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<SystemChart>();
 
             // An empty id list adds no filter, so the query returns every system chart rather than
             // none.
@@ -123,7 +122,7 @@ namespace ZenveVik.Crm.Data
             var service = await _connectionProvider.GetOrganizationServiceAsync(true);
             // The owner is projected along with the header fields, because user charts are owned
             // records.
-            IQueryable<UserChart> query = service.Queryable<UserChart>(null).Select(x => new UserChart
+            IQueryable<UserChart> query = service.Queryable<UserChart>().Select(x => new UserChart
             {
                 UserChartId = x.UserChartId,
                 Name = x.Name,
@@ -135,7 +134,7 @@ namespace ZenveVik.Crm.Data
             // solution restricts the headers to its components.
             if (solutionId.IsNotNullOrEmptyGuid() && solutionId.Value != Constants.DefaultSolutionId)
             {
-                var solutionComponents = service.Queryable<SolutionComponent>(null);
+                var solutionComponents = service.Queryable<SolutionComponent>();
                 query = (from c in query
                          join sc in solutionComponents on c.UserChartId equals sc.Regarding
                          where sc.Solution.Id == solutionId
@@ -148,7 +147,7 @@ namespace ZenveVik.Crm.Data
         /// <inheritdoc />
         public async Task<List<UserChart>> GetUserChartsAsync(IEnumerable<Guid> chartIds)
         {
-            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<UserChart>(null);
+            var query = (await _connectionProvider.GetOrganizationServiceAsync(true)).Queryable<UserChart>();
 
             // An empty id list adds no filter, so the query returns every user chart rather than
             // none.

@@ -54,15 +54,5 @@ namespace ZenveVik.Crm.Data
             }
    
         }
-
-        public async Task<List<ProxyClasses.WebFile>> GetWebFilesAsync(Guid? websiteId)
-        {
-            var serviceProxy = await _connectionProvider.GetOrganizationServiceAsync();
-            bool validWebsite = websiteId.IsNotNullOrEmptyGuid();
-            var q = serviceProxy.Queryable<ProxyClasses.WebFile>()
-                .Where(x => (validWebsite ? x.Website.Id == websiteId : x.Website !=null));
-            var result = await _organizationServiceExecutor.ToListAsync(q);
-            return result.ToList();
-        }
     }
 }

@@ -8,7 +8,6 @@ using ZenveVik.Common.Models;
 using ZenveVik.Common.Services;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using Microsoft.Xrm.Sdk.Client;
-using ZenveVik.Common.Cache;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Linq;
 using Microsoft.Xrm.Sdk.Query;
@@ -20,7 +19,7 @@ namespace ZenveVik.Crm.Data
     /// query through the executor. It holds no state besides these two, and each call opens its own
     /// query.
     /// </summary>
-    internal class PortalAssetsRepository : Common.Data.IPortalAssetsRepository
+    internal partial class PortalAssetsRepository : Common.Data.IPortalAssetsRepository
     {
         private readonly IOrganizationServiceExecutor _organizationServiceExecutor;
         private readonly IConnectionProvider _connectionProvider;
@@ -74,24 +73,6 @@ namespace ZenveVik.Crm.Data
                 });
             
             return await _organizationServiceExecutor.ToListAsync(contentSnippets);
-        }
-
-        public async Task<List<EntityForm>> GetEntityFormsAsync(Guid? websiteId = null)
-        {
-            var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
-            // The form projection does not copy Website, yet the optional filter below still tests
-            // Website.Id. The filter is applied after Select, so it relies on the provider
-            // translating it against the stored record.
-            var entityFormQuery = organizationService.Queryable<EntityForm>().Select(x => new EntityForm(x)
-            {
-                EntityFormId = x.EntityFormId,
-                Name = x.Name,
-                ExampleDisplayName = x.ExampleDisplayName,
-                WebsiteLanguage = x.WebsiteLanguage
-            });
-            if(websiteId.IsNotNullOrEmptyGuid())
-                    entityFormQuery = entityFormQuery.Where(x=> x.Website.Id==websiteId);
-            return await _organizationServiceExecutor.ToListAsync(entityFormQuery);
         }
 
         public async Task<List<EntityForm>> GetEntityFormsAsync(IEnumerable<Guid> ids)
@@ -300,22 +281,6 @@ namespace ZenveVik.Crm.Data
             var webSiteQuery = organizationService.Queryable<Website>();
             
             return await _organizationServiceExecutor.ToListAsync(webSiteQuery);
-        }
-
-        public async Task<List<WebTemplate>> GetWebTemplatesAsync(Guid? websiteId = null)
-        {
-            var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
-            // Only the id, name and source are copied; callers that need the website or language
-            // must add them here and in the id-based overload.
-            var webTemplateQuery = organizationService.Queryable<WebTemplate>().Select(x => new WebTemplate(x)
-            {
-                WebTemplateId = x.WebTemplateId,
-                Name = x.Name,
-                Source = x.Source
-            });
-            if(websiteId.IsNotNullOrEmptyGuid())
-                webTemplateQuery = webTemplateQuery.Where(x=> x.Website.Id==websiteId);
-            return await _organizationServiceExecutor.ToListAsync(webTemplateQuery);
         }
 
         public async Task<List<WebTemplate>> GetWebTemplatesAsync(IEnumerable<Guid> ids)

@@ -40,7 +40,7 @@ namespace ZenveVik.Crm.Data
             // When sdkMessagePairIds is null the filter is not applied and every action header is
             // returned. An empty sequence applies the filter and so matches nothing. Results are
             // ordered by message name.
-            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<ActionHeader>(null)
+            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<ActionHeader>()
                 .Where(sdkMessagePairIds != null, x => sdkMessagePairIds.Contains(x.SdkMessagePairId))
                 .OrderBy(x => x.SdkMessageId.Name));
         }
@@ -53,7 +53,7 @@ namespace ZenveVik.Crm.Data
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
             // The solutionId argument is not used in this query, so the result is the same set of
             // action headers as an unfiltered call, ordered by message name.
-            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<ActionHeader>(null)
+            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<ActionHeader>()
                 .OrderBy(x => x.SdkMessageId.Name));
         }
 
@@ -76,7 +76,7 @@ namespace ZenveVik.Crm.Data
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
             // Only processes whose id is in processIds are returned, with no ordering. An empty
             // sequence yields an empty list.
-            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<Process>(null).Where(x => processIds.Contains(x.ProcessId)));
+            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<Process>().Where(x => processIds.Contains(x.ProcessId)));
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace ZenveVik.Crm.Data
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
             
             // Start with base query
-            var query = organizationService.Queryable<Process>(null)
+            var query = organizationService.Queryable<Process>()
                 .Where(x => x.Category == Process_Category.Workflow ||
                             x.Category == Process_Category.Action ||
                             x.Category == Process_Category.Flow)
@@ -110,7 +110,7 @@ namespace ZenveVik.Crm.Data
                 // solution. A process not in that solution is dropped; the join keeps one row per
                 // matching component record.
                 query = query
-                    .Join(organizationService.Queryable<SolutionComponent>(null),
+                    .Join(organizationService.Queryable<SolutionComponent>(),
                         workflow => workflow.ProcessId,
                         solutionComponent => solutionComponent.Regarding,
                         (workflow, solutionComponent) => new { workflow, solutionComponent })
@@ -130,7 +130,7 @@ namespace ZenveVik.Crm.Data
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
             // Returns null when no process has this id. Unlike the header query, this applies no
             // category or type filter.
-            return await _organizationServiceExecutor.FirstOrDefaultAsync(organizationService.Queryable<Process>(null).Where(x => x.ProcessId == workflowId));
+            return await _organizationServiceExecutor.FirstOrDefaultAsync(organizationService.Queryable<Process>().Where(x => x.ProcessId == workflowId));
         }
     }
 }

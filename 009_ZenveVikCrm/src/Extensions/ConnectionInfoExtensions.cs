@@ -1,6 +1,5 @@
 using Microsoft.Crm.Sdk.Messages;
 using Microsoft.Xrm.Sdk;
-using Microsoft.Xrm.Sdk.Discovery;
 using Microsoft.Xrm.Sdk.Organization;
 using Microsoft.Xrm.Tooling.Connector;
 using Serilog;
@@ -30,7 +29,7 @@ namespace ZenveVik.Crm.Extensions
                 ServicePointManager.SecurityProtocol = connectionInfo.ConnectionProtocol;
 
                 CrmServiceClient crmServiceClient;
-                if (connectionInfo.AuthenticationType == ZenveVik.Common.Models.AuthenticationType.AD)
+                if (connectionInfo.AuthenticationType == ZenveVik.Common.Models.AuthenticationType.ActiveDirectory)
                 {
                     NetworkCredential credential = null;
 

@@ -59,6 +59,18 @@ namespace ZenveVik.Crm.Extensions
             return Task.Run(() => service.RetrieveMultiple(request));
         }
 
+        public static EntityCollection RetrieveMultiple(this IOrganizationService service, string logicalName, ConditionExpression condition, ColumnSet columns)
+        {
+            var query = new QueryExpression(logicalName) { ColumnSet = columns };
+            query.Criteria.AddCondition(condition);
+            return service.RetrieveMultiple(query);
+        }
+
+        public static EntityCollection RetrieveMultiple(this IOrganizationService service, string logicalName, ConditionExpression condition, params string[] columns)
+        {
+            return service.RetrieveMultiple(logicalName, condition, new ColumnSet(columns));
+        }
+
         public static Task<EntityCollection> RetrieveMultipleAsync(this IOrganizationService service, string logicalName, ConditionExpression condition, ColumnSet columns)
         {
             return Task.Run(() => service.RetrieveMultiple(logicalName, condition, columns));

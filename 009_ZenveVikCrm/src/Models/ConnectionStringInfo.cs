@@ -108,7 +108,7 @@ namespace ZenveVik.Crm.Models
             // An unlisted type leaves AuthType out of the string altogether.
             switch (AuthenticationType)
             {
-                case AuthenticationType.AD:
+                case AuthenticationType.ActiveDirectory:
                     authenticationType = "AD";
                     break;
                 case AuthenticationType.Certificate:
@@ -117,7 +117,7 @@ namespace ZenveVik.Crm.Models
                 case AuthenticationType.ClientSecret:
                     authenticationType = "ClientSecret";
                     break;
-                case AuthenticationType.IFD:
+                case AuthenticationType.InternetFacingDeployment:
                     authenticationType = "IFD";
                     break;
                 case AuthenticationType.OAuth:
@@ -142,7 +142,7 @@ namespace ZenveVik.Crm.Models
             }
 
             // Domain is sent only for AD and IFD; for the other types it is dropped even when set.
-            if (AuthenticationType.IsOneOf(AuthenticationType.AD, AuthenticationType.IFD) && !string.IsNullOrWhiteSpace(Domain))
+            if (AuthenticationType.IsOneOf(AuthenticationType.ActiveDirectory, AuthenticationType.InternetFacingDeployment) && !string.IsNullOrWhiteSpace(Domain))
             {
                 connectionParameters.Add("Domain", Domain);
             }
@@ -174,7 +174,7 @@ namespace ZenveVik.Crm.Models
                 }
             }
 
-            if (AuthenticationType == AuthenticationType.IFD)
+            if (AuthenticationType == AuthenticationType.InternetFacingDeployment)
             {
                 if (!string.IsNullOrWhiteSpace(HomeRealmUrl))
                 {
@@ -252,7 +252,7 @@ namespace ZenveVik.Crm.Models
 
             // AD and IFD never carry SkipDiscovery; the other types always do, as a lowercase true
             // or false.
-            if (!AuthenticationType.IsOneOf(AuthenticationType.AD, AuthenticationType.IFD))
+            if (!AuthenticationType.IsOneOf(AuthenticationType.ActiveDirectory, AuthenticationType.InternetFacingDeployment))
             {
                 connectionParameters.Add("SkipDiscovery", SkipDiscovery.ToString().ToLowerInvariant());
             }

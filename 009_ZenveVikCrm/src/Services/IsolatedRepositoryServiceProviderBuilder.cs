@@ -6,7 +6,7 @@ using Microsoft.Extensions.DependencyInjection;
 
 namespace ZenveVik.Crm.Services;
 
-internal class IsolatedRepositoryServiceProviderBuilder : IIsolatedRepositoryServiceProviderBuilder
+public class IsolatedRepositoryServiceProviderBuilder : IIsolatedRepositoryServiceProviderBuilder
 {
     public IServiceProvider BuildServiceProvider(ConnectionInfo connectionInfo)
     {

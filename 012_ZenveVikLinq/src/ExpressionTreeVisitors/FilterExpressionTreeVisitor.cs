@@ -753,7 +753,7 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
         /// Handles Contains over a sequence. A constant local list checked against a column becomes
         /// Equal or In. A constant checked against a list-typed column becomes ContainValues.
         /// </summary>
-        protected internal override Expression VisitSubQuery(SubQueryExpression expression)
+        protected override Expression VisitSubQuery(SubQueryExpression expression)
         {
             var fromClause = expression.QueryModel.MainFromClause;
 
@@ -898,7 +898,7 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
         /// to that entity's primary key column. This lets a check such as x == null become a
         /// condition on the key.
         /// </summary>
-        protected internal override Expression VisitQuerySourceReference(QuerySourceReferenceExpression expression)
+        protected override Expression VisitQuerySourceReference(QuerySourceReferenceExpression expression)
         {
             if (expression.ReferencedQuerySource is AdditionalFromClause additionalFromClause)
             {

@@ -30,7 +30,7 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
         /// Any reference to a query source is rejected, so only expressions that stand apart from
         /// the query's own items pass this visitor.
         /// </summary>
-        protected internal override Expression VisitQuerySourceReference(QuerySourceReferenceExpression expression)
+        protected override Expression VisitQuerySourceReference(QuerySourceReferenceExpression expression)
         {
             throw new NotSupportedException($"The expression cannot contain a reference to the query itself: {_expressionBeingVisited}");
         }

@@ -1,5 +1,7 @@
+using System.Linq;
 using Remotion.Linq.Clauses;
 using Remotion.Linq.Clauses.Expressions;
+using Remotion.Linq.Clauses.ResultOperators;
 
 namespace ZenveVik.Linq.Extensions
 {
@@ -21,6 +23,20 @@ namespace ZenveVik.Linq.Extensions
                 return true;
 
             return false;
+        }
+
+        /// <summary>
+        /// Gets the group join of a left outer join written as "join ... into g from x in
+        /// g.DefaultIfEmpty()", or null for any other from clause.
+        /// </summary>
+        public static GroupJoinClause GetOuterJoinClause(this AdditionalFromClause fromClause)
+        {
+            if (fromClause.FromExpression is SubQueryExpression subQuery
+                && subQuery.QueryModel.ResultOperators.FirstOrDefault() is DefaultIfEmptyResultOperator
+                && subQuery.QueryModel.MainFromClause.FromExpression is QuerySourceReferenceExpression querySourceReferenceExpression)
+                return querySourceReferenceExpression.ReferencedQuerySource as GroupJoinClause;
+
+            return null;
         }
     }
 }

@@ -95,11 +95,11 @@ namespace ZenveVik.Linq.GroupByQuery
 
                 // Ordering and aggregates read the outer query; links, filters and grouping read
                 // the inner subquery.
-                new OrderingQueryModelVisitor(
+                new QueryModelVisitors.OrderingQueryModelVisitor(
                     QueryExpressionBuilder.MainQueryEntityInfo.GetSelfAndDescendents())
                     .VisitQueryModel(queryModel);
 
-                new AggregateQueryModelVisitor(
+                new QueryModelVisitors.AggregateQueryModelVisitor(
                     _organizationService,
                     QueryExpressionBuilder.MainQueryEntityInfo.GetSelfAndDescendents())
                     .VisitQueryModel(queryModel);

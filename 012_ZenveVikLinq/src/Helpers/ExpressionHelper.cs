@@ -35,7 +35,7 @@ namespace ZenveVik.Linq.Helpers
         /// throws an index error, and a wrong type throws an invalid cast, when the delegate is
         /// called.
         /// </summary>
-        public static ObjectActivator GetActivator(ConstructorInfo ctor)
+        public static ObjectActivator GetActivator(this ConstructorInfo ctor)
         {
             var paramsInfo = ctor.GetParameters();
 

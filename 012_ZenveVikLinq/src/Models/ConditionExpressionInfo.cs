@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Globalization;
+using System.Xml.Linq;
 
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Query;
@@ -29,14 +31,29 @@ namespace ZenveVik.Linq.Models
 
         /// <summary>
         /// The values are copied into an array once, so a lazily built sequence is enumerated only
-        /// here.
+        /// here. A string is one value, not a sequence of characters.
         /// </summary>
         public ConditionExpressionInfo(Expression expression, EntityInfoBase entityInfo, String attributeName, ConditionOperator conditionOperator, Boolean compareColumns, IEnumerable values)
-            : this(expression, entityInfo, attributeName, conditionOperator, compareColumns, values.Cast<object>().ToArray())
+            : this(expression, entityInfo, attributeName, conditionOperator, compareColumns, values is String ? new object[] { values } : values.Cast<object>().ToArray())
         { }
 
         public ConditionExpressionInfo(Expression expression, EntityInfoBase entityInfo, String attributeName, ConditionOperator conditionOperator, params object[] values)
             : this(expression, entityInfo, attributeName, conditionOperator, false, values)
+        { }
+
+        /// <summary>
+        /// Compares two columns; the name of the column compared with is the single value.
+        /// </summary>
+        public ConditionExpressionInfo(Expression expression, EntityInfoBase entityInfo, String attributeName, String compareAttributeName, ConditionOperator conditionOperator)
+            : this(expression, entityInfo, attributeName, conditionOperator, true, new object[] { compareAttributeName })
+        { }
+
+        /// <summary>
+        /// Compares with a column of another entity, named as "alias.attribute" unless it is the
+        /// primary entity's.
+        /// </summary>
+        public ConditionExpressionInfo(Expression expression, EntityInfoBase entityInfo, String attributeName, EntityInfoBase compareEntityInfo, String compareAttributeName, ConditionOperator conditionOperator)
+            : this(expression, entityInfo, attributeName, compareAttributeName, conditionOperator)
         { }
 
 
@@ -85,6 +102,62 @@ namespace ZenveVik.Linq.Models
         public Object[] Values { get; }
 
         public Boolean CompareColumns { get; }
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// These operators always list their values as value elements, even a single one.
+        /// </summary>
+        private static readonly ConditionOperator[] MultipleValueOperators =
+        {
+            ConditionOperator.In, ConditionOperator.NotIn, ConditionOperator.Between, ConditionOperator.NotBetween,
+            ConditionOperator.ContainValues, ConditionOperator.DoesNotContainValues
+        };
+
+        /// <summary>
+        /// rootAlias is the alias of the entity whose filter holds the condition; a condition on
+        /// another entity names that entity.
+        /// </summary>
+        public XElement ToFetchXmlPart(String rootAlias)
+        {
+            var element = new XElement("condition",
+                                       new XAttribute("attribute", AttributeName),
+                                       new XAttribute("operator", Operator.ToFetchXmlString()));
+
+            if (EntityInfo.Alias != rootAlias)
+                element.Add(new XAttribute("entityname", EntityInfo.Alias));
+
+            if (CompareColumns)
+                element.Add(new XAttribute("valueof", Values.First()));
+            else if (Values != null && Values.Length == 1 && !MultipleValueOperators.Contains(Operator))
+                element.Add(new XAttribute("value", ToFetchXmlValue(Values[0])));
+            else if (Values != null && Values.Any())
+                element.Add(Values.Select(x => new XElement("value", ToFetchXmlValue(x))).ToArray());
+
+            return element;
+        }
+
+        /// <summary>
+        /// Writes a value the way FetchXml reads it: SDK wrapper types by their inner value, enums
+        /// and booleans as numbers, dates in ISO 8601.
+        /// </summary>
+        private static String ToFetchXmlValue(object value)
+        {
+            switch (value)
+            {
+                case null: return String.Empty;
+                case EntityReference entityReference: return entityReference.Id.ToString();
+                case OptionSetValue optionSetValue: return optionSetValue.Value.ToString(CultureInfo.InvariantCulture);
+                case Money money: return money.Value.ToString(CultureInfo.InvariantCulture);
+                case Boolean boolean: return boolean ? "1" : "0";
+                case Enum enumValue: return Convert.ToInt32(enumValue).ToString(CultureInfo.InvariantCulture);
+                case DateTime dateTime: return dateTime.ToString("o", CultureInfo.InvariantCulture);
+                case IFormattable formattable: return formattable.ToString(null, CultureInfo.InvariantCulture);
+                default: return value.ToString();
+            }
+        }
+
         #endregion
     }
 }

@@ -29,6 +29,8 @@ namespace ZenveVik.Linq.Models
                                                                       typeof(CountColumnResultOperator),
                                                                       typeof(SingleResultOperator),
                                                                       typeof(FirstResultOperator),
+                                                                      typeof(SkipResultOperator),
+                                                                      typeof(TakeResultOperator),
                                                                       typeof(ToFetchXmlResultOperator),
                                                                       typeof(WithPageSizeResultOperator),
                                                                       typeof(BatchResultsResultOperator),

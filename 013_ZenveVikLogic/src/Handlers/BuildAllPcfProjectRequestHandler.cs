@@ -9,7 +9,6 @@ using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Services;
 using ZenveVik.Common.Utils;
-using ZenveVik.Core.Constants;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Progress;
 using ZenveVik.Logic.Requests;

@@ -10,6 +10,7 @@ using ZenveVik.Common.Utils;
 using ZenveVik.Crm.Extensions;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Logic.Requests;
+using CreateEntityRequest = ZenveVik.Logic.Requests.CreateEntityRequest;
 
 namespace ZenveVik.Logic.Handlers
 {

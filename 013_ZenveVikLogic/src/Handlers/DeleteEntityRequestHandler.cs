@@ -16,6 +16,7 @@ namespace ZenveVik.Logic.Handlers
     using ZenveVik.Common.Services;
     using ZenveVik.Core.Mediator;
     using ZenveVik.Logic.Requests;
+    using DeleteEntityRequest = ZenveVik.Logic.Requests.DeleteEntityRequest;
 
     using IMediator = ZenveVik.Core.Mediator.IMediator;
 

@@ -1,4 +1,4 @@
-using ZenveVik.Core.Localization.Exceptions;
+using ZenveVik.Core.Localization;
 
 namespace ZenveVik.Logic.Localization {
 	public class LogicError : BaseError {

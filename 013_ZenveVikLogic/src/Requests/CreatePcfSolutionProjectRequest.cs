@@ -1,5 +1,4 @@
 using System;
-using ZenveVik.Core.Constants;
 using ZenveVik.Core.Pipeline.Requests;
 using ZenveVik.Core.Utils;
 

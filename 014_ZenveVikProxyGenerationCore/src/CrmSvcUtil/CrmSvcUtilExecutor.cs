@@ -106,7 +106,7 @@ namespace ZenveVik.ProxyGeneration.Core.CrmSvcUtil
 
             arguments.Add((CrmSvcUtilCommandLineConstants.OutputFile, OutputFile));
             // Any language other than VisualBasic is sent as "CS".
-            arguments.Add((CrmSvcUtilCommandLineConstants.ProgrammingLanguage, ProgrammingLanguage == ProgrammingLanguage.VisualBasic ? "VB" : "CS"));
+            arguments.Add((CrmSvcUtilCommandLineConstants.ProgrammingLanguage, ProgrammingLanguage == ProgrammingLanguage.VB ? "VB" : "CS"));
             arguments.Add((CrmSvcUtilCommandLineConstants.Namespace, OutputNamespace));
 
             if (!string.IsNullOrWhiteSpace(SolutionFilePath))

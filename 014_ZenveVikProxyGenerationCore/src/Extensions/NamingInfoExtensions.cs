@@ -52,7 +52,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 		{
 			var messagePartNamingInfo = new MessagePartNamingInfo
 			{
-				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.MessagePart) ? classInfo.Name : null,
+				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.Message) ? classInfo.Name : null,
 				NameSpace = classInfo.NameSpace,
 				AlreadyExists = true
 			};
@@ -76,7 +76,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 
 			var entityNamingInfo = new EntityNamingInfo
 			{
-				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.Entity) ? classInfo.Name : null,
+				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.Table) ? classInfo.Name : null,
 				NameSpace = classInfo.NameSpace,
 				EntityLogicalName = attribute.ConstructorArguments.FirstOrDefault() ?? (attribute.NamedArguments.ContainsKey("LogicalName") ? attribute.NamedArguments["LogicalName"] : null),
 				AlreadyExists = true,
@@ -129,7 +129,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 			return new PropertyNamingInfo
 			{
 				AttributeLogicalName = attribute.ConstructorArguments.FirstOrDefault(),
-				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.Property) ? propertyInfo.FullName : null,
+				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.TableProperty) ? propertyInfo.FullName : null,
 				PropertyTypeName = propertyInfo.MemberType,
 				AlreadyExists = true
 			};
@@ -186,7 +186,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 		{
 			var enumNamingInfo = new EnumNamingInfo
 			{
-				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.OptionSet) ? enumInfo.Name : null,
+				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.Enum) ? enumInfo.Name : null,
 				NameSpace = enumInfo.NameSpace,
 				AlreadyExists = true
 			};
@@ -201,7 +201,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 		{
 			return new EnumValueNamingInfo
 			{
-				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.OptionSetValue) ? enumValueInfo.FullName : null,
+				Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.EnumValue) ? enumValueInfo.FullName : null,
 				Value = enumValueInfo.Value,
 				AlreadyExists = true
 			};
@@ -226,7 +226,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 				if (invocationExpressionSyntax != null)
 					return new MessageFieldNamingInfo
 					{
-						Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.MessageField) ? propertyInfo.FullName : null,
+						Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.MessageProperty) ? propertyInfo.FullName : null,
 						ParameterName = invocationExpressionSyntax.ArgumentList?.Arguments.FirstOrDefault()?.Expression?.ToString().Replace("\"", ""),
 						AlreadyExists = true
 					};
@@ -241,7 +241,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 				if (invocationExpressionSyntax != null)
 					return new MessageFieldNamingInfo
 					{
-						Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.MessageField) ? propertyInfo.FullName : null,
+						Name = proxyTypesThatShouldUseExistingNamesWhenRegenerating.HasFlag(ProxyType.MessageProperty) ? propertyInfo.FullName : null,
 						ParameterName = invocationExpressionSyntax.ArgumentList?.Arguments.FirstOrDefault()?.GetExpression()?.ToString().Replace("\"", ""),
 						AlreadyExists = true
 					};

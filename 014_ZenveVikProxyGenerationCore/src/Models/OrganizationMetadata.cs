@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenveVik.Common.Models.SdkMessages;
+using SdkMessagePair = ZenveVik.Common.Models.SdkMessages.SdkMessagePair;
 
 namespace ZenveVik.ProxyGeneration.Core.Models
 {

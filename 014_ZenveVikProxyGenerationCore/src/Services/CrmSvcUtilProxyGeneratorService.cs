@@ -18,6 +18,7 @@ using ZenveVik.Common.Serialization;
 using ZenveVik.Common.Utils;
 using ZenveVik.Core.Progress;
 using ZenveVik.Core.Utils;
+using DefaultFileLocations = ZenveVik.Common.Utils.DefaultFileLocations;
 using ZenveVik.ProxyGeneration.Core.CrmSvcUtil;
 using ZenveVik.ProxyGeneration.Core.Models;
 using CsFileParser = ZenveVik.ProxyGeneration.Core.Services.CSharp.CrmSvcUtilResultParser;
@@ -74,7 +75,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 {
                     // This call is awaited for its side effect of filling CachedMetadata, which is
                     // read further down. It is skipped when there are no entities to generate.
-                    await OrganizationMetadataProvider.GetEntityMetadataAsync(proxyGenerationInfo.EntitiesToGenerate);
+                    await OrganizationMetadataProvider.GetEntityMetadataAsync(proxyGenerationInfo.EntitiesToGenerate, true);
                 }
 
                 // This stays null when no message pairs are requested, and the executor receives
@@ -145,7 +146,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                         tempFolderName,
                         metadataToUse,
                         sdkMessages,
-                        existingProxyNameCacheContainer, proxyGenerationInfo, proxyGenerationSettings.MakeAllPropertiesEditable, proxyGenerationSettings.CrmSvcUtilOptions?.OptionSetPropertyGenerationOptions ?? OptionSetPropertyGenerationOptions.UseOptimizationSetsForAllOptionSets,
+                        existingProxyNameCacheContainer, proxyGenerationInfo, proxyGenerationSettings.MakeAllPropertiesEditable, proxyGenerationSettings.CrmSvcUtilOptions?.OptionSetPropertyGenerationOptions ?? OptionSetPropertyGenerationOptions.Default,
                         output =>
                         {
                             // Tagged lines from the tool become tentative results here.
@@ -191,7 +192,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             string proxyNamingPath = string.Empty;
             if (proxyGenerationSettings.ProxyNamingMethod != ProxyNamingMethod.Default)
             {
-                if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.CustomDll)
+                if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.ExternalDll)
                 {
                     if (string.IsNullOrWhiteSpace(proxyGenerationSettings.CustomProxyNamingServiceDllPath) ||
                         !File.Exists(proxyGenerationSettings.CustomProxyNamingServiceDllPath))
@@ -202,7 +203,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
 
                     proxyNamingPath = proxyGenerationSettings.CustomProxyNamingServiceDllPath;
                 }
-                else if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.VsProject)
+                else if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.ProjectInSolution)
                 {
                     var vsProxyNamingProject =
                         VsProject.Solution.FindProject(proxyGenerationSettings.CustomProxyNamingServiceProject, false);

@@ -23,6 +23,8 @@ using ZenveVik.Core.Extensions;
 using ZenveVik.Core.IO;
 using ZenveVik.Core.Transliteration;
 using ZenveVik.Core.Utils;
+using DefaultFileLocations = ZenveVik.Common.Utils.DefaultFileLocations;
+using FileHelper = ZenveVik.Common.Utils.FileHelper;
 using ZenveVik.ProxyGeneration.Core.Models;
 using ZenveVik.ProxyGeneration.Extensions;
 
@@ -86,7 +88,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 !string.IsNullOrWhiteSpace(projectName) &&
                 !string.IsNullOrWhiteSpace(organizationUrl))
             {
-                var vsSolution = new VsSolution(solutionFilePath, "DEBUG", PlatformType.Any);
+                var vsSolution = new VsSolution(solutionFilePath, "DEBUG", PlatformType.AnyCPU);
                 _vsProject = vsSolution.FindProject(projectName);
                 if (_vsProject == null)
                 {
@@ -678,7 +680,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             // When enums are generated inside one file without separate classes, an enum name
             // equal to one of the entity's property names is given the "_enum" or "_Enum" suffix,
             // so it doesn't clash with the property.
-            if (_proxyGenerationSettings.ProxyGenerationMethod == ProxyGenerationMethodType.CreateOneFileForEachConnection &&
+            if (_proxyGenerationSettings.ProxyGenerationMethod == ProxyGenerationMethodType.ZenveVik &&
                 _proxyGenerationSettings.GenerateProxyEnumsInSeparateClasses == false)
             {
                 var entityNamingInfo = _entityNamingInfos.FirstOrDefault(i => i.EntityLogicalName == entityMetadata.LogicalName);

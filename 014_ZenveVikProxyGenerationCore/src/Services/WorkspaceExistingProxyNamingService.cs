@@ -8,7 +8,6 @@ using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Models.ProxyNamingInfos;
 using ZenveVik.Common.Services;
-using ZenveVik.ProxyGeneration.Extensions.ServiceInterfaces;
 using ZenveVik.Core.Utils;
 
 namespace ZenveVik.ProxyGeneration.Core.Services

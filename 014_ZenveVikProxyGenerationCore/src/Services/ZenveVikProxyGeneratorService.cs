@@ -25,7 +25,6 @@ using ZenveVik.Common.DependencyInjection;
 using Serilog;
 using System.Xml.Linq;
 using ZenveVik.Common.Models.ProxyNamingInfos;
-using ZenveVik.Common.Models.ChangeManagement;
 using ZenveVik.Common;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.CodeAnalysis.CSharp;
@@ -75,10 +74,10 @@ namespace ZenveVik.ProxyGeneration.Core.Services
         static ZenveVikProxyGeneratorService()
         {
             _cSharpEntityProxyTemplateContents = File.ReadAllText(FileHelper.GetTemplateFilePath("ProxyClassTemplate", ProgrammingLanguage.CSharp));
-            _vbEntityProxyTemplateContents = File.ReadAllText(FileHelper.GetTemplateFilePath("ProxyClassTemplate", ProgrammingLanguage.VisualBasic));
+            _vbEntityProxyTemplateContents = File.ReadAllText(FileHelper.GetTemplateFilePath("ProxyClassTemplate", ProgrammingLanguage.VB));
 
             _cSharpEntityBaseProxyTemplateContents = File.ReadAllText(FileHelper.GetTemplateFilePath("_BaseProxyClass_", ProgrammingLanguage.CSharp));
-            _vbEntityBaseProxyTemplateContents = File.ReadAllText(FileHelper.GetTemplateFilePath("_BaseProxyClass_", ProgrammingLanguage.VisualBasic));
+            _vbEntityBaseProxyTemplateContents = File.ReadAllText(FileHelper.GetTemplateFilePath("_BaseProxyClass_", ProgrammingLanguage.VB));
 
             _v5EntitySpecificMethods = GetEntitySpecificMethods(new Version(5, 0));
             _v6EntitySpecificMethods = GetEntitySpecificMethods(new Version(6, 0));
@@ -86,8 +85,8 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             _cSharpEntityMethods = (CSharpSyntaxTree.ParseText(
                 File.ReadAllText(FileHelper.GetTemplateFilePath("EntityMethods", ProgrammingLanguage.CSharp))) as CSharpSyntaxTree)
                 .GetRoot().DescendantNodes().OfType<MethodDeclarationSyntax>().ToList();
-            _vbEntityMethods = (CSharpSyntaxTree.ParseText(
-                File.ReadAllText(FileHelper.GetTemplateFilePath("EntityMethods", ProgrammingLanguage.VisualBasic))) as CSharpSyntaxTree)
+            _vbEntityMethods = (VisualBasicSyntaxTree.ParseText(
+                File.ReadAllText(FileHelper.GetTemplateFilePath("EntityMethods", ProgrammingLanguage.VB))) as VisualBasicSyntaxTree)
                 .GetRoot().DescendantNodes().OfType<MethodStatementSyntax>().ToList();
         }
 
@@ -381,7 +380,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                                     entityProxyResult.SourceCode.IndexOf("using "),
                                     $"using {enumProxyNamespace};" + Environment.NewLine);
                             }
-                            else if (codeWriter.Language == ProgrammingLanguage.VisualBasic)
+                            else if (codeWriter.Language == ProgrammingLanguage.VB)
                             {
                                 entityProxyResult.SourceCode = entityProxyResult.SourceCode.Insert(
                                     entityProxyResult.SourceCode.IndexOf("Imports "),
@@ -402,7 +401,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             var enumTypeName = NamingService.GetNameForOptionSet(entityMetadata, optionSetMetadata, _serviceProviderForNamingService);
             var nameSpace = NamingService.GetNameSpaceForOptionSet(entityMetadata, optionSetMetadata, _serviceProviderForNamingService);
 
-            if (programmingLanguage == ProgrammingLanguage.VisualBasic)
+            if (programmingLanguage == ProgrammingLanguage.VB)
             {
                 nameSpace = "Global." + nameSpace.RemoveInvalidCodeElementQualifyingCharacters();
             }
@@ -484,7 +483,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 sourceCode = sourceCode.Replace("_BaseProxyClass_", proxyClassname);
                 sourceCode = sourceCode.Replace("namespace ProxyClassNameSpace", "namespace " + proxyNameSpace);
             }
-            else if (VsProject.ProgrammingLanguage == ProgrammingLanguage.VisualBasic)
+            else if (VsProject.ProgrammingLanguage == ProgrammingLanguage.VB)
             {
                 sourceCode = _vbEntityBaseProxyTemplateContents;
                 sourceCode = sourceCode.Replace("_BaseProxyClass_", proxyClassname);
@@ -603,7 +602,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 templateContent = templateContent.Replace("public string Enums;", enumDeclarationText);
                 templateContent = templateContent.Replace("public string PropertyNamesClass;", propertyNamesText);
             }
-            else if (codeWriter.Language == ProgrammingLanguage.VisualBasic)
+            else if (codeWriter.Language == ProgrammingLanguage.VB)
             {
                 templateContent = templateContent.Replace("Public Properties As String", propertiesText);
                 templateContent = templateContent.Replace("Public OneToManyMethods As String", oneToManyRelationshipsText);
@@ -624,7 +623,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             {
                 return fileContents.Insert(fileContents.IndexOf("using ") - 1, $"using {usingNameSpace};");
             }
-            else if (codeWriter.Language == ProgrammingLanguage.VisualBasic)
+            else if (codeWriter.Language == ProgrammingLanguage.VB)
             {
                 return fileContents.Insert(fileContents.IndexOf("Imports ") - 1, $"Imports {usingNameSpace}");
             }
@@ -641,7 +640,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 return InsertLineWithSameWhitespaceBeforeLineWith(fileContents, "public partial class",
                     $"[{usingNameSpace}]{Environment.NewLine}");
             }
-            else if (codeWriter.Language == ProgrammingLanguage.VisualBasic)
+            else if (codeWriter.Language == ProgrammingLanguage.VB)
             {
                 return InsertLineWithSameWhitespaceBeforeLineWith(fileContents, "Partial Public Class",
                     $"<{usingNameSpace}>{Environment.NewLine}");
@@ -874,7 +873,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     {
                         codeWriter.WriteLine($"return this.GetPropertyValue<{nullablePropertyType}>(\"{logicalName}\");");
                     }
-                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                     {
                         codeWriter.WriteLine($"Return MyBase.GetPropertyValue(Of {nullablePropertyType})(\"{logicalName}\")");
                     }
@@ -903,7 +902,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                             }
                             else { codeWriter.WriteLine($"this.SetPropertyValue<{nullablePropertyType}>(\"{logicalName}\", value, nameof({propertyName}));"); }
                         }
-                        else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                        else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                         {
                             codeWriter.WriteLine($"MyBase.SetPropertyValue(Of {nullablePropertyType})(\"{logicalName}\", Value, NameOf({propertyName}))");
                         }
@@ -927,7 +926,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     codeWriter.WriteLine($"if ({optionSetPropertyName} != null) {{ return {optionSetPropertyName}.Select(o => ({enumType})o.Value).ToList(); }}");
                     codeWriter.WriteLine($"return null;");
                 }
-                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                 {
                     codeWriter.WriteLine($"If {optionSetPropertyName} IsNot Nothing Then");
                     codeWriter.Indent++;
@@ -951,7 +950,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                         codeWriter.WriteLine($"if (value != null) {{ this.{optionSetPropertyName} = new OptionSetValueCollection(value.Select(o => new OptionSetValue((int)o)).ToList()); }}");
                         codeWriter.WriteLine($"else this.{optionSetPropertyName} = null;");
                     }
-                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                     {
                         codeWriter.WriteLine($"If Value IsNot Nothing Then");
                         codeWriter.Indent++;
@@ -972,7 +971,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             {
                 propertyType = "List<" + enumType + ">";
             }
-            else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+            else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
             {
                 propertyType = "List (Of " + enumType + ")";
             }
@@ -995,7 +994,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     codeWriter.WriteLine($"if ({optionSetPropertyName} != null) {{ return ({enumType}){optionSetPropertyName}.Value; }}");
                     codeWriter.WriteLine($"return null;");
                 }
-                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                 {
                     codeWriter.WriteLine($"If {optionSetPropertyName} IsNot Nothing Then");
                     codeWriter.Indent++;
@@ -1020,7 +1019,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                         codeWriter.WriteLine($"if (value != null) {{ this.{optionSetPropertyName} = new OptionSetValue((int)value); }}");
                         codeWriter.WriteLine($"else this.{optionSetPropertyName} = null;");
                     }
-                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                     {
                         codeWriter.WriteLine($"If Value IsNot Nothing Then");
                         codeWriter.Indent++;
@@ -1094,7 +1093,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     codeWriter.WriteLine($"if ({moneyPropertyName} != null) {{ return {moneyPropertyName}.Value; }}");
                     codeWriter.WriteLine($"return null;");
                 }
-                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                 {
                     codeWriter.WriteLine($"If {moneyPropertyName} IsNot Nothing Then");
                     codeWriter.Indent++;
@@ -1119,7 +1118,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                         codeWriter.WriteLine($"if (value != null) {{ this.{moneyPropertyName} = new Money(value.Value); }}");
                         codeWriter.WriteLine($"else this.{moneyPropertyName} = null;");
                     }
-                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                     {
                         codeWriter.WriteLine($"If Value IsNot Nothing Then");
                         codeWriter.Indent++;
@@ -1140,7 +1139,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             {
                 moneyType = "decimal?";
             }
-            else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+            else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
             {
                 moneyType = "Decimal?";
             }
@@ -1163,7 +1162,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 {
                     codeWriter.WriteLine($"return base.Attributes.Contains(\"{logicalName}\") ? this.GetAttributeValue<Guid>(\"{logicalName}\") : base.Id;");
                 }
-                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                 {
                     codeWriter.WriteLine($"Return If(MyBase.Attributes.Contains(\"{logicalName}\"), DirectCast(MyBase.Attributes(\"{logicalName}\"), Guid), MyBase.Id)");
                 }
@@ -1178,7 +1177,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     codeWriter.WriteLine($"base.Attributes[\"{logicalName}\"] = value;");
                     codeWriter.WriteLine($"base.SetPropertyValue(\"{logicalName}\", value, nameof({propertyName}));");
                 }
-                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                 {
                     codeWriter.WriteLine("MyBase.Id = Value");
                     codeWriter.WriteLine($"MyBase.Attributes(\"{logicalName}\") = value");
@@ -1226,7 +1225,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                                 {
                                     listEntityType = "List<" + referencingEntityClassName + ">";
                                 }
-                                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                                 {
                                     listEntityType = "List (Of " + referencingEntityClassName + ")";
                                 }
@@ -1244,7 +1243,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                                 {
                                     codeWriter.WriteLine($"public List<{referencingEntityClassName}> {relationshipName}(IOrganizationService service, params string[] columns) {{ return {baseProxyClassName}.GetRelatedOneToManyEntities{(referencingEntityClassName.ToLowerInvariant() == "entity" ? "" : $"<{referencingEntityClassName}>")}(service, this.Id, \"{relationshipMeta.ReferencingEntity}\", \"{relationshipMeta.ReferencingAttribute}\", columns); }}");
                                 }
-                                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                                 {
                                     proxyCodeWriter.WriteCodeBlock(codeWriter, $"Public Function {relationshipName}(service As IOrganizationService, ParamArray columns As String()) As List(Of Entity)", () =>
                                     {
@@ -1266,7 +1265,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                                 {
                                     codeWriter.WriteLine($"public List<{referencingEntityClassName}> {relationshipName}(IOrganizationService service, ColumnSet columns) {{ return {baseProxyClassName}.GetRelatedOneToManyEntities{(referencingEntityClassName.ToLowerInvariant() == "entity" ? "" : $"<{referencingEntityClassName}>")}(service, this.Id, \"{relationshipMeta.ReferencingEntity}\", \"{relationshipMeta.ReferencingAttribute}\", columns); }}");
                                 }
-                                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                                 {
                                     proxyCodeWriter.WriteCodeBlock(codeWriter, $"Public Function {relationshipName}(service As IOrganizationService, columns As ColumnSet) As List(Of Entity)", () =>
                                     {
@@ -1357,7 +1356,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                                 codeWriter.WriteLine($"public void {unRelateEntitiesMethodName}(IOrganizationService service, params Entity[] items) {{ service.UnRelateEntities(this, \"{manyToManyMetadata.SchemaName}\", {primaryEntityRole}, items); }}");
                                 codeWriter.WriteLine($"public void {unRelateEntitiesMethodName}(IOrganizationService service, params EntityReference[] items) {{ service.UnRelateEntities(this, \"{manyToManyMetadata.SchemaName}\", {primaryEntityRole}, items); }}");
                             }
-                            else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                            else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                             {
                                 var primaryEntityRole = "Nothing";
                                 if (manyToManyMetadata.Entity1LogicalName == manyToManyMetadata.Entity2LogicalName) //reflexive
@@ -1412,7 +1411,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                         WritePropertyNames(proxyCodeWriter, codeWriter, entity);
                     });
                 }
-                else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                 {
                     proxyCodeWriter.WriteCodeBlock(codeWriter, "Public NotInheritable Class Properties", () =>
                     {
@@ -1470,7 +1469,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                         codeWriter.Indent -= 4;
                         codeWriter.WriteLine("}");
                     }
-                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                     {
                         codeWriter.WriteLine($"Public Sub SetState(service As IOrganizationService, state As {statusCodeType}, status As {stateCodeType})");
                         codeWriter.Indent += 4;
@@ -1537,7 +1536,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                         {
                             codeWriter.WriteLine($"{newLine}public const string {propertyNameForLanguage} = \"{attributeMetadata.LogicalName}\";");
                         }
-                        else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                        else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                         {
                             codeWriter.WriteLine($"{newLine}Public Const {propertyNameForLanguage} As String = \"{attributeMetadata.LogicalName}\"");
                         }
@@ -1578,7 +1577,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     {
                         codeWriter.WriteLine($"{enumItem},");
                     }
-                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                    else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                     {
                         codeWriter.WriteLine($"{enumItem}");
                     }
@@ -1658,7 +1657,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                                 codeWriter.Write(tree.GetText());
                             }
                         }
-                        else if (proxyCodeWriter.Language == ProgrammingLanguage.VisualBasic)
+                        else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                         {
                             var tree = _vbEntityMethods.FirstOrDefault(m => m.Identifier.Text == requestName);
                             if (tree != null)
@@ -1679,7 +1678,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             {
                 case ProgrammingLanguage.CSharp:
                     return _cSharpEntityProxyTemplateContents;
-                case ProgrammingLanguage.VisualBasic:
+                case ProgrammingLanguage.VB:
                     return _vbEntityProxyTemplateContents;
                 default:
                     throw new NotImplementedException();
@@ -1697,17 +1696,17 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             if (attributeMetaTemp is IntegerAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "int"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "Integer"; }
+                else if (language == ProgrammingLanguage.VB) { return "Integer"; }
             }
             else if (attributeMetaTemp is BigIntAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "long"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "Long"; }
+                else if (language == ProgrammingLanguage.VB) { return "Long"; }
             }
             else if (attributeMetaTemp is BooleanAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "bool"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "Boolean"; }
+                else if (language == ProgrammingLanguage.VB) { return "Boolean"; }
             }
             else if (attributeMetaTemp is ManagedPropertyAttributeMetadata)
             {
@@ -1724,17 +1723,17 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             else if (attributeMetaTemp is DecimalAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "decimal"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "Decimal"; }
+                else if (language == ProgrammingLanguage.VB) { return "Decimal"; }
             }
             else if (attributeMetaTemp is DoubleAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "double"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "Double"; }
+                else if (language == ProgrammingLanguage.VB) { return "Double"; }
             }
             else if (attributeMetaTemp is MemoAttributeMetadata || attributeMetaTemp is StringAttributeMetadata || attributeMetaTemp is EntityNameAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "string"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "String"; }
+                else if (language == ProgrammingLanguage.VB) { return "String"; }
             }
             else if (attributeMetaTemp is MultiSelectPicklistAttributeMetadata)
             {
@@ -1771,17 +1770,17 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             else if (attributeMetaTemp is IntegerAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "int?"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "System.Nullable(Of Integer)"; }
+                else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Integer)"; }
             }
             else if (attributeMetaTemp is BigIntAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "long?"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "System.Nullable(Of Long)"; }
+                else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Long)"; }
             }
             else if (attributeMetaTemp is BooleanAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "bool?"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "System.Nullable(Of Boolean)"; }
+                else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Boolean)"; }
             }
             else if (attributeMetaTemp is ManagedPropertyAttributeMetadata)
             {
@@ -1790,7 +1789,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             else if (attributeMetaTemp is DateTimeAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "DateTime?"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "System.Nullable(Of DateTime)"; }
+                else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of DateTime)"; }
             }
             else if (attributeMetaTemp is MoneyAttributeMetadata)
             {
@@ -1799,17 +1798,17 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             else if (attributeMetaTemp is DecimalAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "decimal?"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "System.Nullable(Of Decimal)"; }
+                else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Decimal)"; }
             }
             else if (attributeMetaTemp is DoubleAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "double?"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "System.Nullable(Of Double)"; }
+                else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Double)"; }
             }
             else if (attributeMetaTemp is MemoAttributeMetadata || attributeMetaTemp is StringAttributeMetadata || attributeMetaTemp is EntityNameAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "string"; }
-                else if (language == ProgrammingLanguage.VisualBasic) { return "String"; }
+                else if (language == ProgrammingLanguage.VB) { return "String"; }
             }
             else if (attributeMetaTemp is MultiSelectPicklistAttributeMetadata)
             {

@@ -50,7 +50,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
 
 				IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
 
-				if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.CustomProject)
+				if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.ProjectInSolution)
 				{
 					//find the project dll that needs to be loaded
 					var project = vsSolution.FindProject(proxyGenerationSettings.CustomProxyNamingServiceProject, false);

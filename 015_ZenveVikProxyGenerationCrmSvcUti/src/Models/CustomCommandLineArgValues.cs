@@ -227,7 +227,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
             if (string.IsNullOrWhiteSpace(fileName) ||
                 !System.IO.File.Exists(fileName))
             {
-                return new ProxyGenerationInfo(ProxyTargetType.None);
+                return new ProxyGenerationInfo(ProxyTargetType.Unknown);
             }
 
             FileJsonSerializerSettings settings = FileJsonSerializerSettingsFactory.CreateSettings();
@@ -340,7 +340,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
                 return GetProxyGenerationInfo(commandLineArgs).ProxyTargetTypes;
             }
 
-            return ProxyTargetType.None;
+            return ProxyTargetType.Unknown;
         }
 
         internal static string GetMetadataCacheFileName(IDictionary<string, string> commandLineArgs)
@@ -384,7 +384,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
 
         internal static OptionSetPropertyGenerationOptions GetOptionsetHandling(IDictionary<string, string> commandLineArgs)
         {
-            var result = OptionSetPropertyGenerationOptions.Ignore;
+            var result = OptionSetPropertyGenerationOptions.Default;
 
             if (commandLineArgs.TryGetValue("OPTIONSETPROPERTYGENERATION", out string optionsetHandlingArg))
             {

@@ -6,6 +6,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Xrm.Sdk.Metadata;
 using Serilog;
 using Serilog.Events;
+using ZenveVik.ProxyGeneration.Core.CrmSvcUtil;
 using ZenveVik.ProxyGeneration.Extensions;
 
 namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services;
@@ -108,7 +109,7 @@ public class CodeGenerationService : ServiceBase, ICodeGenerationService
             // Record-type names are prepared when record types were requested, or when a context
             // is generated, because the context also refers to record types.
             if (CustomCommandLineArgValues.EntitiesToGenerate.Any()
-                || ProxyTargetTypes.HasFlag(ProxyTargetTypes.Context))
+                || ProxyTargetTypes.HasFlag(ProxyTargetType.ServiceContext))
             {
                 Log.Information("Calling 'BeforeProcessEntities' method.");
                 proxyNameService.BeforeProcessEntities(CustomCommandLineArgValues.EntitiesToGenerate, services);

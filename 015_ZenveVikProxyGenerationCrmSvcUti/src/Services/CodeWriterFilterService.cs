@@ -7,6 +7,7 @@ using Microsoft.Xrm.Sdk.Metadata;
 using Serilog;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models.ProxyNamingInfos;
+using ZenveVik.ProxyGeneration.Core.CrmSvcUtil;
 using ZenveVik.ProxyGeneration.Core.Extensions;
 using ZenveVik.ProxyGeneration.CrmSvcUtil.Utils;
 
@@ -78,7 +79,7 @@ public class CodeWriterFilterService : ServiceBase, ICodeWriterFilterService
             return false;
         }
 
-        if (ProxyTargetTypes.HasFlag(ProxyTargetTypes.Entity))
+        if (ProxyTargetTypes.HasFlag(ProxyTargetType.Entity))
         {
             Log.Verbose($"Generate entity: {entityMetadata.LogicalName}, {true} (Generate Entity)");
             return true;
@@ -86,13 +87,13 @@ public class CodeWriterFilterService : ServiceBase, ICodeWriterFilterService
 
         // Relies on GenerateServiceContext having run first; before that, a context-only run
         // generates no record types.
-        if (ProxyTargetTypes.HasFlag(ProxyTargetTypes.Context) && _isWritingContext)
+        if (ProxyTargetTypes.HasFlag(ProxyTargetType.ServiceContext) && _isWritingContext)
         {
             Log.Verbose($"Generate entity: {entityMetadata.LogicalName}, {true} (Generate Context)");
             return true;
         }
 
-        if (ProxyTargetTypes.HasFlag(ProxyTargetTypes.Enums))
+        if (ProxyTargetTypes.HasFlag(ProxyTargetType.Enum))
         {
             if (CustomCommandLineArgValues.EntitiesToGenerate.Contains(entityMetadata.LogicalName) ||
                 CustomCommandLineArgValues.EntitiesToGenerate.Contains(entityMetadata.LogicalName))
@@ -154,7 +155,7 @@ public class CodeWriterFilterService : ServiceBase, ICodeWriterFilterService
         // Set whether or not the context flag is on, so later GenerateEntity calls know the
         // context is being written.
         _isWritingContext = true;
-        var generateServiceContext = ProxyTargetTypes.HasFlag(ProxyTargetTypes.Context);
+        var generateServiceContext = ProxyTargetTypes.HasFlag(ProxyTargetType.ServiceContext);
 
         Log.Verbose($"Generate service context: {generateServiceContext}");
 

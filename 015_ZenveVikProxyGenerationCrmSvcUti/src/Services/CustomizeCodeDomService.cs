@@ -126,7 +126,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services
                         // reaches this branch. It survives only when ProxyTargetTypes includes
                         // CreateServiceContext; every other unmatched class is removed.
                         if (!shouldCheckForServiceContext
-                         || (ProxyTargetTypes & ProxyTargetTypes.CreateServiceContext) != ProxyTargetTypes.CreateServiceContext)
+                         || (ProxyTargetTypes & ProxyTargetType.ServiceContext) != ProxyTargetType.ServiceContext)
                         {
 
                             Log.Debug($"Removing the class '{entityClass.Name}' from the output.");
@@ -317,7 +317,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services
                                     };
 
                             }
-                            else if (ProgrammingLanguage == ProgrammingLanguage.VisualBasic)
+                            else if (ProgrammingLanguage == ProgrammingLanguage.VB)
                             {
                                 (member.SetStatements[1] as CodeConditionStatement).FalseStatements[0] =
                                     new CodeSnippetStatement
@@ -336,12 +336,12 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services
         }
         private void UpdateEnumProperties(CodeCompileUnit codeCompileUnit, IOrganizationMetadata metadata)
         {
-            // DoNothing skips all option-set property changes. The other options either remove one
+            // Default skips all option-set property changes. The other options either remove one
             // of the two property variants or add an OptionSetValue variant next to the nullable
             // one.
             var optionsetPropertyGen = CustomCommandLineArgValues.OptionsetPropertyGeneration;
 
-            if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.DoNothing)
+            if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.Default)
             {
                 return;
             }
@@ -382,15 +382,15 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services
                                     nullableIndex = cls.Members.IndexOf(nullableProperty);
                                 }
                                 var optionSetProperty = codeMember.Where(x => x.prop.Type.BaseType == _optionsetValueType).Select(x => x.prop).FirstOrDefault();
-                                if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.Remove && optionSetProperty != null)
+                                if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.EnumOnly && optionSetProperty != null)
                                 {
                                     cls.Members.Remove(optionSetProperty);
                                 }
-                                if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.RemoveNullableDataType && nullableProperty != null)
+                                if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.OptionSetOnly && nullableProperty != null)
                                 {
                                     cls.Members.Remove(nullableProperty);
                                 }
-                                if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.Retain || optionsetPropertyGen == OptionSetPropertyGenerationOptions.RemoveNullableDataType)
+                                if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.OptionSetAndEnum || optionsetPropertyGen == OptionSetPropertyGenerationOptions.OptionSetOnly)
                                 {
                                     // This runs when the column has only the nullable variant.
                                     // With RemoveNullableDataType, that nullable property was just

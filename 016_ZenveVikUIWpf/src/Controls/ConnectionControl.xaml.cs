@@ -6,7 +6,6 @@ using System.Windows.Input;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Services;
 using ZenveVik.Core.Models;
-using ZenveVik.UI.Wpf.Common.States;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Forms;
 using ZenveVik.UI.Wpf.Services;

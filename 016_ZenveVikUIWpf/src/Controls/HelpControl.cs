@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Flyout;
-using DevExpress.Xpf.Editors.Flyout.Native;
 using ZenveVik.UI.Wpf.Forms;
 using ZenveVik.UI.Wpf.Extensions;
 

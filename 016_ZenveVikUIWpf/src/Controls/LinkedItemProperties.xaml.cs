@@ -14,7 +14,6 @@ using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using System.IO;
 using System.Windows;
-using DevExpress.Mvvm.POCO;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Progress;

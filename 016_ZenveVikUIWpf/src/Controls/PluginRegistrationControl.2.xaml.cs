@@ -1,4 +1,3 @@
-using DevExpress.Mvvm;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Grid;
 using MediatR;
@@ -13,15 +12,8 @@ using ZenveVik.Common;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Crm.Proxies;
-using ZenveVik.Logic.Commands.PluginRegistration;
-using ZenveVik.Logic.Commands.PluginRegistration.Dependencies;
-using ZenveVik.Logic.Commands.PluginRegistration.LoadFromCrm;
-using ZenveVik.Logic.Exceptions;
-using ZenveVik.Logic.Messages;
-using ZenveVik.UI.Wpf.Controls.Plugin_Registration;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Models;
-using ZenveVik.UI.Wpf.PluginRegistration;
 
 namespace ZenveVik.UI.Wpf.Controls
 {

@@ -19,7 +19,6 @@ using ZenveVik.Core.Progress;
 using ZenveVik.Core.Utils;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
-using ZenveVik.Logic.Caching.Common.Data;
 using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Forms;

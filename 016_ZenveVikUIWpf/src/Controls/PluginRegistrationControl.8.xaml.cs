@@ -12,7 +12,6 @@ using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Progress;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.UI.Wpf.Models;
-using DevExpress.Data.TreeList;
 using DevExpress.Xpf.Grid;
 using Mono.Cecil;
 

@@ -1,8 +1,6 @@
-using DevExpress.Mvvm.Native;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid.LookUp;
-using DevExpress.Xpf.Layout.Core.FlowLayout;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Xrm.Sdk.Metadata;
 using System;
@@ -12,7 +10,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using ZenveVik.Common.Abstractions;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Models.SdkMessages;

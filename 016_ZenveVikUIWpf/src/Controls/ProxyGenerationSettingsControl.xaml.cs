@@ -1,4 +1,3 @@
-using DevExpress.Xpf.Layout.Native;
 using Microsoft.Extensions.DependencyInjection;
 using System.Collections.Generic;
 using System.IO;
@@ -7,11 +6,8 @@ using System.Windows;
 using System.Windows.Controls;
 using ZenveVik.Common;
 using ZenveVik.Common.Models.Persistent;
-using ZenveVik.Common.Models.Persistent.Connection;
-using ZenveVik.Common.Models.Runtime;
 using ZenveVik.Common.Services;
 using ZenveVik.Common.Utils;
-using ZenveVik.Crm.Interfaces.Extensions.Controls;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Models;
 

@@ -44,4 +44,20 @@ public static class FrameworkElementExtensions
         var adornerLayer = AdornerLayer.GetAdornerLayer(control);
         adornerLayer?.Add(addAdornerAction.Invoke(control));
     }
+
+    /// <summary>
+    /// Walks up the visual tree (the logical parent where there is no visual one) to the nearest
+    /// ancestor of the given type; null when there is none.
+    /// </summary>
+    public static T FindAncestorOfType<T>(this DependencyObject element) where T : class
+    {
+        var parent = VisualTreeHelper.GetParent(element) ?? LogicalTreeHelper.GetParent(element);
+
+        while (parent != null && parent is not T)
+        {
+            parent = VisualTreeHelper.GetParent(parent) ?? LogicalTreeHelper.GetParent(parent);
+        }
+
+        return parent as T;
+    }
 }

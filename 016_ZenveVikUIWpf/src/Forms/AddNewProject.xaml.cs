@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using DevExpress.Xpf.Accordion;
 using DevExpress.Xpf.Bars;
-using DevExpress.Xpf.Docking;
 using Microsoft.Extensions.DependencyInjection;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.DTE;

@@ -19,7 +19,6 @@ using ZenveVik.Common.Utils;
 using ZenveVik.Core.IO;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Settings;
 using ZenveVik.Core.Utils;
 using ZenveVik.Crm.Extensions;
 using ZenveVik.Logic.Notifications;

@@ -12,7 +12,6 @@ using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Progress.Abstractions;
 using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Models;

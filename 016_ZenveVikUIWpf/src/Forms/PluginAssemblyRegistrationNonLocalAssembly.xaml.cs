@@ -11,7 +11,6 @@ using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Models;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Progress;
-using ZenveVik.Core.Progress.Abstractions;
 using ZenveVik.Common.Extensions;
 
 namespace ZenveVik.UI.Wpf.Forms

@@ -6,16 +6,13 @@ using System.Threading.Tasks;
 using System.Windows;
 using ZenveVik.Common.Data;
 using ZenveVik.Common.Extensions;
-using ZenveVik.Common.Helpers;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
-using ZenveVik.Core.Cache;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Pipeline.Requests;
 using ZenveVik.Core.Progress;
 using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Extensions;
-using ZenveVik.UI.Wpf.Providers;
 using ZenveVik.UI.Wpf.Services;
 
 namespace ZenveVik.UI.Wpf.Forms

@@ -2,7 +2,6 @@ using Microsoft.Extensions.DependencyInjection;
 using System.Threading.Tasks;
 using System.Windows.Controls;
 using ZenveVik.Common.Models.Persistent;
-using ZenveVik.Common.Models.Unbound;
 using ZenveVik.Common.Services;
 using ZenveVik.Core.Progress;
 using ZenveVik.UI.Wpf.Extensions;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
 using ZenveVik.Common.Services;
-using ZenveVik.Core.Configuration;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Progress;
 using ZenveVik.Crm.ProxyClasses;

@@ -7,6 +7,7 @@ namespace ZenveVik.Common.Models.DTE
     using System.Collections.ObjectModel;
     using System.Threading.Tasks;
     using ZenveVik.Core.Models;
+    using Version = System.Version;
 
     #endregion Using Directives
 

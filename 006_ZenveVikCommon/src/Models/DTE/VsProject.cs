@@ -6,6 +6,7 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using ZenveVik.Core.Models;
+using Version = System.Version;
 using ZenveVik.Core.Utils;
 
 namespace ZenveVik.Common.Models.DTE

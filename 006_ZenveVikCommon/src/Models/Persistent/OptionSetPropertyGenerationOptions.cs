@@ -1,7 +1,6 @@
 namespace ZenveVik.Common.Models.Persistent;
 
 using System.ComponentModel;
-using ZenveVik.Core.Utility;
 
 /// <summary>
 /// Default is zero, so settings that were never set fall back to Default.

@@ -3,7 +3,6 @@ namespace ZenveVik.Common.Models.Persistent;
 using System.Dynamic;
 using Newtonsoft.Json;
 using ZenveVik.Core;
-using ZenveVik.Core.Utility;
 
 /// <summary>
 /// Numbering starts at 1, so a zero value matches no member and points to uninitialised data.

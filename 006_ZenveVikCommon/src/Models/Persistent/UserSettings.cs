@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Serilog.Events;
 using ZenveVik.Core.Models;
+using Version = System.Version;
 
 namespace ZenveVik.Common.Models.Persistent
 {

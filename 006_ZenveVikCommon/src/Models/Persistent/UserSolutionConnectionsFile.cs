@@ -3,7 +3,6 @@ namespace ZenveVik.Common.Models.Persistent;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using ZenveVik.Common.Models;
-using ZenveVik.Core.Utility;
 
 /// <summary>
 /// These settings choose how generated proxy classes and files are named.

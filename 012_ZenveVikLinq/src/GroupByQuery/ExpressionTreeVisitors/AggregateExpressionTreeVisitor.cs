@@ -101,7 +101,7 @@ namespace ZenveVik.Linq.GroupByQuery.ExpressionTreeVisitors
         /// <remarks>
         /// Acts on a lambda expression's 'body'.
         /// </remarks>
-        protected internal override Expression VisitSubQuery(Remotion.Linq.Clauses.Expressions.SubQueryExpression expression)
+        protected override Expression VisitSubQuery(Remotion.Linq.Clauses.Expressions.SubQueryExpression expression)
         {
             // Where, join and other body clauses inside an aggregate subquery cannot be mapped to
             // a CRM aggregate, so they are rejected before any aggregate info is added.

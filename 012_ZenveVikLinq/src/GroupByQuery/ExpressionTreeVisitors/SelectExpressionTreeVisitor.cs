@@ -61,7 +61,7 @@ namespace ZenveVik.Linq.GroupByQuery.ExpressionTreeVisitors
         /// </summary>
         /// <param name="expression">A subquery expression.</param>
         /// <returns>The 'matched' (dynamic) parameter expression.</returns>
-        protected internal override Expression VisitSubQuery(Remotion.Linq.Clauses.Expressions.SubQueryExpression expression)
+        protected override Expression VisitSubQuery(Remotion.Linq.Clauses.Expressions.SubQueryExpression expression)
         {
             var entityInfo = _entityInfos.FirstOrDefault();
 

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Utils;
 using ZenveVik.Core.Mediator;
-using ZenveVik.Core.ObjectModel;
 using ZenveVik.Logic.Requests;
 using IMediator = ZenveVik.Core.Mediator.IMediator;
 

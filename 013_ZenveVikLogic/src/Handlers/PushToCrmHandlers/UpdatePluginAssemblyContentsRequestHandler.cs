@@ -7,7 +7,6 @@ using Mono.Cecil;
 using Serilog;
 using ZenveVik.Common.Data;
 using ZenveVik.Common.Extensions;
-using ZenveVik.Common.Extensions.LegacyShims;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;

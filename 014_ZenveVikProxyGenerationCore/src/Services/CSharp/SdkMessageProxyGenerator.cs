@@ -51,7 +51,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services.CSharp
                         .WithClass(
                             () =>
                             {
-                                var propertyInfos = _xrmSdkMessagePair.Request.RequestFields
+                                var propertyInfos = _xrmSdkMessagePair.SdkMessageRequest.RequestFields
                                     .Select(x =>
                                         new PropertyInfo
                                         {
@@ -84,7 +84,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services.CSharp
 
                                 defaultConstructorAssignments.Add
                                 (
-                                    GetSetRequestNameExpression(_xrmSdkMessagePair.Request.Name)
+                                    GetSetRequestNameExpression(_xrmSdkMessagePair.SdkMessageRequest.Name)
                                 );
 
                                 var requestClass = CSharpCodeGenerator
@@ -100,12 +100,12 @@ namespace ZenveVik.ProxyGeneration.Core.Services.CSharp
                                     .WithFields(propertiesToGenerate.Select(x => GetFieldConst(x.PropertyName, x.ParameterName)).ToArray())
                                     .WithProperties(() => GetProperties(propertiesToGenerate, "Parameters"));
 
-                                if (_xrmSdkMessagePair.Request.IsActionRequest
-                                    && !string.IsNullOrEmpty(_xrmSdkMessagePair.Request.ActionLogicalName))
+                                if (_xrmSdkMessagePair.SdkMessageRequest.IsActionRequest
+                                    && !string.IsNullOrEmpty(_xrmSdkMessagePair.SdkMessageRequest.ActionLogicalName))
                                 {
                                     requestClass = requestClass.AddMembers
                                     (
-                                        GetActionLogicalName(_xrmSdkMessagePair.Request.ActionLogicalName)
+                                        GetActionLogicalName(_xrmSdkMessagePair.SdkMessageRequest.ActionLogicalName)
                                     );
                                 }
 

@@ -12,7 +12,6 @@ using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using ZenveVik.ProxyGeneration.Core.CrmSvcUtil;
 using ZenveVik.ProxyGeneration.Core.Models;
-using ZenveVik.ProxyGeneration.Core.Services.Interfaces;
 
 namespace ZenveVik.ProxyGeneration.Core.Services.VB
 {

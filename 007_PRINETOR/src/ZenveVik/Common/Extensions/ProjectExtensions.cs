@@ -5,7 +5,7 @@ using ZenveVik.Common.Legacy.Utils;
 
 namespace ZenveVik.Common.Extensions
 {
-	public static class ProjectExtensions
+	public static partial class ProjectExtensions
 	{
 		public static FileBase FindFile(this Project crmOrganization, Guid crmId)
 		{

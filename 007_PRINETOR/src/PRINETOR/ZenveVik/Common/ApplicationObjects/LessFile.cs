@@ -1,4 +1,4 @@
-using PRINETOR.ZenveVik.Common.Utils;
+using ZenveVik.Common.Legacy.Utils;
 
 namespace PRINETOR.ZenveVik.Common.ApplicationObjects
 {

@@ -1,4 +1,4 @@
-using PRINETOR.ZenveVik.Common.Legacy.ApplicationObjects;
+using PRINETOR.ZenveVik.Common.ApplicationObjects;
 using ZenveVik.Common.Utils;
 
 namespace PRINETOR.ZenveVik.Common.ApplicationObjects

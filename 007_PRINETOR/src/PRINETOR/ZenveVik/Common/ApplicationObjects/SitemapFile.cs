@@ -1,4 +1,4 @@
-using PRINETOR.ZenveVik.Common.Legacy.ApplicationObjects;
+using PRINETOR.ZenveVik.Common.ApplicationObjects;
 
 namespace PRINETOR.ZenveVik.Common.ApplicationObjects
 {

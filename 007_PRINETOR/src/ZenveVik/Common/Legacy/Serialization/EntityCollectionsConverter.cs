@@ -121,5 +121,15 @@ namespace ZenveVik.Common.Legacy.Serialization
             }
             throw new NotSupportedException(string.Format("Please update the ReadJson method to support the type '{0}'", existingValue.GetType().ToString()));
         }
+
+        public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+        {
+            writer.WriteStartArray();
+            foreach (var entry in (System.Collections.IEnumerable)value)
+            {
+                writer.WriteRawValue(JsonConvert.SerializeObject(entry, this.CollectionsJsonSettings));
+            }
+            writer.WriteEndArray();
+        }
     }
 }

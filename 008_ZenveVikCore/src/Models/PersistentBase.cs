@@ -1,0 +1,9 @@
+namespace ZenveVik.Core.Models
+{
+    /// <summary>
+    /// Base of the models saved to the toolkit's files.
+    /// </summary>
+    public abstract class PersistentBase
+    {
+    }
+}

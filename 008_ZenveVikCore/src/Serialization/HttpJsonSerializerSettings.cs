@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace ZenveVik.Core.Serialization
+{
+    /// <summary>
+    /// The settings for the JSON sent to and read from the web service.
+    /// </summary>
+    public class HttpJsonSerializerSettings : JsonSerializerSettings
+    {
+    }
+}

@@ -1,0 +1,31 @@
+namespace ZenveVik.Crm.ProxyClasses
+{
+	/// <summary>
+	/// 'AppModuleComponent'.<br />
+	/// A component available in a business app such as entity, dashboard, form, view, chart, and business process.
+	/// </summary>
+	[System.Runtime.Serialization.DataContractAttribute(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts")]
+	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("appmodulecomponent")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.0.0")]
+	public partial class AppModuleComponent : BaseProxyClass
+	{
+		public const string LogicalName = "appmodulecomponent";
+
+		public const string PrimaryIdAttribute = "appmodulecomponentid";
+
+		static AppModuleComponent()
+		{
+			RegisterProxyType(typeof(AppModuleComponent), LogicalName);
+		}
+
+		public AppModuleComponent()
+			: base(new Microsoft.Xrm.Sdk.Entity(LogicalName))
+		{
+		}
+
+		public AppModuleComponent(Microsoft.Xrm.Sdk.Entity original)
+			: base(original)
+		{
+		}
+	}
+}

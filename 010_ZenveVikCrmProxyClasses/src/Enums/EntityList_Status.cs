@@ -1,0 +1,11 @@
+namespace ZenveVik.Crm.ProxyClasses.Enums
+{
+	/// <summary>
+	/// 'Status'.<br />
+	/// Status of the EntityList.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.2.2")]
+	public enum EntityList_Status
+	{
+	}
+}

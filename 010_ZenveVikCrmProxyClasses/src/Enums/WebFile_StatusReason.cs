@@ -1,0 +1,11 @@
+namespace ZenveVik.Crm.ProxyClasses.Enums
+{
+	/// <summary>
+	/// 'StatusReason'.<br />
+	/// Reason for the status of the WebFile.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("ZenveVik", "7.0.2.2")]
+	public enum WebFile_StatusReason
+	{
+	}
+}

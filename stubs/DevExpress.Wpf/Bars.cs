@@ -1,0 +1,26 @@
+// Compile stand-in for DevExpress's WPF bars (DevExpress.Xpf.Bars; commercial, not served): a plain WPF tool bar
+// and button, with only the members 016 uses. It computes nothing.
+using System;
+using System.Windows.Controls;
+
+namespace DevExpress.Xpf.Bars
+{
+    public class ItemClickEventArgs : EventArgs
+    {
+    }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class BarButtonItem : Button
+    {
+        public bool IsVisible { get; set; }
+
+        public event ItemClickEventHandler ItemClick;
+    }
+
+    public class ToolBarControl : ToolBar
+    {
+        public bool AllowCustomizationMenu { get; set; }
+        public bool AllowQuickCustomization { get; set; }
+    }
+}
