@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using Serilog;
 using ZenveVik.Common.Extensions;
@@ -92,6 +97,17 @@ internal class NuGetPackageInstaller : INuGetPackageInstaller
 
             return Task.FromResult(packages);
         }
+    }
+
+    /// <summary>
+    /// Only stable versions count; null comes back when none exist.
+    /// </summary>
+    public async Task<Core.Models.Version> GetLatestVersionAsync(string packageId)
+    {
+        return (await GetAvailableVersionsAsync(packageId))
+            .Where(x => x.PreReleaseType == Core.Models.PreReleaseType.Stable)
+            .OrderByDescending(x => x)
+            .FirstOrDefault();
     }
 
     public Task<List<IVsPackageReference>> GetInstalledPackagesForSolutionAsync()

@@ -193,9 +193,9 @@ namespace ZenveVik.Common.Extensions
             }
 
             // Proxy generation settings are carried over only when the old value was Custom.
-            // UseDefault and UseOrganizationSettings both mean the value is inherited, so nothing
+            // SameAsSolution and SameAsProject both mean the value is inherited, so nothing
             // is stored for them.
-            if (old.ProxyClassGenerationOptions == AppObj.eProxyClassGenerationOptions.Custom)
+            if (old.ProxyClassGenerationOptions == AppObj.eProxyClassGenerationOptions.CustomSettings)
             {
                 result.Add(new ProxyGenerationSettings
                 {
@@ -480,7 +480,7 @@ namespace ZenveVik.Common.Extensions
             return old switch
             {
                 AppObj.eMinifyMode.Never => MinificationMode.Never,
-                AppObj.eMinifyMode.ReleaseMode => MinificationMode.ReleaseOnly,
+                AppObj.eMinifyMode.ReleaseOnly => MinificationMode.ReleaseOnly,
                 AppObj.eMinifyMode.Always => MinificationMode.Always,
                 _ => throw new NotImplementedException()
             };
@@ -500,9 +500,9 @@ namespace ZenveVik.Common.Extensions
         {
             return old switch
             {
-                AppObj.eProxyClassGenerationOptions.UseDefault => SettingsOverrideType.SameAsParent,
-                AppObj.eProxyClassGenerationOptions.UseOrganizationSettings => SettingsOverrideType.SameAsParent,
-                AppObj.eProxyClassGenerationOptions.Custom => SettingsOverrideType.Custom,
+                AppObj.eProxyClassGenerationOptions.SameAsSolution => SettingsOverrideType.SameAsParent,
+                AppObj.eProxyClassGenerationOptions.SameAsProject => SettingsOverrideType.SameAsParent,
+                AppObj.eProxyClassGenerationOptions.CustomSettings => SettingsOverrideType.Custom,
                 _ => throw new NotImplementedException()
             };
         }
@@ -759,7 +759,7 @@ namespace ZenveVik.Common.Extensions
         {
             return new UserSolutionConnectionInfo
             {
-                AuthenticationType = !string.IsNullOrWhiteSpace(old.ConnectionString) ? AuthenticationType.LegacyConnectionString : AuthenticationType.ClientSecret,
+                AuthenticationType = !string.IsNullOrWhiteSpace(old.ConnectionString) ? AuthenticationType.ConnectionString : AuthenticationType.ClientSecret,
                 UserNameOrAzureAppId = old.RecentUsername,
                 SensitiveData = !string.IsNullOrWhiteSpace(old.ConnectionString) ? old.ConnectionString : old.RecentPassword,
                 OrganizationUrl = old.OrganizationURL,

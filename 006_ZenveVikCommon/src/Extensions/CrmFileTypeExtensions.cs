@@ -16,34 +16,34 @@ namespace ZenveVik.Common.Extensions
             switch (type)
             {
                 case CrmFileType.HTML:
-                    return WebResourceType.Webpage_HTML;
+                    return WebResourceType.HTML;
                 case CrmFileType.CSS:
                 case CrmFileType.Less:
                 case CrmFileType.Sass:
-                    return WebResourceType.Style_Sheet_CSS;
+                    return WebResourceType.CSS;
                 case CrmFileType.Jsx:
                 case CrmFileType.Tsx:
                 case CrmFileType.Javascript:
                 case CrmFileType.TypeScript:
-                    return WebResourceType.Script_JScript;
+                    return WebResourceType.Javascript;
                 case CrmFileType.XML:
-                    return WebResourceType.Data_XML;
+                    return WebResourceType.XML;
                 case CrmFileType.PNG:
-                    return WebResourceType.Image_PNG;
+                    return WebResourceType.PNG;
                 case CrmFileType.JPG:
-                    return WebResourceType.Image_JPG;
+                    return WebResourceType.JPG;
                 case CrmFileType.GIF:
-                    return WebResourceType.Image_GIF;
+                    return WebResourceType.GIF;
                 case CrmFileType.Silverlight:
-                    return WebResourceType.Silverlight_XAP;
+                    return WebResourceType.Silverlight;
                 case CrmFileType.XSL:
-                    return WebResourceType.Style_Sheet_XSL;
+                    return WebResourceType.XSL;
                 case CrmFileType.ICO:
-                    return WebResourceType.Image_ICO;
+                    return WebResourceType.ICO;
                 case CrmFileType.SVG:
-                    return WebResourceType.Image_SVG;
+                    return WebResourceType.SVG;
                 case CrmFileType.Resx:
-                    return WebResourceType.Resource_File_RESX;
+                    return WebResourceType.Resx;
                 // Kinds that are not web resources, such as Sitemap or Report, throw here. Callers
                 // can check IsWebResource first.
                 default:
@@ -60,29 +60,29 @@ namespace ZenveVik.Common.Extensions
         {
             switch (type)
             {
-                case WebResourceType.Data_XML:
+                case WebResourceType.XML:
                     return CrmFileType.XML;
-                case WebResourceType.Image_GIF:
+                case WebResourceType.GIF:
                     return CrmFileType.GIF;
-                case WebResourceType.Image_ICO:
+                case WebResourceType.ICO:
                     return CrmFileType.ICO;
-                case WebResourceType.Image_JPG:
+                case WebResourceType.JPG:
                     return CrmFileType.JPG;
-                case WebResourceType.Image_PNG:
+                case WebResourceType.PNG:
                     return CrmFileType.PNG;
-                case WebResourceType.Script_JScript:
+                case WebResourceType.Javascript:
                     return CrmFileType.Javascript;
-                case WebResourceType.Silverlight_XAP:
+                case WebResourceType.Silverlight:
                     return CrmFileType.Silverlight;
-                case WebResourceType.Resource_File_RESX:
+                case WebResourceType.Resx:
                     return CrmFileType.Resx;
-                case WebResourceType.Style_Sheet_CSS:
+                case WebResourceType.CSS:
                     return CrmFileType.CSS;
-                case WebResourceType.Style_Sheet_XSL:
+                case WebResourceType.XSL:
                     return CrmFileType.XSL;
-                case WebResourceType.Image_SVG:
+                case WebResourceType.SVG:
                     return CrmFileType.SVG;
-                case WebResourceType.Webpage_HTML:
+                case WebResourceType.HTML:
                     return CrmFileType.HTML;
                 default:
                     throw new NotSupportedException(type.ToString());

@@ -3,6 +3,7 @@ using Microsoft.Xrm.Sdk;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Crm.ProxyClasses.Enums;
+using EntityReference = Microsoft.Xrm.Sdk.EntityReference;
 
 namespace ZenveVik.Common.Extensions;
 

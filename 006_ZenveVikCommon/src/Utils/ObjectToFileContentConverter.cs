@@ -60,7 +60,7 @@ namespace ZenveVik.Common.Utils
                         var webResource = new WebResource(entity);
                         // Only script web resources are reformatted. HTML, CSS and the other text
                         // types are returned exactly as decoded.
-                        if (webResource.Type == WebResourceType.WebResource_Script_JScript)
+                        if (webResource.Type == WebResourceType.Javascript)
                         {
                             fileContent = GetPrettifiedJavaScript(jsString);
                         }
@@ -209,21 +209,21 @@ namespace ZenveVik.Common.Utils
                 {
                     switch (webResource.Type.Value)
                     {
-                        case WebResourceType.WebResource_HTML:
-                        case WebResourceType.WebResource_CSS:
-                        case WebResourceType.WebResource_Script_JScript:
-                        case WebResourceType.WebResource_XML:
-                        case WebResourceType.WebResource_XSL:
-                        case WebResourceType.WebResource_RESX:
+                        case WebResourceType.HTML:
+                        case WebResourceType.CSS:
+                        case WebResourceType.Javascript:
+                        case WebResourceType.XML:
+                        case WebResourceType.XSL:
+                        case WebResourceType.Resx:
                             // Text-based resource types are stored base64-encoded, so they are
                             // decoded to a UTF-8 string for saving as text.
                             return Encoding.UTF8.GetString(Convert.FromBase64String(webResource.Content));
-                        case WebResourceType.WebResource_PNG:
-                        case WebResourceType.WebResource_JPG:
-                        case WebResourceType.WebResource_GIF:
-                        case WebResourceType.WebResource_XAP:
-                        case WebResourceType.WebResource_ICO:
-                        case WebResourceType.WebResource_SVG:
+                        case WebResourceType.PNG:
+                        case WebResourceType.JPG:
+                        case WebResourceType.GIF:
+                        case WebResourceType.Silverlight:
+                        case WebResourceType.ICO:
+                        case WebResourceType.SVG:
                             // Binary types stay as raw bytes, so the caller must write them as a
                             // byte array, not as text.
                             return Convert.FromBase64String(webResource.Content);

@@ -49,7 +49,7 @@ namespace ZenveVik.IntellisenseGeneration.TypeScript
 
             var form = CrmFormXmlObject.GetCrmFormXml(formObject);
 
-            if (form.FormType == Crm.ProxyClasses.Enums.SystemForm_Type.QuickView)
+            if (form.FormType == Crm.ProxyClasses.Enums.SystemForm_Type.QuickViewForm)
                 return WriteQuickFormJson(form, entityMetadata, existingForms);
 
             return WriteFormJson(form, entityMetadata, existingForms);
@@ -478,7 +478,7 @@ namespace ZenveVik.IntellisenseGeneration.TypeScript
             // Names are sanitized according to the current localization culture, so the same form
             // name can give different identifiers under different cultures.
             return _codeElementNamingService.GetValidCodeElementName(name,
-                _localizationProvider.LocalizationInfo.Culture.LCID);
+                _localizationProvider.LocalizationInfo.Culture.LCID, Enumerable.Empty<string>());
         }
 
         private string SearchForValueFromString(string searchString, string startSearchString, string endSearchString)

@@ -58,11 +58,11 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services
                 }
 
                 _organizationMetadata = new OrganizationMetadata(
-                    entityMetadatas: entityMetadatas,
-                    sdkMessages: ConvertToSdkMessages(entityMetadatas, sdkMessageCacheContainer),
-                    xrmSdkMessages: sdkMessageCacheContainer?.SdkMessages,
-                    xrmSdkMessagePair: sdkMessageCacheContainer?.SdkMessagePairs,
-                    xrmActionHeaders: sdkMessageCacheContainer?.ActionHeaders);
+                    entities: entityMetadatas,
+                    messages: ConvertToSdkMessages(entityMetadatas, sdkMessageCacheContainer),
+                    sdkMessages: sdkMessageCacheContainer?.SdkMessages,
+                    sdkMessagePairs: sdkMessageCacheContainer?.SdkMessagePairs,
+                    actionHeaders: sdkMessageCacheContainer?.ActionHeaders);
                 // Runs after the metadata object exists because it reads the entities through
                 // _organizationMetadata.
                 UpdateMetadataPropertiesBasedOnProxyGenerationSettings();
