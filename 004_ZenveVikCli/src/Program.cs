@@ -57,7 +57,7 @@ namespace ZenveVik.Cli
 
                 // The arguments are parsed once before invocation so the logger is set up before
                 // any command runs; a missing or unparsed invokedFromVsix option counts as false.
-                if (builder.Build().Parse(args).ValueForOption<bool?>("invokedFromVsix") ?? false) ConfigureLoggingForVsixInvocation();
+                if (builder.Build().Parse(args).ValueForOption<bool?>("--invokedFromVsix") ?? false) ConfigureLoggingForVsixInvocation();
                 else ConfigureLogging();
 
                 Log.Information("Starting ZenveVik CLI...");
@@ -80,6 +80,14 @@ namespace ZenveVik.Cli
                 Log.Information("ZenveVik CLI done!");
             }
         }
+
+        /// <summary>
+        /// Information and above to the console, in the console's colour theme.
+        /// </summary>
+        private static void ConfigureLogging() => Log.Logger = new LoggerConfiguration()
+            .MinimumLevel.Information()
+            .WriteTo.Console()
+            .CreateLogger();
 
         /// <summary>
         /// Verbose output with no console theme, so the calling extension receives plain text

@@ -27,5 +27,32 @@ namespace ZenveVik.Crm.ProxyClasses
 			: base(original)
 		{
 		}
+
+		/// <summary>
+		/// 'ComponentType'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("componenttype")]
+		public ZenveVik.Crm.ProxyClasses.Enums.AppModuleComponent_ComponentType? ComponentType
+		{
+			get
+			{
+				var optionSetValue = this.GetPropertyValue<Microsoft.Xrm.Sdk.OptionSetValue>("componenttype");
+				return optionSetValue == null ? default(ZenveVik.Crm.ProxyClasses.Enums.AppModuleComponent_ComponentType?) : (ZenveVik.Crm.ProxyClasses.Enums.AppModuleComponent_ComponentType)optionSetValue.Value;
+			}
+			set
+			{
+				this.SetPropertyValue<Microsoft.Xrm.Sdk.OptionSetValue>("componenttype", value == null ? null : new Microsoft.Xrm.Sdk.OptionSetValue((int)value), nameof(ComponentType));
+			}
+		}
+
+		/// <summary>
+		/// 'ObjectId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("objectid")]
+		public System.Guid ObjectId
+		{
+			get { return this.GetPropertyValue<System.Guid>("objectid"); }
+			set { this.SetPropertyValue<System.Guid>("objectid", value, nameof(ObjectId)); }
+		}
 	}
 }

@@ -39,6 +39,8 @@ namespace ZenveVik.Crm.ProxyClasses
 
         private readonly System.Collections.Generic.HashSet<string> _retrievedColumns;
 
+        private System.Collections.Generic.Dictionary<string, object> _originalValues;
+
         private static readonly System.Collections.Concurrent.ConcurrentDictionary<System.Type, string> _proxyTypes =
             new System.Collections.Concurrent.ConcurrentDictionary<System.Type, string>();
 
@@ -129,7 +131,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
         protected void SetPropertyValue<T>(string name, T value, string propertyName = null)
         {
-            this[name] = value;
+            SetAttribute(name, value);
         }
 
         protected void SetPropertyValue(string name, string value, int? maxLength, string propertyName = null)
@@ -146,32 +148,70 @@ namespace ZenveVik.Crm.ProxyClasses
                         string.Format(GetErrorString(name, eErrorType.Text), name, value, value.Length, maxLength.Value));
                 }
             }
-            this[name] = value;
+            SetAttribute(name, value);
         }
 
         protected void SetPropertyValue(string name, int? value, int minValue, int maxValue, string propertyName = null)
         {
-            this[name] = CheckRange(name, value, minValue, maxValue, propertyName);
+            SetAttribute(name, CheckRange(name, value, minValue, maxValue, propertyName));
         }
 
         protected void SetPropertyValue(string name, long? value, long minValue, long maxValue, string propertyName = null)
         {
-            this[name] = CheckRange(name, value, minValue, maxValue, propertyName);
+            SetAttribute(name, CheckRange(name, value, minValue, maxValue, propertyName));
         }
 
         protected void SetPropertyValue(string name, double? value, double minValue, double maxValue, string propertyName = null)
         {
-            this[name] = CheckRange(name, value, minValue, maxValue, propertyName);
+            SetAttribute(name, CheckRange(name, value, minValue, maxValue, propertyName));
         }
 
         protected void SetPropertyValue(string name, decimal? value, decimal minValue, decimal maxValue, string propertyName = null)
         {
-            this[name] = CheckRange(name, value, minValue, maxValue, propertyName);
+            SetAttribute(name, CheckRange(name, value, minValue, maxValue, propertyName));
         }
 
         protected void SetPropertyValue(string name, Money value, decimal minValue, decimal maxValue, string propertyName = null)
         {
-            this[name] = value == null ? null : new Money(CheckRange(name, value.Value, minValue, maxValue, propertyName));
+            SetAttribute(name, value == null ? null : new Money(CheckRange(name, value.Value, minValue, maxValue, propertyName)));
+        }
+
+        /// <summary>
+        /// Tells whether a value was set that differs from the one the record held before.
+        /// </summary>
+        public bool IsDirty => _originalValues != null && _originalValues.Count > 0;
+
+        /// <summary>
+        /// Gets an entity with this record's name and id that holds only the changed values.
+        /// </summary>
+        public Entity GetChangedEntity()
+        {
+            var entity = new Entity(LogicalName, Id);
+            if (_originalValues != null)
+            {
+                foreach (var name in _originalValues.Keys)
+                {
+                    entity[name] = this[name];
+                }
+            }
+            return entity;
+        }
+
+        private void SetAttribute(string name, object value)
+        {
+            if (_originalValues == null)
+            {
+                _originalValues = new System.Collections.Generic.Dictionary<string, object>();
+            }
+            if (!_originalValues.ContainsKey(name))
+            {
+                _originalValues[name] = Attributes.Contains(name) ? this[name] : null;
+            }
+            this[name] = value;
+            if (Equals(_originalValues[name], value))
+            {
+                _originalValues.Remove(name);
+            }
         }
 
         private T CheckRange<T>(string name, T value, T minValue, T maxValue, string propertyName) where T : System.IComparable<T>

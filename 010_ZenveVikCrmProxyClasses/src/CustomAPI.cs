@@ -28,6 +28,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		#region Constants & Variables
 
 		public const string LogicalName = "customapi";
+		public const string EntityLogicalName = LogicalName;
 		public const int ObjectTypeCode = 10053;
 		public const string PrimaryIdAttribute = "customapiid";
 		public const string PrimaryNameAttribute = "name";

@@ -119,6 +119,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		
 		public const string LogicalName = "pluginassembly";
+		public const string EntityLogicalName = LogicalName;
 
 		/// <summary>
 		/// The fixed type code for this entity.

@@ -51,6 +51,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			public const string WorkflowActivityGroupName = "workflowactivitygroupname";
 		}
 		public const string LogicalName = "plugintype";
+		public const string EntityLogicalName = LogicalName;
 		public const int ObjectTypeCode = 4602;
 		public const string PrimaryIdAttribute = "plugintypeid";
 		public const string PrimaryNameAttribute = "name";

@@ -31,6 +31,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
 
         public const string LogicalName = "pluginpackage";
+        public const string EntityLogicalName = LogicalName;
 
         public const int ObjectTypeCode = 10606;
 

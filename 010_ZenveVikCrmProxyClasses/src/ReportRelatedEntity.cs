@@ -27,5 +27,25 @@ namespace ZenveVik.Crm.ProxyClasses
 			: base(original)
 		{
 		}
+
+		/// <summary>
+		/// 'Report'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("reportid")]
+		public Microsoft.Xrm.Sdk.EntityReference Report
+		{
+			get { return this.GetPropertyValue<Microsoft.Xrm.Sdk.EntityReference>("reportid"); }
+			set { this.SetPropertyValue<Microsoft.Xrm.Sdk.EntityReference>("reportid", value, nameof(Report)); }
+		}
+
+		/// <summary>
+		/// 'ReportRelatedEntityObjectTypeCode'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("objecttypecode")]
+		public string ReportRelatedEntityObjectTypeCode
+		{
+			get { return this.GetPropertyValue<string>("objecttypecode"); }
+			set { this.SetPropertyValue<string>("objecttypecode", value, nameof(ReportRelatedEntityObjectTypeCode)); }
+		}
 	}
 }

@@ -29,5 +29,61 @@ namespace ZenveVik.Crm.ProxyClasses
 			: base(original)
 		{
 		}
+
+		/// <summary>
+		/// 'CreatedOn'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdon")]
+		public System.Nullable<System.DateTime> CreatedOn
+		{
+			get { return this.GetPropertyValue<System.Nullable<System.DateTime>>("createdon"); }
+		}
+
+		/// <summary>
+		/// 'IsPrivate'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("isprivate")]
+		public System.Nullable<bool> IsPrivate
+		{
+			get { return this.GetPropertyValue<System.Nullable<bool>>("isprivate"); }
+			set { this.SetPropertyValue<System.Nullable<bool>>("isprivate", value, nameof(IsPrivate)); }
+		}
+
+		/// <summary>
+		/// 'ModifiedOn'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedon")]
+		public System.Nullable<System.DateTime> ModifiedOn
+		{
+			get { return this.GetPropertyValue<System.Nullable<System.DateTime>>("modifiedon"); }
+		}
+
+		/// <summary>
+		/// 'Name'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("name")]
+		public string Name
+		{
+			get { return this.GetPropertyValue<string>("name"); }
+			set { this.SetPropertyValue("name", value, 256, nameof(Name)); }
+		}
+
+		/// <summary>
+		/// 'SdkMessageId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sdkmessageid")]
+		public System.Guid SdkMessageId
+		{
+			get
+			{
+				if (!this.Attributes.Contains(PrimaryIdAttribute)) return base.Id;
+				return this.GetAttributeValue<System.Guid>(PrimaryIdAttribute);
+			}
+			set
+			{
+				base.Id = value;
+				this.SetPropertyValue<System.Guid>(PrimaryIdAttribute, value, nameof(SdkMessageId));
+			}
+		}
 	}
 }

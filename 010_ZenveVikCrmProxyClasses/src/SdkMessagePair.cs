@@ -27,5 +27,53 @@ namespace ZenveVik.Crm.ProxyClasses
 			: base(original)
 		{
 		}
+
+		/// <summary>
+		/// 'Endpoint'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("endpoint")]
+		public string Endpoint
+		{
+			get { return this.GetPropertyValue<string>("endpoint"); }
+			set { this.SetPropertyValue("endpoint", value, 256, nameof(Endpoint)); }
+		}
+
+		/// <summary>
+		/// 'Namespace'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("namespace")]
+		public string Namespace
+		{
+			get { return this.GetPropertyValue<string>("namespace"); }
+			set { this.SetPropertyValue("namespace", value, 256, nameof(Namespace)); }
+		}
+
+		/// <summary>
+		/// 'SdkMessageId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sdkmessageid")]
+		public Microsoft.Xrm.Sdk.EntityReference SdkMessageId
+		{
+			get { return this.GetPropertyValue<Microsoft.Xrm.Sdk.EntityReference>("sdkmessageid"); }
+			set { this.SetPropertyValue<Microsoft.Xrm.Sdk.EntityReference>("sdkmessageid", value, nameof(SdkMessageId)); }
+		}
+
+		/// <summary>
+		/// 'SdkMessagePairId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sdkmessagepairid")]
+		public System.Guid SdkMessagePairId
+		{
+			get
+			{
+				if (!this.Attributes.Contains(PrimaryIdAttribute)) return base.Id;
+				return this.GetAttributeValue<System.Guid>(PrimaryIdAttribute);
+			}
+			set
+			{
+				base.Id = value;
+				this.SetPropertyValue<System.Guid>(PrimaryIdAttribute, value, nameof(SdkMessagePairId));
+			}
+		}
 	}
 }

@@ -13,6 +13,7 @@ namespace ZenveVik.Crm.ProxyClasses
 	public class SdkMessageProcessingStep : BaseProxyClass
 	{
 		public const string LogicalName = "sdkmessageprocessingstep";
+		public const string EntityLogicalName = LogicalName;
 		public const int ObjectTypeCode = 4608;
 		public const string PrimaryIdAttribute = "sdkmessageprocessingstepid";
 		public const string PrimaryNameAttribute = "name";

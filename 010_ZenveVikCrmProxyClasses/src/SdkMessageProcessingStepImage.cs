@@ -17,6 +17,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 
 		public const string LogicalName = "sdkmessageprocessingstepimage";
+		public const string EntityLogicalName = LogicalName;
 		public const int ObjectTypeCode = 4615;
 		public const string PrimaryIdAttribute = "sdkmessageprocessingstepimageid";
 		public const string PrimaryNameAttribute = "name";

@@ -27,5 +27,33 @@ namespace ZenveVik.Crm.ProxyClasses
 			: base(original)
 		{
 		}
+
+		/// <summary>
+		/// 'SdkMessageProcessingStepSecureConfigId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sdkmessageprocessingstepsecureconfigid")]
+		public System.Guid SdkMessageProcessingStepSecureConfigId
+		{
+			get
+			{
+				if (!this.Attributes.Contains(PrimaryIdAttribute)) return base.Id;
+				return this.GetAttributeValue<System.Guid>(PrimaryIdAttribute);
+			}
+			set
+			{
+				base.Id = value;
+				this.SetPropertyValue<System.Guid>(PrimaryIdAttribute, value, nameof(SdkMessageProcessingStepSecureConfigId));
+			}
+		}
+
+		/// <summary>
+		/// 'SecureConfiguration'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("secureconfig")]
+		public string SecureConfiguration
+		{
+			get { return this.GetPropertyValue<string>("secureconfig"); }
+			set { this.SetPropertyValue("secureconfig", value, 1073741823, nameof(SecureConfiguration)); }
+		}
 	}
 }

@@ -27,5 +27,33 @@ namespace ZenveVik.Crm.ProxyClasses
 			: base(original)
 		{
 		}
+
+		/// <summary>
+		/// 'SdkMessageRequestId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sdkmessagerequestid")]
+		public Microsoft.Xrm.Sdk.EntityReference SdkMessageRequestId
+		{
+			get { return this.GetPropertyValue<Microsoft.Xrm.Sdk.EntityReference>("sdkmessagerequestid"); }
+			set { this.SetPropertyValue<Microsoft.Xrm.Sdk.EntityReference>("sdkmessagerequestid", value, nameof(SdkMessageRequestId)); }
+		}
+
+		/// <summary>
+		/// 'SdkMessageResponseId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sdkmessageresponseid")]
+		public System.Guid SdkMessageResponseId
+		{
+			get
+			{
+				if (!this.Attributes.Contains(PrimaryIdAttribute)) return base.Id;
+				return this.GetAttributeValue<System.Guid>(PrimaryIdAttribute);
+			}
+			set
+			{
+				base.Id = value;
+				this.SetPropertyValue<System.Guid>(PrimaryIdAttribute, value, nameof(SdkMessageResponseId));
+			}
+		}
 	}
 }

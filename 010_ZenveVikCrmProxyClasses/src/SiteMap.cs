@@ -29,5 +29,53 @@ namespace ZenveVik.Crm.ProxyClasses
 			: base(original)
 		{
 		}
+
+		/// <summary>
+		/// 'SiteMapId'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sitemapid")]
+		public System.Guid SiteMapId
+		{
+			get
+			{
+				if (!this.Attributes.Contains(PrimaryIdAttribute)) return base.Id;
+				return this.GetAttributeValue<System.Guid>(PrimaryIdAttribute);
+			}
+			set
+			{
+				base.Id = value;
+				this.SetPropertyValue<System.Guid>(PrimaryIdAttribute, value, nameof(SiteMapId));
+			}
+		}
+
+		/// <summary>
+		/// 'SiteMapName'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sitemapname")]
+		public string SiteMapName
+		{
+			get { return this.GetPropertyValue<string>("sitemapname"); }
+			set { this.SetPropertyValue("sitemapname", value, 200, nameof(SiteMapName)); }
+		}
+
+		/// <summary>
+		/// 'SiteMapNameUnique'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sitemapnameunique")]
+		public string SiteMapNameUnique
+		{
+			get { return this.GetPropertyValue<string>("sitemapnameunique"); }
+			set { this.SetPropertyValue("sitemapnameunique", value, 200, nameof(SiteMapNameUnique)); }
+		}
+
+		/// <summary>
+		/// 'SiteMapXml'.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("sitemapxml")]
+		public string SiteMapXml
+		{
+			get { return this.GetPropertyValue<string>("sitemapxml"); }
+			set { this.SetPropertyValue("sitemapxml", value, 1073741823, nameof(SiteMapXml)); }
+		}
 	}
 }

@@ -19,6 +19,7 @@ using Microsoft.Extensions.DependencyInjection;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Pipeline;
+using ZenveVik.Crm.Services;
 
 namespace ZenveVik.Logic
 {
@@ -97,24 +98,25 @@ namespace ZenveVik.Logic
                 LoadZenveVikSolutionFileRequestHandler>();
             services.AddTransient<IRequestHandler<GenerateProxiesRequest, GenerateProxiesResponse>,
                 GenerateProxiesRequestHandler>();
-            // Requests registered without a response type use the MediatR form that returns Unit.
-            services.AddTransient<IRequestHandler<ActivateLicenseRequest>,
+            // Requests without a response type are registered with the Unit response, the form the
+            // mediator resolves.
+            services.AddTransient<IRequestHandler<ActivateLicenseRequest, Unit>,
                 ActivateLicenseRequestHandler>();
-            services.AddTransient<IRequestHandler<UpgradeLegacyZenveVikFileRequest>,
+            services.AddTransient<IRequestHandler<UpgradeLegacyZenveVikFileRequest, Unit>,
                 UpgradeLegacyZenveVikFileRequestHandler>();
-            services.AddTransient<IRequestHandler<UpgradeLegacyUserSolutionFileRequest>,
+            services.AddTransient<IRequestHandler<UpgradeLegacyUserSolutionFileRequest, Unit>,
                 UpgradeLegacyUserSolutionFileRequestHandler>();
-            services.AddTransient<IRequestHandler<CreateProxiesForProjectRequest>,
+            services.AddTransient<IRequestHandler<CreateProxiesForProjectRequest, Unit>,
                 CreateProxiesForProjectRequestHandler>();
             // This handler pair is already registered above. With the default container the later
             // registration wins for a single resolve, and both appear when IEnumerable of this
             // handler type is resolved.
             services.AddTransient<IRequestHandler<GenerateProxiesRequest, GenerateProxiesResponse>,
                 GenerateProxiesRequestHandler>();
-            services.AddTransient<IRequestHandler<RefreshItemsRequest>, RefreshItemsRequestHandler>();
+            services.AddTransient<IRequestHandler<RefreshItemsRequest, Unit>, RefreshItemsRequestHandler>();
             services.AddTransient<IRequestHandler<GeneratePluginBaseClassRequest, GenerateCodeResponse>,
                 GeneratePluginBaseClassRequestHandler>();
-            services.AddTransient<IRequestHandler<CreatePluginBaseClassForProjectRequest>,
+            services.AddTransient<IRequestHandler<CreatePluginBaseClassForProjectRequest, Unit>,
                 CreatePluginBaseClassForProjectRequestHandler>();
             services.AddTransient<IRequestHandler<GeneratePluginClassRequest, GenerateCodeResponse>,
                 GeneratePluginClassRequestHandler>();
@@ -127,16 +129,16 @@ namespace ZenveVik.Logic
             services.AddTransient<IRequestHandler<MergeProjectRequest, Common.Models.BuildResult>, MergeProjectRequestHandler>();
             services.AddTransient<IRequestHandler<DeployPluginAssemblyRequest, PlugInAssembly>,
                 Handlers.PushToCrmHandlers.DeployPluginAssemblyRequestHandler>();
-            services.AddTransient<IRequestHandler<BuildAndPublishProjectRequest>, BuildAndPublishProjectRequestHandler>();
-            services.AddTransient<IRequestHandler<AddItemToSolutionRequest>, AddItemToSolutionRequestHandler>();
+            services.AddTransient<IRequestHandler<BuildAndPublishProjectRequest, Unit>, BuildAndPublishProjectRequestHandler>();
+            services.AddTransient<IRequestHandler<AddItemToSolutionRequest, Unit>, AddItemToSolutionRequestHandler>();
             services.AddTransient<IRequestHandler<ExecuteRequest, Microsoft.Xrm.Sdk.OrganizationResponse>, ExecuteRequestHandler>();
-            services.AddTransient<IRequestHandler<ExecuteGulpTaskRequest>, ExecuteGulpTaskRequestHandler>();
+            services.AddTransient<IRequestHandler<ExecuteGulpTaskRequest, Unit>, ExecuteGulpTaskRequestHandler>();
             services.AddTransient<IRequestHandler<MinifyJavaScriptRequest, string>, MinifyJavaScriptRequestHandler>();
-            services.AddTransient<IRequestHandler<PushToCrmRequest>,
+            services.AddTransient<IRequestHandler<PushToCrmRequest, Unit>,
                 Handlers.PushToCrmHandlers.PushToCrmRequestHandler>();
-            services.AddTransient<IRequestHandler<PushMultipleToCrmRequest>, PushMultipleToCrmRequestHandler>();
-            services.AddTransient<IRequestHandler<PublishResourceRequest>, PublishResourceRequestHandler>();
-            services.AddTransient<IRequestHandler<PublishAllRequest>, PublishAllRequestHandler>();
+            services.AddTransient<IRequestHandler<PushMultipleToCrmRequest, Unit>, PushMultipleToCrmRequestHandler>();
+            services.AddTransient<IRequestHandler<PublishResourceRequest, Unit>, PublishResourceRequestHandler>();
+            services.AddTransient<IRequestHandler<PublishAllRequest, Unit>, PublishAllRequestHandler>();
             services.AddTransient<IRequestHandler<GenerateTableNamesClassRequest, GenerateCodeResponse>, GenerateTableNamesClassRequestHandler>();
             services.AddTransient<IRequestHandler<GenerateTableNamesFileRequest, SaveCrmContentResponse>, Handlers.SaveCrmContentHandlers.GenerateTableNamesFileRequestHandler>();
             services.AddTransient<IRequestHandler<GenerateMessageNamesClassRequest, GenerateCodeResponse>, GenerateMessageNamesClassRequestHandler>();
@@ -150,7 +152,7 @@ namespace ZenveVik.Logic
             services.AddTransient<IRequestHandler<InstallPacCliRequest, bool>, InstallPacCliRequestHandler>();
             services.AddTransient<IRequestHandler<CreatePcfSolutionProjectRequest, CreatePcfSolutionProjectResponse>, CreatePcfSolutionProjectRequestHandler>();
             services.AddTransient<IRequestHandler<BuildD365ProjectRequest, Common.Models.BuildResult>, BuildD365ProjectRequestHandler>();
-            services.AddTransient<IRequestHandler<RemoveComponentFromSolutionRequest>,
+            services.AddTransient<IRequestHandler<RemoveComponentFromSolutionRequest, Unit>,
                 RemoveComponentFromSolutionRequestHandler>();
             // The untyped request has its own handler, separate from the typed
             // PopulateEntityFromFileRequest<T> registrations below.
@@ -245,8 +247,8 @@ namespace ZenveVik.Logic
                     Handlers.GenerateTypeScriptEnumIntellisenseFileRequestHandler>();
             services.AddTransient<IRequestHandler<CreateEntityRequest, Guid>, CreateEntityRequestHandler>();
             services.AddTransient<IRequestHandler<CreateEntitiesRequest, System.Collections.Generic.List<Microsoft.Xrm.Sdk.ExecuteMultipleResponseItem>>, CreateEntitiesRequestHandler>();
-            services.AddTransient<IRequestHandler<UpdateEntityRequest>, UpdateEntityRequestHandler>();
-            services.AddTransient<IRequestHandler<DeleteEntityRequest>, DeleteEntityRequestHandler>();
+            services.AddTransient<IRequestHandler<UpdateEntityRequest, Unit>, UpdateEntityRequestHandler>();
+            services.AddTransient<IRequestHandler<DeleteEntityRequest, Unit>, DeleteEntityRequestHandler>();
             services.AddTransient<IRequestHandler<ExecuteMultipleRequest, Microsoft.Xrm.Sdk.Messages.ExecuteMultipleResponse>, ExecuteMultipleRequestHandler>();
             
             // Proxy generation results go through the same SaveCrmContentRequest<T> path as

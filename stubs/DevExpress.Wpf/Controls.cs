@@ -8,6 +8,9 @@ namespace DevExpress.Xpf.Controls
 {
     public class Wizard : ItemsControl
     {
+        public object SelectedItem { get; set; }
+        public bool AllowNext => (SelectedItem as WizardPage)?.AllowNext ?? false;
+
         public event CancelEventHandler Next;
 
         public event CancelEventHandler Finish;

@@ -5,6 +5,20 @@ using System.Windows.Controls;
 
 namespace DevExpress.Xpf.Core
 {
+    public class ValueChangedEventArgs<T> : System.EventArgs
+    {
+        public ValueChangedEventArgs(T oldValue, T newValue)
+        {
+            OldValue = oldValue;
+            NewValue = newValue;
+        }
+
+        public T OldValue { get; }
+        public T NewValue { get; }
+    }
+
+    public delegate void ValueChangedEventHandler<T>(object sender, ValueChangedEventArgs<T> e);
+
     public class ThemedWindow : Window
     {
     }
@@ -39,6 +53,12 @@ namespace DevExpress.Xpf.Core
 
         public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon, MessageBoxResult defaultResult) =>
             MessageBox.Show(messageBoxText, caption, button, icon, defaultResult);
+    }
+
+    public static class ThemedMessageBox
+    {
+        public static MessageBoxResult Show(string title, string text, MessageBoxButton button, MessageBoxImage icon) =>
+            MessageBox.Show(text, title, button, icon);
     }
 
     public static class ApplicationThemeHelper

@@ -51,6 +51,13 @@ namespace DevExpress.Xpf.Editors
             set => SetValue(EditValueProperty, value);
         }
 
+        public static readonly DependencyProperty OwnerEditProperty =
+            DependencyProperty.RegisterAttached("OwnerEdit", typeof(BaseEdit), typeof(BaseEdit),
+                new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits));
+
+        /// <summary>The editor an element (such as a button of the editor) belongs to.</summary>
+        public static BaseEdit GetOwnerEdit(DependencyObject element) => (BaseEdit)element.GetValue(OwnerEditProperty);
+
         public bool IsReadOnly { get; set; }
 
         public event EditValueChangedEventHandler EditValueChanged;
@@ -104,6 +111,15 @@ namespace DevExpress.Xpf.Editors
         public object ItemsSource { get; set; }
         public object SelectedItem { get; set; }
         public bool IsPopupOpen { get; set; }
+        public bool ShowPopupIfReadOnly { get; set; }
+
+        public void ShowPopup()
+        {
+        }
+
+        public void ClosePopup()
+        {
+        }
     }
 
     public class ComboBoxEdit : LookUpEditBase
@@ -142,6 +158,8 @@ namespace DevExpress.Xpf.Editors
         public string DisplayMember { get; set; }
         public SelectionMode SelectionMode { get; set; }
         public object ItemsSource { get; set; }
+        public object SelectedItem { get; set; }
+        public ObservableCollection<object> SelectedItems { get; } = new ObservableCollection<object>();
 
         public event RoutedEventHandler SelectedIndexChanged;
     }

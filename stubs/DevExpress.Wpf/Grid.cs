@@ -59,6 +59,7 @@ namespace DevExpress.Xpf.Grid
         public string FieldName { get; set; }
         public object Header { get; set; }
         public bool ReadOnly { get; set; }
+        public bool Visible { get; set; } = true;
         public int SortIndex { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
@@ -80,8 +81,23 @@ namespace DevExpress.Xpf.Grid
     {
     }
 
+    public enum AutoGenerateColumnsMode
+    {
+        None,
+        AddNew,
+        KeepOld,
+        RemoveOld
+    }
+
+    public class GridCellData
+    {
+        public object Value { get; set; }
+    }
+
     public class CustomColumnSortEventArgs : EventArgs
     {
+        public int ListSourceRowIndex1 { get; set; }
+        public int ListSourceRowIndex2 { get; set; }
         public ColumnBase Column { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
@@ -112,6 +128,7 @@ namespace DevExpress.Xpf.Grid
         public bool? IsChecked { get; set; }
         public bool IsFiltered { get; set; }
         public bool IsCheckBoxEnabled { get; set; }
+        public bool IsExpanded { get; set; }
         public bool HasChildren => Nodes.Count > 0;
     }
 
@@ -167,7 +184,7 @@ namespace DevExpress.Xpf.Grid
             set => SetValue(ItemsSourceProperty, value);
         }
 
-        public bool AutoGenerateColumns { get; set; }
+        public AutoGenerateColumnsMode AutoGenerateColumns { get; set; }
         public MultiSelectMode SelectionMode { get; set; }
         public object SelectedItem { get; set; }
         public IList SelectedItems { get; set; } = new ArrayList();
@@ -178,6 +195,12 @@ namespace DevExpress.Xpf.Grid
         public event RoutedEventHandler FilterChanged;
 
         public object GetRow(int rowHandle) => null;
+
+        public object GetRowByListIndex(int listSourceRowIndex) => null;
+
+        public int GetRowHandleByVisibleIndex(int visibleIndex) => GridControl.InvalidRowHandle;
+
+        public int FindRow(object value) => GridControl.InvalidRowHandle;
 
         public void BeginDataUpdate()
         {
@@ -190,12 +213,17 @@ namespace DevExpress.Xpf.Grid
         public void RefreshData()
         {
         }
+
+        public void SortBy(string fieldName)
+        {
+        }
     }
 
     public class DataViewBase : Control
     {
         public DataControlBase DataControl { get; set; }
         public bool AllowEditing { get; set; }
+        public int TopRowIndex { get; set; }
 
         public void ShowEditor()
         {
@@ -206,8 +234,23 @@ namespace DevExpress.Xpf.Grid
         public ColumnBase GetColumnByMouseEventArgs(MouseEventArgs e) => null;
     }
 
+    public enum TableViewHitTest
+    {
+        None,
+        ColumnHeader,
+        RowCell
+    }
+
+    public class TableViewHitInfo
+    {
+        public TableViewHitTest HitTest { get; set; }
+        public ColumnBase Column { get; set; }
+    }
+
     public class TableView : DataViewBase
     {
+        public TableViewHitInfo CalcHitInfo(DependencyObject d) => new TableViewHitInfo();
+
         public event CanSelectRowEventHandler CanSelectRow;
 
         public event CanUnselectRowEventHandler CanUnselectRow;
@@ -225,6 +268,8 @@ namespace DevExpress.Xpf.Grid
         public string ChildNodesPath { get; set; }
         public bool ShowCheckboxes { get; set; }
         public TreeListNodeCollection Nodes { get; } = new TreeListNodeCollection();
+
+        public TreeListNode GetNodeByRowHandle(int rowHandle) => null;
 
         public event RowDoubleClickEventHandler RowDoubleClick;
 
@@ -251,6 +296,8 @@ namespace DevExpress.Xpf.Grid
     {
         public TreeListColumnCollection Columns { get; } = new TreeListColumnCollection();
         public TreeListView View { get; set; }
+
+        public TreeListNode[] GetSelectedNodes() => new TreeListNode[0];
 
         public event TreeListSelectionChangedEventHandler SelectionChanged;
     }

@@ -1,6 +1,8 @@
 // Compile stand-in for DevExpress's WPF layout control (DevExpress.Xpf.LayoutControl; commercial, not served):
 // plain WPF panels and content controls, with only the members 016 uses. It computes nothing.
+using System.Windows;
 using System.Windows.Controls;
+using DevExpress.Xpf.Core;
 
 namespace DevExpress.Xpf.LayoutControl
 {
@@ -19,12 +21,39 @@ namespace DevExpress.Xpf.LayoutControl
 
     public class LayoutGroup : StackPanel
     {
+        public LayoutGroup()
+        {
+            Loaded += (s, e) => OnLoaded();
+            Unloaded += (s, e) => OnUnloaded();
+        }
+
         public object Header { get; set; }
         public LayoutGroupView View { get; set; }
+        public int SelectedTabIndex { get; set; }
+
+        public event ValueChangedEventHandler<FrameworkElement> SelectedTabChildChanged;
+
+        public void SelectTab(FrameworkElement child)
+        {
+        }
+
+        protected virtual void OnLoaded()
+        {
+        }
+
+        protected virtual void OnUnloaded()
+        {
+        }
     }
 
     public class LayoutControl : LayoutGroup
     {
+        public static readonly DependencyProperty TabHeaderProperty =
+            DependencyProperty.RegisterAttached("TabHeader", typeof(object), typeof(LayoutControl));
+
+        public static object GetTabHeader(UIElement element) => element.GetValue(TabHeaderProperty);
+
+        public static void SetTabHeader(UIElement element, object value) => element.SetValue(TabHeaderProperty, value);
     }
 
     public class LayoutItem : ContentControl

@@ -92,13 +92,13 @@ namespace ZenveVik.Crm.Tests
             SaveMetadata("pluginassembly", "name", "version");
             var assemblyId = await CreateAsync(new PlugInAssembly { Name = "Contoso.Plugins", Version = "1.0.0.0" });
             var otherAssemblyId = await CreateAsync(new PlugInAssembly { Name = "Other.Plugins", Version = "1.0.0.0" });
-            var typeId = await CreateAsync(new PlugInType { TypeName = "Contoso.Plugins.AccountCreate", Name = "AccountCreate", PluginAssembly = new EntityReference(PlugInAssembly.EntityLogicalName, assemblyId) });
-            await CreateAsync(new PlugInType { TypeName = "Contoso.Plugins.ContactUpdate", Name = "ContactUpdate", PluginAssembly = new EntityReference(PlugInAssembly.EntityLogicalName, assemblyId) });
-            await CreateAsync(new PlugInType { TypeName = "Other.Plugins.Any", Name = "Any", PluginAssembly = new EntityReference(PlugInAssembly.EntityLogicalName, otherAssemblyId) });
+            var typeId = await CreateAsync(new PlugInType { TypeName = "Contoso.Plugins.AccountCreate", Name = "AccountCreate", PluginAssembly = new EntityReference(PlugInAssembly.LogicalName, assemblyId) });
+            await CreateAsync(new PlugInType { TypeName = "Contoso.Plugins.ContactUpdate", Name = "ContactUpdate", PluginAssembly = new EntityReference(PlugInAssembly.LogicalName, assemblyId) });
+            await CreateAsync(new PlugInType { TypeName = "Other.Plugins.Any", Name = "Any", PluginAssembly = new EntityReference(PlugInAssembly.LogicalName, otherAssemblyId) });
             var stepId = await CreateAsync(new SdkMessageProcessingStep
             {
                 Name = "AccountCreate: Create of account",
-                PlugInType = new EntityReference(PlugInType.EntityLogicalName, typeId),
+                PlugInType = new EntityReference(PlugInType.LogicalName, typeId),
                 ExecutionStage = SdkMessageProcessingStep_Stage.Postoperation,
                 ExecutionMode = SdkMessageProcessingStep_Mode.Synchronous
             });

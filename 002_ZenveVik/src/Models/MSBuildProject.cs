@@ -1,3 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Serilog;
+using ZenveVik.Common.Models;
+using ZenveVik.Common.Models.DTE;
+using ZenveVik.Common.Services;
+using ZenveVik.Utils;
+
 namespace ZenveVik.Models;
 
 /// <summary>

@@ -1,3 +1,6 @@
+using NuGet.VisualStudio;
+using ZenveVik.Common.Models.DTE;
+
 namespace ZenveVik.Models;
 
 /// <summary>

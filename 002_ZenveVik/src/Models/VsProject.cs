@@ -1,3 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.VisualStudio;
+using Microsoft.VisualStudio.Shell;
+using IVsHierarchy = Microsoft.VisualStudio.Shell.Interop.IVsHierarchy;
+using Version = System.Version;
+using Serilog;
+using ZenveVik.Common.Models;
+using ZenveVik.Common.Models.DTE;
+using ZenveVik.Core.Models;
 using VSLangProj;
 using Project = EnvDTE.Project;
 using IVsSolution = ZenveVik.Common.Models.DTE.IVsSolution;

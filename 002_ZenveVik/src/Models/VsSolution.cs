@@ -14,6 +14,7 @@ using Microsoft.Internal.VisualStudio.PlatformUI;
 using ZenveVik.Extensions;
 using Serilog;
 using IVsSolution = ZenveVik.Common.Models.DTE.IVsSolution;
+using IVsProject = ZenveVik.Common.Models.DTE.IVsProject;
 
 namespace ZenveVik.Models
 {

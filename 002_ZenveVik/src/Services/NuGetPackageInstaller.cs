@@ -22,8 +22,6 @@ namespace ZenveVik.Services
 
     using ZenveVik.Common.Models.DTE;
     using ZenveVik.Common.Services;
-    using ZenveVik.Core.Contracts.DTE;
-    using ZenveVik.Core.Exceptions;
     using ZenveVik.Core.Models;
 
     using Version = ZenveVik.Core.Models.Version;
@@ -123,6 +121,19 @@ namespace ZenveVik.Services
             // The cached list instance itself is returned, so a caller that modifies it changes
             // what later callers receive.
             return versions;
+        }
+
+        /// <summary>
+        /// Gets the latest stable version of a package, or null when it has none.
+        /// </summary>
+        /// <param name="packageId">The NuGet package ID.</param>
+        /// <returns>The highest version without a pre-release label.</returns>
+        public async Task<Version> GetLatestVersionAsync(string packageId)
+        {
+            return (await GetAvailableVersionsAsync(packageId))
+                .Where(x => x.PreReleaseType == PreReleaseType.None)
+                .OrderByDescending(x => x)
+                .FirstOrDefault();
         }
 
 

@@ -118,7 +118,7 @@ namespace ZenveVik.Services
                 {
                     // A failed Visual Studio build throws instead of returning a result, and the
                     // finally block still disposes the MSBuild project.
-                    var buildResult = await _vsProjectBuilder.BuildProjectAsync(progress, vsProject);
+                    var buildResult = await _vsProjectBuilder.BuildProjectAsync(progress, vsProject, false);
                     if (!buildResult.IsSuccess)
                     {
                         throw new Exception("There was an error building the project.");

@@ -94,12 +94,14 @@ namespace ZenveVik.Services
         /// <param name="organizationVersion">The organization version to target.</param>
         /// <param name="language">The project language.</param>
         /// <param name="sdkProjectType">The type of SDK project.</param>
+        /// <param name="targetCSharpLanguageVersion">The C# language version to set, if any.</param>
         /// <returns>An XML document of the project file.</returns>
         public XElement GetSdkStyleProjectXml(
             string projectName,
             System.Version organizationVersion,
             ProgrammingLanguage language,
-            SdkProjectType sdkProjectType)
+            SdkProjectType sdkProjectType,
+            CSharpLanguageVersion? targetCSharpLanguageVersion)
         {
             // The target framework follows from the organization version given, not from anything
             // in the project.
@@ -113,9 +115,9 @@ namespace ZenveVik.Services
                 new XAttribute("Sdk", $@"Microsoft.NET.{sdkProjectType.ToProjectTypeString()}"),
                 propertyGroup);
 
-            if (sdkProjectType == SdkProjectType.ConsoleApplication)
+            if (sdkProjectType == SdkProjectType.Worker)
             {
-                // Console application projects are still given a Library output type.
+                // Worker (console application) projects are still given a Library output type.
                 propertyGroup.Add(
                     new XElement("OutputType", "Library"));
             }
@@ -125,6 +127,19 @@ namespace ZenveVik.Services
                 // Only VB projects get an explicit RootNamespace set to the project name.
                 propertyGroup.Add(
                     new XElement("RootNamespace", projectName));
+            }
+
+            if (language == ProgrammingLanguage.CSharp && targetCSharpLanguageVersion.HasValue)
+            {
+                propertyGroup.Add(
+                    new XElement("LangVersion", targetCSharpLanguageVersion.Value switch
+                    {
+                        CSharpLanguageVersion.CSharp8 => "8.0",
+                        CSharpLanguageVersion.CSharp9 => "9.0",
+                        CSharpLanguageVersion.CSharp10 => "10.0",
+                        CSharpLanguageVersion.CSharp11 => "11.0",
+                        _ => "latest",
+                    }));
             }
 
             return projectXml;

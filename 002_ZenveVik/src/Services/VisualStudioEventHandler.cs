@@ -8,7 +8,6 @@ using ZenveVik.Common;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
-using ZenveVik.Common.Services.Gateways;
 using ZenveVik.Core;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Localization;

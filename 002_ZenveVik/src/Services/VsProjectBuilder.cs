@@ -24,7 +24,7 @@ namespace ZenveVik.Services
             _application = application;
         }
 
-        public async Task<BuildResult> BuildProjectAsync(ProgressOperation progress, IVsProject vsProject)
+        public async Task<BuildResult> BuildProjectAsync(ProgressOperation progress, IVsProject vsProject, bool performCleanFirst)
         {
             await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
             await progress.ReportProgressAsync($"Building the project '{vsProject.Name}'...", hideProgress:true);
@@ -43,6 +43,13 @@ namespace ZenveVik.Services
             var fileName = project.UniqueName;
             Serilog.Log.Debug($"Building the project using SolutionBuild.BuildProject: {fileName}, configuration: {configuration}");
             Log.Information($"Building the project '{vsProject.Name}'...");
+
+            if (performCleanFirst)
+            {
+                // DTE cleans a whole solution configuration; true waits for the clean to finish
+                // before the build below starts.
+                solution.SolutionBuild.Clean(true);
+            }
 
             // The handler is attached before BuildProject is called, so a build that finishes
             // quickly still completes the wait. Any build finishing in between also completes it.

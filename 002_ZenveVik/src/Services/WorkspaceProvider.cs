@@ -7,7 +7,6 @@ using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using ZenveVik.Shared;
-using ZenveVik.Shared.Constants;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp;
 using Microsoft.CodeAnalysis.CSharp.Syntax;

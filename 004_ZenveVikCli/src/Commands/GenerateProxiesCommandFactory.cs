@@ -50,7 +50,7 @@ namespace ZenveVik.Cli.Commands
 
             command.Handler = CommandHandler.Create(async (InvocationContext context, IHost host) =>
             {
-                string createProxyInfoFileName = context.ParseResult.ValueForOption<string>("createProxyInfoFileName");
+                string createProxyInfoFileName = context.ParseResult.ValueForOption<string>("--createProxyInfoFileName");
                 List<string> entityLogicalNames;
                 List<string> optionSetNames;
                 List<Guid> messagePairsToGenerate;
@@ -72,9 +72,9 @@ namespace ZenveVik.Cli.Commands
                 {
                     // Options not passed may come back null here, which is why the check below
                     // uses ?. on each list.
-                    entityLogicalNames = context.ParseResult.ValueForOption<List<string>>("entityLogicalName");
-                    optionSetNames = context.ParseResult.ValueForOption<List<string>>("optionSetName");
-                    messagePairsToGenerate = context.ParseResult.ValueForOption<List<Guid>>("messagePairId");
+                    entityLogicalNames = context.ParseResult.ValueForOption<List<string>>("--entityLogicalName");
+                    optionSetNames = context.ParseResult.ValueForOption<List<string>>("--optionSetName");
+                    messagePairsToGenerate = context.ParseResult.ValueForOption<List<Guid>>("--messagePairId");
                 }
 
                 // At least one of the three lists must be non-empty; nulls and empty lists both

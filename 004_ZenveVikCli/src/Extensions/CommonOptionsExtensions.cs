@@ -36,7 +36,7 @@ namespace ZenveVik.Cli.Extensions
 		{
 			// Reuses an option with the same alias only when its type matches; a same-named option
 			// of another type causes a second option to be added.
-			if (!(command.Options.FirstOrDefault(o => o.HasAlias(optionName)) is Option<T> optionCast))
+			if (!(command.Options.FirstOrDefault(o => o.HasAlias("--" + optionName)) is Option<T> optionCast))
 				return AddOption<T>(command, optionName, optionDescription);
 
 			return optionCast;
@@ -65,8 +65,7 @@ namespace ZenveVik.Cli.Extensions
 			command.AddOptionIfNotAlreadyPresent<string>("userName", "UserName");
 			command.AddOptionIfNotAlreadyPresent<string>("passwordOrClientSecret", "Password");
 			command.AddOptionIfNotAlreadyPresent<string>("connectionString", "Connection String");
-			// Read back as an AuthenticationType value, so the text must parse into that type.
-			command.AddOptionIfNotAlreadyPresent<string>("authenticationType", $"Connection Auth Source, ie '{ConnectionAuthSource.UseCurrentWindowsUser}' or '{ConnectionAuthSource.Credentials}' or '{ConnectionAuthSource.ConnectionString}'");
+			command.AddOptionIfNotAlreadyPresent<AuthenticationType>("authenticationType", $"Connection Auth Source, ie '{AuthenticationType.ActiveDirectory}' or '{AuthenticationType.ClientSecret}' or '{AuthenticationType.ConnectionString}'");
 			command.AddOptionIfNotAlreadyPresent<string>("homeRealmUrl", "Home Realm URL");
 			command.AddOptionIfNotAlreadyPresent<string>("domain", "Domain");
 			command.AddOptionIfNotAlreadyPresent<string>("certificateThumbprint", "Certificate Thumbprint used for authentication");

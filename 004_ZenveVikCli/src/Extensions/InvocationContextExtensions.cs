@@ -25,28 +25,28 @@ namespace ZenveVik.Cli.Extensions
 			// Options the user left out fall back to the default value of their type.
 			var connectionInfo = new ConnectionInfo()
 			{
-				ConnectionProtocol = invocationContext.ParseResult.ValueForOption<System.Net.SecurityProtocolType>("protocol"),
-				ConnectionString = invocationContext.ParseResult.ValueForOption<string>("connectionString"),
-				Domain = invocationContext.ParseResult.ValueForOption<string>("domain"),
-				HomeRealmUrl = invocationContext.ParseResult.ValueForOption<string>("homeRealmUrl"),
-				AzureAppId = invocationContext.ParseResult.ValueForOption<string>("azureAppId"),
-				AzureAppReplyUrl = invocationContext.ParseResult.ValueForOption<string>("azureAppReplyUrl"),
-				AuthenticationType = invocationContext.ParseResult.ValueForOption<AuthenticationType>("authenticationType"),
-				OrganizationUrl = invocationContext.ParseResult.ValueForOption<string>("orgUrl"),
-				PasswordOrClientSecret = invocationContext.ParseResult.ValueForOption<string>("passwordOrClientSecret"),
-				UserName = invocationContext.ParseResult.ValueForOption<string>("userName")
+				ConnectionProtocol = invocationContext.ParseResult.ValueForOption<System.Net.SecurityProtocolType>("--protocol"),
+				ConnectionString = invocationContext.ParseResult.ValueForOption<string>("--connectionString"),
+				Domain = invocationContext.ParseResult.ValueForOption<string>("--domain"),
+				HomeRealmUrl = invocationContext.ParseResult.ValueForOption<string>("--homeRealmUrl"),
+				AzureAppId = invocationContext.ParseResult.ValueForOption<string>("--azureAppId"),
+				AzureAppReplyUrl = invocationContext.ParseResult.ValueForOption<string>("--azureAppReplyUrl"),
+				AuthenticationType = invocationContext.ParseResult.ValueForOption<AuthenticationType>("--authenticationType"),
+				OrganizationUrl = invocationContext.ParseResult.ValueForOption<string>("--orgUrl"),
+				PasswordOrClientSecret = invocationContext.ParseResult.ValueForOption<string>("--passwordOrClientSecret"),
+				UserName = invocationContext.ParseResult.ValueForOption<string>("--userName")
 			};
 
 			//if the authentication type is not present, the default auth type is multi-factor authentication
 			if (!invocationContext.ParseResult.Tokens.Any(x => x.Type == System.CommandLine.Parsing.TokenType.Option && x.Value == "--authenticationType"))
-				connectionInfo.AuthenticationType = Common.Models.AuthenticationType.MultiFactorAuthentication;
+				connectionInfo.AuthenticationType = Common.Models.AuthenticationType.OAuth;
 
 			//if the protocol is not present, the default protocol is Tls12
 			if (!invocationContext.ParseResult.Tokens.Any(x => x.Type == System.CommandLine.Parsing.TokenType.Option && x.Value == "--protocol"))
 				connectionInfo.ConnectionProtocol = System.Net.SecurityProtocolType.Tls12;
 
 			// Assumes CertificateInfo is already created by the ConnectionInfo constructor.
-			connectionInfo.CertificateInfo.Thumbprint = invocationContext.ParseResult.ValueForOption<string>("certificateThumbprint");
+			connectionInfo.CertificateInfo.Thumbprint = invocationContext.ParseResult.ValueForOption<string>("--certificateThumbprint");
 
 			return connectionInfo;
 		}
@@ -61,7 +61,7 @@ namespace ZenveVik.Cli.Extensions
 
 		public static Project FindProject(this InvocationContext invocationContext)
 		{
-			var projectName = invocationContext.ParseResult.ValueForOption<string>("projectName");
+			var projectName = invocationContext.ParseResult.ValueForOption<string>("--projectName");
 
 			if (string.IsNullOrWhiteSpace(projectName))
 				throw new Exception("Please pass the name of the project using the option: -projectName");
@@ -76,8 +76,8 @@ namespace ZenveVik.Cli.Extensions
 			// were given; without them this lookup cannot proceed.
 			if (zenveVikSolutionFileProvider.ActiveOrganization == null)
 			{
-				var orgUrl = invocationContext.ParseResult.ValueForOption<string>("orgUrl");
-				var vsSolutionFileName = invocationContext.ParseResult.ValueForOption<string>("vsSolutionFileName");
+				var orgUrl = invocationContext.ParseResult.ValueForOption<string>("--orgUrl");
+				var vsSolutionFileName = invocationContext.ParseResult.ValueForOption<string>("--vsSolutionFileName");
 
 				throw new Exception($"Unable to determine the 'Active Organization' based on the solution and URL: {vsSolutionFileName}, {orgUrl}");
 			}
@@ -86,7 +86,7 @@ namespace ZenveVik.Cli.Extensions
 			var project = zenveVikSolutionFileProvider.ActiveOrganization.FindProject(projectName);
 
 			if (project == null)
-				throw new Exception($"Unable to find a matching linked project '{projectName}' in the solution '{invocationContext.ParseResult.ValueForOption<string>("vsSolutionFileName")}'.");
+				throw new Exception($"Unable to find a matching linked project '{projectName}' in the solution '{invocationContext.ParseResult.ValueForOption<string>("--vsSolutionFileName")}'.");
 
 			return project;
 		}

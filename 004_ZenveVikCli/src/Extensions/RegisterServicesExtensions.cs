@@ -43,7 +43,7 @@ namespace ZenveVik.Cli.Extensions
 
             services.AddSingleton<IApplicationNotificationService, ApplicationNotificationService>();
             services.AddSingleton<IZenveVikInfoProvider, ZenveVikInfoProvider>();
-            services.AddSingleton<INuGetPackageInstaller, NuGetPackageInstaller>();
+            services.AddSingleton<INuGetPackageInstaller, Services.NuGetPackageInstaller>();
             services.AddSingleton<IProgressReporter, ProgressReporter>();
             services.AddSingleton<IExecutionContext, ExecutionContext>();
             services.AddSingleton<IMSBuildService, MSBuildService>();
@@ -64,7 +64,7 @@ namespace ZenveVik.Cli.Extensions
             {
                 // InvocationContext must be in the container for this factory to resolve, so this
                 // provider can only be created during a command invocation.
-                string filePath = sp.GetRequiredService<InvocationContext>().ParseResult.ValueForOption<string>("metadataCacheFileName");
+                string filePath = sp.GetRequiredService<InvocationContext>().ParseResult.ValueForOption<string>("--metadataCacheFileName");
 
                 if (!string.IsNullOrWhiteSpace(filePath))
                 {
@@ -82,7 +82,7 @@ namespace ZenveVik.Cli.Extensions
             // server lookup.
             services.ReplaceScoped<IOrganizationSdkMessageProvider>(sp =>
             {
-                string filePath = sp.GetRequiredService<InvocationContext>().ParseResult.ValueForOption<string>("sdkMessagesCacheFileName");
+                string filePath = sp.GetRequiredService<InvocationContext>().ParseResult.ValueForOption<string>("--sdkMessagesCacheFileName");
 
                 if (!string.IsNullOrWhiteSpace(filePath))
                 {

@@ -18,9 +18,9 @@ namespace ZenveVik.Cli.Middleware
 	{
 		public static CommandLineBuilder AddZenveVikSolutionFileProviderMiddleware(this CommandLineBuilder commandLineBuilder)
 		{
-			commandLineBuilder.UseMiddleware(async (context) =>
+			commandLineBuilder.UseMiddleware(async (context, next) =>
 			{
-				var solutionFilename = context.ParseResult.ValueForOption<string>("vsSolutionFileName");
+				var solutionFilename = context.ParseResult.ValueForOption<string>("--vsSolutionFileName");
 
 				// Commands without a solution option skip this step entirely.
 				if (!string.IsNullOrWhiteSpace(solutionFilename))
@@ -53,7 +53,7 @@ namespace ZenveVik.Cli.Middleware
 						await zenveVikSolutionFileProvider.LoadFileAsync(zenveVikSolutionFileName);
 
 					//if a url is included in the command, set the active organization
-					var orgUrl = context.ParseResult.ValueForOption<string>("orgUrl");
+					var orgUrl = context.ParseResult.ValueForOption<string>("--orgUrl");
 					// The URL must match an organization in the settings file, otherwise the
 					// command stops with an error.
 					if (!string.IsNullOrWhiteSpace(orgUrl))
@@ -66,6 +66,8 @@ namespace ZenveVik.Cli.Middleware
 						zenveVikSolutionFileProvider.ActiveOrganization = organization;
 					}
 				}
+
+				await next(context);
 			});
 
 			return commandLineBuilder;

@@ -84,7 +84,7 @@ namespace ZenveVik.Cli.Services
         {
             // Only the default solution can be answered from the cache, which holds no
             // per-solution data.
-            if (solutionId == Constants.DefaultSolutionId)
+            if (solutionId == Common.Utils.Constants.DefaultSolutionId)
             {
                 return Task.FromResult(CachedActionHeaders.ToList());
             }

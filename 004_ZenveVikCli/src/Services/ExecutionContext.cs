@@ -8,6 +8,6 @@ namespace ZenveVik.Cli.Services
         /// <summary>
         /// Lets shared code tell that it is running from the command line.
         /// </summary>
-        public ExecutionPlatform ExecutingPlatform => ExecutionPlatform.Cli;
+        public ExecutionPlatform ExecutingPlatform => ExecutionPlatform.CLI;
     }
 }

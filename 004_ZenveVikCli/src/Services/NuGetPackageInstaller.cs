@@ -105,7 +105,7 @@ internal class NuGetPackageInstaller : INuGetPackageInstaller
     public async Task<Core.Models.Version> GetLatestVersionAsync(string packageId)
     {
         return (await GetAvailableVersionsAsync(packageId))
-            .Where(x => x.PreReleaseType == Core.Models.PreReleaseType.Stable)
+            .Where(x => x.PreReleaseType == Core.Models.PreReleaseType.None)
             .OrderByDescending(x => x)
             .FirstOrDefault();
     }

@@ -17,12 +17,12 @@ namespace ZenveVik.Cli.Services
 
 		public VsSolutionProvider(InvocationContext invocationContext)
 		{
-			var solutionFileName = invocationContext.ParseResult.ValueForOption<string>("vsSolutionFileName");
+			var solutionFileName = invocationContext.ParseResult.ValueForOption<string>("--vsSolutionFileName");
 
 			// Defaults apply when the option is absent: "Release" configuration and x64 platform.
-			var buildConfigurationName = invocationContext.ParseResult.ValueForOption<string>("buildConfigurationName") ?? "Release";
+			var buildConfigurationName = invocationContext.ParseResult.ValueForOption<string>("--buildConfigurationName") ?? "Release";
 
-			var platformType = invocationContext.ParseResult.ValueForOption<PlatformType?>("platform") ?? PlatformType.x64;
+			var platformType = invocationContext.ParseResult.ValueForOption<PlatformType?>("--platform") ?? PlatformType.x64;
 
 			_vsSolution = new VsSolution(solutionFileName, buildConfigurationName, platformType);
 		}

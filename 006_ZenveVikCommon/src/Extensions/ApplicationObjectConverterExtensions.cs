@@ -569,7 +569,7 @@ namespace ZenveVik.Common.Extensions
             // drops them.
             if (result == null)
             {
-                if (FileHelper.GetFileTypeFromExtension(Path.GetExtension(old.Name), false) != AppObj.eFileType.ExcludedFile)
+                if (FileHelper.GetFileTypeFromExtension(Path.GetExtension(old.Name), false) != CrmFileType.Unknown)
                 {
                     result = new CrmFile
                     {

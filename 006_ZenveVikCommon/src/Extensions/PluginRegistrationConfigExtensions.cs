@@ -317,4 +317,132 @@ public static class PluginRegistrationConfigExtensions
 
         return entity;
     }
+
+    public static PluginAssemblyRegistrationConfig ToConfig(this Crm.ProxyClasses.PlugInAssembly entity)
+    {
+        var config = new PluginAssemblyRegistrationConfig();
+        config.CopyFromPluginAssembly(entity);
+        config.PluginPackageId = entity.Package?.Id;
+        return config;
+    }
+
+    public static PluginTypeRegistrationConfig ToConfig(this Crm.ProxyClasses.PlugInType entity)
+    {
+        var config = new PluginTypeRegistrationConfig();
+        config.CopyFromPluginType(entity);
+        config.CustomizationLevel = entity.CustomizationLevel;
+        return config;
+    }
+
+    /// <summary>
+    /// The reverse of ToEntity; values the record leaves empty get the same defaults as a new
+    /// step's settings.
+    /// </summary>
+    public static PluginStepRegistrationConfig ToConfig(this Crm.ProxyClasses.SdkMessageProcessingStep entity)
+    {
+        return new PluginStepRegistrationConfig
+        {
+            CustomizationLevel = entity.CustomizationLevel,
+            DeleteAsyncOperationAfterCompletion = entity.AsynchronousAutomaticDelete ?? false,
+            DeploymentType = entity.Deployment ?? SdkMessageProcessingStep_SupportedDeployment.ServerOnly,
+            Description = entity.Description,
+            EventHandler = entity.EventHandler.ToEntityReference(),
+            ExecutingUserId = entity.ImpersonatingUser?.Id,
+            ExecutionOrder = entity.ExecutionOrder ?? 1,
+            FilteringAttributes = entity.FilteringAttributes,
+            Id = entity.SdkMessageProcessingStepId,
+            IsDisabled = entity.Status == SdkMessageProcessingStep_Status.Disabled,
+            IsRegisteredInCrm = true,
+            Mode = entity.ExecutionMode ?? SdkMessageProcessingStep_Mode.Asynchronous,
+            Name = entity.Name,
+            PluginTypeId = entity.PlugInType?.Id ?? Guid.Empty,
+            SdkMessageFilterId = entity.SdkMessageFilter?.Id,
+            SdkMessageId = entity.SDKMessage?.Id,
+            SecureConfigId = entity.SDKMessageProcessingStepSecureConfiguration?.Id,
+            Stage = entity.ExecutionStage ?? SdkMessageProcessingStep_Stage.PostOperation,
+            UnsecureConfig = entity.Configuration,
+        };
+    }
+
+    public static PluginStepImageRegistrationConfig ToConfig(this Crm.ProxyClasses.SdkMessageProcessingStepImage entity)
+    {
+        return new PluginStepImageRegistrationConfig
+        {
+            CustomizationLevel = entity.CustomizationLevel,
+            Description = entity.Description,
+            EntityAlias = entity.EntityAlias,
+            FilteringAttributes = entity.FilteringAttributes,
+            Id = entity.SdkMessageProcessingStepImageId,
+            ImageType = entity.ImageType ?? SdkMessageProcessingStepImage_ImageType.Both,
+            IsRegisteredInCrm = true,
+            MessagePropertyName = entity.MessagePropertyName,
+            Name = entity.Name,
+            PluginStepId = entity.SDKMessageProcessingStep?.Id ?? Guid.Empty,
+        };
+    }
+
+    public static PluginStepSecureConfigurationRegistrationConfig ToConfig(this Crm.ProxyClasses.SdkMessageProcessingStepSecureConfiguration entity)
+    {
+        return new PluginStepSecureConfigurationRegistrationConfig
+        {
+            CustomizationLevel = entity.GetAttributeValue<int?>("customizationlevel"),
+            Id = entity.SdkMessageProcessingStepSecureConfigId,
+            IsRegisteredInCrm = true,
+            SecureConfiguration = entity.SecureConfiguration,
+        };
+    }
+
+    public static CustomAPIRegistrationConfig ToConfig(this Crm.ProxyClasses.CustomAPI entity)
+    {
+        return new CustomAPIRegistrationConfig
+        {
+            AllowedCustomProcessingStepType = entity.AllowedCustomProcessingStepType,
+            BindingType = entity.BindingType,
+            Description = entity.Description,
+            DisplayName = entity.DisplayName,
+            ExecutePrivilegeName = entity.ExecutePrivilegeName,
+            Id = entity.CustomAPIId,
+            IsEnabledForWorkflow = entity.EnabledForWorkflow ?? false,
+            IsFunction = entity.IsFunction ?? false,
+            IsPrivate = entity.IsPrivate ?? false,
+            IsRegisteredInCrm = true,
+            Name = entity.Name,
+            PluginTypeId = entity.PluginType?.Id,
+            TableLogicalName = entity.BoundEntityLogicalName,
+            UniqueName = entity.UniqueName,
+        };
+    }
+
+    public static CustomAPIRequestParameterConfig ToConfig(this Crm.ProxyClasses.CustomAPIRequestParameter entity)
+    {
+        return new CustomAPIRequestParameterConfig
+        {
+            CustomApiId = entity.CustomAPI?.Id,
+            Description = entity.Description,
+            DisplayName = entity.DisplayName,
+            EntityLogicalName = entity.BoundEntityLogicalName,
+            Id = entity.CustomAPIRequestParameterId,
+            IsOptional = entity.IsOptional ?? false,
+            IsRegisteredInCrm = true,
+            Name = entity.Name,
+            Type = entity.Type,
+            UniqueName = entity.UniqueName,
+        };
+    }
+
+    public static CustomAPIResponsePropertyConfig ToConfig(this Crm.ProxyClasses.CustomAPIResponseProperty entity)
+    {
+        return new CustomAPIResponsePropertyConfig
+        {
+            CustomApiId = entity.CustomAPI?.Id,
+            Description = entity.Description,
+            DisplayName = entity.DisplayName,
+            EntityLogicalName = entity.BoundEntityLogicalName,
+            Id = entity.CustomAPIResponsePropertyId,
+            IsRegisteredInCrm = true,
+            Name = entity.Name,
+            Type = entity.Type,
+            UniqueName = entity.UniqueName,
+        };
+    }
 }

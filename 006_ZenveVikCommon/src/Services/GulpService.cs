@@ -172,7 +172,7 @@ namespace ZenveVik.Common.Services
                     cts.CancelAfter(TimeSpan.FromMilliseconds(timeout));
 
                     var result =
-                        await CliWrapExtensions.LogCommandLineAndArgs(Cli.Wrap(nodeJsLocation).WithArguments(arguments).WithSerilogOutput()
+                        await CliWrapExtensions.LogCommandLineAndArgs(CliWrap.Cli.Wrap(nodeJsLocation).WithArguments(arguments).WithSerilogOutput()
                                         .WithStandardOutputPipe(PipeTarget.ToDelegate(x => { output.AppendLine(x); }))
                                         .WithStandardErrorPipe(PipeTarget.ToDelegate(x =>
                                         {

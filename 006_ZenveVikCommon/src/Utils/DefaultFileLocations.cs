@@ -1,3 +1,4 @@
+using System.IO;
 using ZenveVik.Core.Utils;
 
 namespace ZenveVik.Common.Utils
@@ -14,27 +15,27 @@ namespace ZenveVik.Common.Utils
         /// </summary>
         public static string ResourcesDirectory
         {
-            get { return $"{AssemblyDirectory}\\Resources"; }
+            get { return $"{AssemblyDirectory}{Path.DirectorySeparatorChar}Resources"; }
         }
         public static string ProjectTemplatesDirectory
         {
-            get { return $"{ResourcesDirectory}\\ProjectTemplates"; }
+            get { return $"{ResourcesDirectory}{Path.DirectorySeparatorChar}ProjectTemplates"; }
         }
         public static string SitemapsDirectory
         {
-            get { return $"{ResourcesDirectory}\\Sitemaps"; }
+            get { return $"{ResourcesDirectory}{Path.DirectorySeparatorChar}Sitemaps"; }
         }
         public static string FileTemplatesDirectory
         {
-            get { return $"{ResourcesDirectory}\\FileTemplates"; }
+            get { return $"{ResourcesDirectory}{Path.DirectorySeparatorChar}FileTemplates"; }
         }
         public static string ConfigurationFilePath
         {
-            get { return $"{ApplicationDataDirectory}\\ZenveVik.xrmconfig"; }
+            get { return $"{ApplicationDataDirectory}{Path.DirectorySeparatorChar}ZenveVik.xrmconfig"; }
         }
         public static string CrmReferenceDirectory
         {
-            get { return $"{ApplicationDataDirectory}\\CRM References"; }
+            get { return $"{ApplicationDataDirectory}{Path.DirectorySeparatorChar}CRM References"; }
         }
         /// <summary>
         /// This is under ApplicationDataDirectory, so it is separate from FileTemplatesDirectory
@@ -42,51 +43,51 @@ namespace ZenveVik.Common.Utils
         /// </summary>
         public static string GlobalFileTemplatesDirectory
         {
-            get { return $"{ApplicationDataDirectory}\\FileTemplates"; }
+            get { return $"{ApplicationDataDirectory}{Path.DirectorySeparatorChar}FileTemplates"; }
         }
         public static string CSharpPluginTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\PluginTemplate.cs"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}PluginTemplate.cs"; }
         }
         public static string CSharpBasePluginTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\BasePluginTemplate.cs"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}BasePluginTemplate.cs"; }
         }
         public static string CSharpWorkflowTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\WorkflowTemplate.cs"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}WorkflowTemplate.cs"; }
         }
         public static string CSharpBaseWorkflowTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\BaseWorkflowTemplate.cs"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}BaseWorkflowTemplate.cs"; }
         }
         public static string VBPluginTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\PluginTemplate.vb"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}PluginTemplate.vb"; }
         }
         public static string VBBasePluginTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\BasePluginTemplate.vb"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}BasePluginTemplate.vb"; }
         }
         public static string VBWorkflowTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\WorkflowTemplate.vb"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}WorkflowTemplate.vb"; }
         }
         public static string VBBaseWorkflowTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\BaseWorkflowTemplate.vb"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}BaseWorkflowTemplate.vb"; }
         }
         public static string LogDirectory
         {
-            get { return $"{ApplicationDataDirectory}\\Logs"; }
+            get { return $"{ApplicationDataDirectory}{Path.DirectorySeparatorChar}Logs"; }
         }
         public static string ZenveVikCliLocation
         {
-            get { return $"{AssemblyDirectory}\\ZenveVik.Cli.exe"; }
+            get { return $"{AssemblyDirectory}{Path.DirectorySeparatorChar}ZenveVik.Cli.exe"; }
         }
         public static string ResxTemplateLocation
         {
-            get { return $"{FileTemplatesDirectory}\\ResourceTemplate.resx"; }
+            get { return $"{FileTemplatesDirectory}{Path.DirectorySeparatorChar}ResourceTemplate.resx"; }
         }
     }
 }

@@ -555,7 +555,7 @@ namespace ZenveVik.Common.Utils
             var solutionFilename = Path.GetFileNameWithoutExtension(solutionFullPath);
 
             //Append .xrm2 onto the name and return the results
-            return containingDirectoryPath + "\\" + solutionFilename + ".xrm2";
+            return Path.Combine(containingDirectoryPath, solutionFilename + ".xrm2");
         }
 
         /// <summary>

@@ -176,7 +176,7 @@ namespace ZenveVik.Common.Utils
         /// <param name="name">String to verify</param>
         /// <param name="programmingLanguage">Programming language to use when escaping the string</param>
         /// <returns>Returns the verified and trimmed string</returns>
-        public static string EnsureNameIsNotLanguageKeyword(string name, ProgrammingLanguage programmingLanguage)
+        public static string EnsureNameIsNotLanguageKeyword(this string name, ProgrammingLanguage programmingLanguage)
         {
             if (string.IsNullOrWhiteSpace(name)) return null;
 

@@ -50,7 +50,7 @@ namespace ZenveVik.Crm.Data
                 ColumnSet = new ColumnSet(true),
                 Target = new EntityReference()
                 {
-                    LogicalName = SystemChart.EntityLogicalName,
+                    LogicalName = SystemChart.LogicalName,
                     Id = chartId
                 }
             };

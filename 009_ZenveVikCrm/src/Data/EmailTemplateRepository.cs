@@ -67,7 +67,7 @@ namespace ZenveVik.Crm.Data
                         (x, sc) => new { x, sc })
                     .Where(joined =>
                         joined.sc.Solution.Id == solutionId &&
-                        joined.sc.RegardingType == (int)ComponentType.Template)
+                        joined.sc.RegardingType == ComponentType.EmailTemplate)
                     .Select(joined => joined.x);
             }
 

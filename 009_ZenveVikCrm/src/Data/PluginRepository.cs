@@ -99,9 +99,9 @@ namespace ZenveVik.Crm.Data
         private static List<SdkMessageProcessingStep_Stage> _validExecutionStages =
             new List<SdkMessageProcessingStep_Stage>()
             {
-                SdkMessageProcessingStep_Stage.Preoperation,
+                SdkMessageProcessingStep_Stage.PreOperation,
                 SdkMessageProcessingStep_Stage.PreValidation,
-                SdkMessageProcessingStep_Stage.Postoperation
+                SdkMessageProcessingStep_Stage.PostOperation
             };
         #endregion
 
@@ -133,7 +133,7 @@ namespace ZenveVik.Crm.Data
                 // Only the first metadata entry returned for the single requested entity is used.
                 // If the provider returns no entries, FirstOrDefault yields null and reading
                 // Attributes throws.
-                AttributeMetadata[] entityMetadraAttributes = (await _organizationMetadataProvider.GetEntityMetadataAsync(new List<string>() { "pluginassembly" })).FirstOrDefault().Attributes;
+                AttributeMetadata[] entityMetadraAttributes = (await _organizationMetadataProvider.GetEntityMetadataAsync(new List<string>() { "pluginassembly" }, false)).FirstOrDefault().Attributes;
 
                 var pluginPackageAttribute = entityMetadraAttributes.FirstOrDefault(x => x.LogicalName == "packageid");
 
@@ -199,7 +199,7 @@ namespace ZenveVik.Crm.Data
             // the joins.
             var query =
                 organizationService.Queryable<SdkMessageProcessingStepImage>(_pluginStepImageHeaderProperties)
-                    .Join(organizationService.Queryable<SdkMessageProcessingStep>(_pluginStepHeaderProperties).Where(s => _validExecutionStages.Contains(s.Stage.Value)),
+                    .Join(organizationService.Queryable<SdkMessageProcessingStep>(_pluginStepHeaderProperties).Where(s => _validExecutionStages.Contains(s.ExecutionStage.Value)),
                         image => image.SDKMessageProcessingStep.Id,
                         step => step.SdkMessageProcessingStepId,
                         (image, step) => new { image, step })
@@ -226,7 +226,7 @@ namespace ZenveVik.Crm.Data
             // assembly scoping.
             var query =
                 organizationService.Queryable<SdkMessageProcessingStepImage>()
-                    .Join(organizationService.Queryable<SdkMessageProcessingStep>().Where(s => _validExecutionStages.Contains(s.Stage.Value)),
+                    .Join(organizationService.Queryable<SdkMessageProcessingStep>().Where(s => _validExecutionStages.Contains(s.ExecutionStage.Value)),
                         image => image.SDKMessageProcessingStep.Id,
                         step => step.SdkMessageProcessingStepId,
                         (image, step) => new { image, step })
@@ -347,9 +347,9 @@ namespace ZenveVik.Crm.Data
             // Steps must have a stage, and this query uses no stage whitelist.
             var query =
                 organizationService.Queryable<SdkMessageProcessingStepSecureConfiguration>()
-                    .Join(organizationService.Queryable<SdkMessageProcessingStep>().Where(s => s.Stage != null),
+                    .Join(organizationService.Queryable<SdkMessageProcessingStep>().Where(s => s.ExecutionStage != null),
                         header => header.SdkMessageProcessingStepSecureConfigId,
-                        step => step.SdkMessageProcessingStepSecureConfigId.Id,
+                        step => step.SDKMessageProcessingStepSecureConfiguration.Id,
                         (header, step) => new { header, step })
                     .Join(organizationService.Queryable<PlugInType>(),
                         h => h.step.PlugInType.Id,
@@ -373,7 +373,7 @@ namespace ZenveVik.Crm.Data
             // Header columns only. Steps without a stage are dropped, and the results are scoped
             // to assemblies that pass the root query.
             var query =
-                organizationService.Queryable<SdkMessageProcessingStep>(_pluginStepHeaderProperties).Where(s => s.Stage != null)
+                organizationService.Queryable<SdkMessageProcessingStep>(_pluginStepHeaderProperties).Where(s => s.ExecutionStage != null)
                     .Join(organizationService.Queryable<PlugInType>(_pluginTypeHeaderProperties),
                         step => step.PlugInType.Id,
                         pt => pt.PlugInTypeId,
@@ -391,7 +391,7 @@ namespace ZenveVik.Crm.Data
             // Initializes the CRM organization service.
             IOrganizationService organizationService = await _connectionProvider.GetOrganizationServiceAsync();
 
-            // Filters on ExecutionStage, while the image queries use Stage. Steps are matched by
+            // Filters on ExecutionStage, as the image queries do. Steps are matched by
             // their event handler, so a null or empty id array returns valid-stage steps for every
             // handler.
             IQueryable<SdkMessageProcessingStep> query =

@@ -19,7 +19,7 @@ namespace ZenveVik.Crm.Data
         /// or empty Guid, notes from any site are returned but only those whose file name ends in
         /// .js or .css.
         /// </summary>
-        public async Task<List<Common.Models.WebFileNote>> GetNotasDeWebFilesAsync(Guid? websiteId)
+        public async Task<List<Common.Models.WebFileNote>> GetWebFileNotesAsync(Guid? websiteId)
         {
             // The true argument is passed here but not in GetWebFilesAsync.
             var serviceProxy = await _connectionProvider.GetOrganizationServiceAsync(true);

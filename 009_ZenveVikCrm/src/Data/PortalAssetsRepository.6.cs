@@ -20,7 +20,7 @@ namespace ZenveVik.Crm.Data
         /// Returns web form steps joined to their parent web form so each step carries the form's
         /// website; a null or empty websiteId returns steps from all websites.
         /// </summary>
-        public async Task<List<WebFormStep>> RetrieveWebFormStepsWithWebsiteAsync(Guid? websiteId)
+        public async Task<List<WebFormStep>> GetWebFormStepsAsync(Guid? websiteId)
         {
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync(true);
 

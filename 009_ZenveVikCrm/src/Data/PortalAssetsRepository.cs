@@ -82,8 +82,6 @@ namespace ZenveVik.Crm.Data
             {
                 EntityFormId = x.EntityFormId,
                 Name = x.Name,
-                ExampleDisplayName = x.ExampleDisplayName,
-                WebsiteLanguage = x.WebsiteLanguage
             });
            
             return await _organizationServiceExecutor.ToListAsync(entityFormQuery);
@@ -97,7 +95,6 @@ namespace ZenveVik.Crm.Data
                 EntityListId = x.EntityListId,
                 Name = x.Name,
                 EntityName = x.EntityName,
-                SortExpression = x.SortExpression
             });
             if(websiteId.IsNotNullOrEmptyGuid())
                 entityListQuery = entityListQuery.Where(x=> x.Website.Id==websiteId);
@@ -112,38 +109,10 @@ namespace ZenveVik.Crm.Data
                 EntityListId = x.EntityListId,
                 Name = x.Name,
                 EntityName = x.EntityName,
-                SortExpression = x.SortExpression
             });
             return await _organizationServiceExecutor.ToListAsync(entityListQuery);
         }
 
-
-        public async Task<List<WebFileNote>> GetWebFileNotesAsync(Guid? websiteId = null)
-        {
-            var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
-            // This is an inner join, so a web file with no note is left out and a file with
-            // several notes appears once per note. For example, one file with three attachments
-            // yields three WebFileNote items sharing the same file values.
-            var webFileQuery = organizationService.Queryable<WebFile>()
-                .Join(XrmHelper.EntityName<Note>(), nameof(WebFile.WebFileId), nameof(Note.ObjectId), (x,y) => new {wf= new WebFile(x)
-                {
-                    WebFileId = x.WebFileId,
-                    FileName = x.FileName,
-                    LargeDocument = x.LargeDocument,
-                    WebFileLanguage = x.WebFileLanguage,
-                    Description = x.Description
-                },a=y});
-
-            // Filtering after the join uses the file's website, not the note's.
-            if(websiteId.IsNotNullOrEmptyGuid())
-                webFileQuery = webFileQuery.Where(x=>x.wf.Website.Id==websiteId);
-
-            var res = await _organizationServiceExecutor.ToListAsync(webFileQuery);
-            
-            // The join runs as one query; the pairs are wrapped in WebFileNote only after the
-            // results arrive, in memory.
-            return res.Select(x=> new WebFileNote(x.wf,x.a)).ToList();
-        }
 
         public async Task<List<WebFile>> GetWebFilesAsync(Guid? websiteId = null)
         {
@@ -151,43 +120,10 @@ namespace ZenveVik.Crm.Data
             var webFileQuery = organizationService.Queryable<WebFile>().Select(x => new WebFile(x)
             {
                 WebFileId = x.WebFileId,
-                FileName = x.FileName,
-                LargeDocument = x.LargeDocument,
-                WebFileLanguage = x.WebFileLanguage,
-                Description = x.Description
             });
             if(websiteId.IsNotNullOrEmptyGuid())
                 webFileQuery = webFileQuery.Where(x=> x.Website.Id==websiteId);
             return await _organizationServiceExecutor.ToListAsync(webFileQuery);
-        }
-
-        public async Task<List<WebFormStep>> GetWebFormStepsAsync(Guid? websiteId = null)
-        {
-            var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
-            // The query variable is spelled as it stands. Its projection carries OrderIndex but
-            // applies no ordering, so steps come back in whatever order the service returns them.
-            var webFormSetpQuery = organizationService.Queryable<WebFormStep>().Select(x => new WebFormStep(x)
-            {
-                WebFormStepId = x.WebFormStepId,
-                Name = x.Name,
-                Description = x.Description,
-                BindingType = x.BindingType,
-                OrderIndex = x.OrderIndex,
-                EntityFormName = x.EntityFormName,
-                EntityFormView = x.EntityFormView,
-                Mode = x.Mode,
-                ProgressIndicator = x.ProgressIndicator,
-                ProgressIndicatorText = x.ProgressIndicatorText,
-                Publishing = x.Publishing,
-                SummaryView = x.SummaryView,
-                Value = x.Value,
-                ValueName = x.ValueName
-            });
-            // Steps have no direct website filter here; they are matched through their parent
-            // form's website, one level deeper than the other entity filters.
-            if(websiteId.IsNotNullOrEmptyGuid())
-                webFormSetpQuery = webFormSetpQuery.Where(x=> x.WebForm.Website.Id==websiteId);
-            return await _organizationServiceExecutor.ToListAsync(webFormSetpQuery);
         }
 
         public async Task<List<WebFormStep>> GetWebFormStepsAsync(IEnumerable<Guid> ids)
@@ -197,25 +133,14 @@ namespace ZenveVik.Crm.Data
             {
                 WebFormStepId = x.WebFormStepId,
                 Name = x.Name,
-                Description = x.Description,
-                BindingType = x.BindingType,
-                OrderIndex = x.OrderIndex,
-                EntityFormName = x.EntityFormName,
-                EntityFormView = x.EntityFormView,
                 Mode = x.Mode,
-                ProgressIndicator = x.ProgressIndicator,
-                ProgressIndicatorText = x.ProgressIndicatorText,
-                Publishing = x.Publishing,
-                SummaryView = x.SummaryView,
-                Value = x.Value,
-                ValueName = x.ValueName
             });
             
             return await _organizationServiceExecutor.ToListAsync(webFormSetpQuery);
         }
 
         /// <summary>
-        /// The pages are returned flat. ParentPageId and PartialUrlPath are copied so callers can
+        /// The pages are returned flat. ParentPage and PartialURL are copied so callers can
         /// rebuild the tree themselves.
         /// </summary>
         public async Task<List<WebPage>> GetWebPagesAsync(Guid? websiteId = null)
@@ -226,11 +151,10 @@ namespace ZenveVik.Crm.Data
                 WebPageId = x.WebPageId,
                 Name = x.Name,
                 Title = x.Title,
-                PartialUrl = x.PartialUrl,
+                PartialURL = x.PartialURL,
                 HiddenFromSitemap = x.HiddenFromSitemap,
-                ParentPageId = x.ParentPageId,
-                PartialUrlPath = x.PartialUrlPath,
-                WebPageLanguage = x.WebPageLanguage
+                ParentPage = x.ParentPage,
+                WebpageLanguage = x.WebpageLanguage
             });
             if(websiteId.IsNotNullOrEmptyGuid())
                 webPageQuery = webPageQuery.Where(x=>x.Website.Id==websiteId);
@@ -246,11 +170,10 @@ namespace ZenveVik.Crm.Data
                 WebPageId = x.WebPageId,
                 Name = x.Name,
                 Title = x.Title,
-                PartialUrl = x.PartialUrl,
+                PartialURL = x.PartialURL,
                 HiddenFromSitemap = x.HiddenFromSitemap,
-                ParentPageId = x.ParentPageId,
-                PartialUrlPath = x.PartialUrlPath,
-                WebPageLanguage = x.WebPageLanguage
+                ParentPage = x.ParentPage,
+                WebpageLanguage = x.WebpageLanguage
             });
            
             return await _organizationServiceExecutor.ToListAsync(webPageQuery);

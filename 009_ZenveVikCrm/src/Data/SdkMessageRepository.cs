@@ -9,6 +9,7 @@ using ZenveVik.Common.Data;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.SdkMessages;
 using ZenveVik.Common.Services;
+using ZenveVik.Crm.Extensions;
 using ZenveVik.Linq;
 
 namespace ZenveVik.Crm.Data
@@ -68,8 +69,7 @@ namespace ZenveVik.Crm.Data
                   select new SdkMessage
                   {
                       SdkMessageId = sdkMessage.SdkMessageId,
-                      Name = sdkMessage.Name,
-                      ModifiedOn = sdkMessage.ModifiedOn
+                      Name = sdkMessage.Name
                   };
 
             return await _organizationServiceExecutor.ToListAsync(query);
@@ -85,18 +85,12 @@ namespace ZenveVik.Crm.Data
         }
 
         /// <summary>
-        /// Returns the newest CreatedOn and the newest ModifiedOn across all messages. These are
-        /// two separate queries, and each gives the default value when there are no messages.
+        /// Returns the newest ModifiedOn of the messages, of their requests and of their filters.
+        /// These are separate queries, and each gives the default value when there are no records.
         /// </summary>
         public async Task<SdkTimeStamps> GetTimeStampsAsync()
         {
             IOrganizationService organizationService = await _connectionProvider.GetOrganizationServiceAsync(true);
-
-            var sdkMessagesCreatedOn = await organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessage>()
-                .Select(x => x.CreatedOn)
-                .OrderByDescending(x => x)
-                .Take(1)
-                .FirstOrDefaultAsync();
 
             var sdkMessagesModifiedOn = await organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessage>()
                 .Select(x => x.ModifiedOn)
@@ -104,11 +98,19 @@ namespace ZenveVik.Crm.Data
                 .Take(1)
                 .FirstOrDefaultAsync();
 
-            return new SdkTimeStamps()
-            {
-                SdkMessageCreatedOn = sdkMessagesCreatedOn,
-                SdkMessageModifiedOn = sdkMessagesModifiedOn
-            };
+            var sdkMessageRequestsModifiedOn = await organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessageRequest>()
+                .Select(x => x.ModifiedOn)
+                .OrderByDescending(x => x)
+                .Take(1)
+                .FirstOrDefaultAsync();
+
+            var sdkMessageFiltersModifiedOn = await organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessageFilter>()
+                .Select(x => x.ModifiedOn)
+                .OrderByDescending(x => x)
+                .Take(1)
+                .FirstOrDefaultAsync();
+
+            return new SdkTimeStamps(sdkMessagesModifiedOn.GetValueOrDefault(), sdkMessageRequestsModifiedOn.GetValueOrDefault(), sdkMessageFiltersModifiedOn.GetValueOrDefault());
         }
 
         public async Task<List<SdkMessagePair>> GetSdkMessagePairsAsync(IEnumerable<Guid> sdkMessagePairIds)
@@ -210,8 +212,7 @@ namespace ZenveVik.Crm.Data
                   select new SdkMessage
                   {
                       SdkMessageId = sdkMessage.SdkMessageId,
-                      Name = sdkMessage.Name,
-                      ModifiedOn = sdkMessage.ModifiedOn
+                      Name = sdkMessage.Name
                   };
 
             var sdkMessages = await _organizationServiceExecutor.ToListAsync(query);

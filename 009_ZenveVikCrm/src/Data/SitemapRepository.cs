@@ -10,6 +10,7 @@ using ZenveVik.Common.Services;
 using ZenveVik.Common.Utils;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Crm.ProxyClasses;
+using ZenveVik.Linq;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using IOrganizationService = Microsoft.Xrm.Sdk.IOrganizationService;
 
@@ -49,7 +50,7 @@ namespace ZenveVik.Crm.Data
         try
         {
           var appModuleComponentsQuery = service.Queryable<AppModuleComponent>()
-            .Where(a => a.ComponentType == AppModuleComponent_ComponentType.SiteMap);
+            .Where(a => a.ComponentType == AppModuleComponent_ComponentType.Sitemap);
 
           var appModuleComponents = await _organizationServiceExecutor.ToListAsync(appModuleComponentsQuery);
 

@@ -33,7 +33,7 @@ namespace ZenveVik.Crm.Data
             // The component type is compared as its integer value because the stored field holds a
             // number; all three conditions must match, and no match gives null.
             var query = (await _connectionProvider.GetOrganizationServiceAsync()).Queryable<SolutionComponent>()
-                .Where(x => x.RegardingType == (int)componentType
+                .Where(x => (int?)x.RegardingType == (int)componentType
                             && x.Regarding == componentId
                             && x.Solution.Id == solutionId);
             return await _organizationServiceExecutor.FirstOrDefaultAsync(query);

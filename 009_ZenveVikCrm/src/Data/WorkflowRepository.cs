@@ -8,6 +8,7 @@ using ZenveVik.Common.Models.SdkMessages;
 using ZenveVik.Common.Services;
 using ZenveVik.Common.Utils;
 using ZenveVik.Core.Extensions;
+using ZenveVik.Crm.Extensions;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Linq;
@@ -40,9 +41,8 @@ namespace ZenveVik.Crm.Data
             // When sdkMessagePairIds is null the filter is not applied and every action header is
             // returned. An empty sequence applies the filter and so matches nothing. Results are
             // ordered by message name.
-            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<ActionHeader>()
-                .Where(sdkMessagePairIds != null, x => sdkMessagePairIds.Contains(x.SdkMessagePairId))
-                .OrderBy(x => x.SdkMessageId.Name));
+            return await _organizationServiceExecutor.ToListAsync(QueryActionHeaders(organizationService, organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessagePair>()
+                .Where(sdkMessagePairIds != null, x => sdkMessagePairIds.Contains(x.SdkMessagePairId))));
         }
 
         /// <summary>
@@ -53,8 +53,21 @@ namespace ZenveVik.Crm.Data
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
             // The solutionId argument is not used in this query, so the result is the same set of
             // action headers as an unfiltered call, ordered by message name.
-            return await _organizationServiceExecutor.ToListAsync(organizationService.Queryable<ActionHeader>()
-                .OrderBy(x => x.SdkMessageId.Name));
+            return await _organizationServiceExecutor.ToListAsync(QueryActionHeaders(organizationService, organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessagePair>()));
+        }
+
+        /// <summary>
+        /// An action header is a process definition of the Action category, with the message it
+        /// defines and that message's pair, ordered by message name.
+        /// </summary>
+        private static IQueryable<ActionHeader> QueryActionHeaders(IOrganizationService organizationService, IQueryable<ZenveVik.Crm.ProxyClasses.SdkMessagePair> sdkMessagePairs)
+        {
+            return from pair in sdkMessagePairs
+                   join message in organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessage>() on pair.SdkMessageId.Id equals message.SdkMessageId
+                   join action in organizationService.Queryable<Process>() on message.SdkMessageId equals action.SDKMessage.Id
+                   where action.Category == Process_Category.Action && action.Type == Process_Type.Definition
+                   orderby message.Name
+                   select new ActionHeader { Name = action.ProcessName, SdkMessageName = message.Name, SdkMessagePairId = pair.SdkMessagePairId };
         }
 
         /// <summary>
@@ -92,7 +105,7 @@ namespace ZenveVik.Crm.Data
             var query = organizationService.Queryable<Process>()
                 .Where(x => x.Category == Process_Category.Workflow ||
                             x.Category == Process_Category.Action ||
-                            x.Category == Process_Category.Flow)
+                            x.Category == Process_Category.Modern_Flow)
                 .Where(x => x.Type == Process_Type.Definition)
                 .Select(x => new Process
                 {

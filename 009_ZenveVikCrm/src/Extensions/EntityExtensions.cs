@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Xrm.Sdk;
 using ZenveVik.Core.Extensions;
 using ZenveVik.Crm.ProxyClasses.Enums;
@@ -6,6 +8,11 @@ namespace ZenveVik.Crm.Extensions
 {
     public static class EntityExtensions
     {
+        public static List<T> ToProxies<T>(this IEnumerable<Entity> entities) where T : Entity
+        {
+            return entities.Select(x => x.ToEntity<T>()).ToList();
+        }
+
         public static ComponentType? GetComponentType(this Entity entity)
         {
             return entity.ToEntityReference().GetComponentType();
@@ -25,7 +32,7 @@ namespace ZenveVik.Crm.Extensions
             if (logicalName == "webresource") return ComponentType.WebResource; //61;
             if (logicalName == "sitemap") return ComponentType.SiteMap; //62;
             if (logicalName == "pluginassembly") return ComponentType.PluginAssembly; //91;
-            if (logicalName == "sdkmessageprocessingstep") return ComponentType.SDKMessageProcessingStep; //92;
+            if (logicalName == "sdkmessageprocessingstep") return ComponentType.SdkMessageProcessingStep; //92;
             if (logicalName == "report") return ComponentType.Report; //31;
             if (logicalName == "template") return ComponentType.EmailTemplate; //36;
             if (logicalName == "workflow") return ComponentType.Workflow; //29;

@@ -12,6 +12,14 @@ namespace ZenveVik.Crm.Extensions
     /// </summary>
     public static class IQueryableExtensions
     {
+        /// <summary>
+        /// Adds the filter only when the condition holds.
+        /// </summary>
+        public static IQueryable<T> Where<T>(this IQueryable<T> queryable, bool condition, System.Linq.Expressions.Expression<System.Func<T, bool>> predicate)
+        {
+            return condition ? queryable.Where(predicate) : queryable;
+        }
+
         #region ToList
 
         public static async Task<List<T>> ToListAsync<T>(this IQueryable<T> queryable)

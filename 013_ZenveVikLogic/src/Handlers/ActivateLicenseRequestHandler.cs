@@ -38,7 +38,7 @@ namespace ZenveVik.Logic.Handlers {
 				Log.Information($"Attempting to activate the license '{request.LicenseKey}' over the internet");
 				var licenseFileResponse = await _httpClient.ActivateLicense(request.LicenseKey.Value, request.EmailAddress);
 
-				if (licenseFileResponse.Result == Common.Models.Http.Response.ResultType.Error) {
+				if (licenseFileResponse.Result == Common.Models.Http.ResponseResult.Error) {
 					throw new Exception("Activation Server Error: " + licenseFileResponse.Error);
 				}
 

@@ -57,7 +57,7 @@ namespace ZenveVik.Logic.Handlers {
 			foreach (var solutionComponentRef in request.Components) {
 				//check to see if the item is already in the solution. If so, skip it
 				if (existingSolutionComponents.FirstOrDefault(x => x.Regarding == solutionComponentRef.Id) != null) continue;
-				if (solutionComponentRef.LogicalName == PluginPackage.EntityLogicalName) {
+				if (solutionComponentRef.LogicalName == PluginPackage.LogicalName) {
 					requests.Add(new AddComponentToSolutionRequest() { LogicalName = solutionComponentRef.LogicalName, Id = solutionComponentRef.Id, SolutionUniqueName = solutionUniqueName, });
 				} else {
 					var componentType = solutionComponentRef.GetComponentType();

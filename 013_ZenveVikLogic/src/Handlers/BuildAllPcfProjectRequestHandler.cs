@@ -79,8 +79,8 @@ namespace ZenveVik.Logic.Handlers {
                         await progress.ReportProgressAsync("Building the PCF project: " + pcfProjectFileInfo.Name);
                         result = await mediator.Send(new BuildD365ProjectRequest(
                             projectFilePath: pcfProjectFileInfo.FullName,
-                            isReleaseBuild: request.IsRelease,
-                            isMsBuild: true));
+                            isRelease: request.IsRelease,
+                            shouldRestore: true));
 
                         if (!result.IsSuccess) {
                             return result;
@@ -122,8 +122,8 @@ namespace ZenveVik.Logic.Handlers {
                         await progress.ReportProgressAsync("Building the solution project: " + cdsProjectFileInfo.Name);
                         result = await mediator.Send(new BuildD365ProjectRequest(
                             projectFilePath: cdsProjectFileInfo.FullName,
-                            isReleaseBuild: request.IsRelease,
-                            isMsBuild: true));
+                            isRelease: request.IsRelease,
+                            shouldRestore: true));
 
                         if (!result.IsSuccess) {
                             return result;
@@ -137,13 +137,13 @@ namespace ZenveVik.Logic.Handlers {
                         }
 
                         await progress.ReportProgressAsync("Build process complete!");
-                        return new BuildResult(BuildType.PcfProject, true, solutionFile);
+                        return new BuildResult(BuildType.MSBuild, true, solutionFile);
                     } else {
                         await progress.ReportProgressAsync("Build process complete!");
-                        return new BuildResult(BuildType.PcfProject, true, pcfProjectFileInfo.FullName);
+                        return new BuildResult(BuildType.MSBuild, true, pcfProjectFileInfo.FullName);
                     }
                 } catch (Exception ex) {
-                    return new BuildResult(BuildType.PcfProject, false, ex.Message);
+                    return new BuildResult(BuildType.MSBuild, false, ex.Message);
                 }
             }
         }

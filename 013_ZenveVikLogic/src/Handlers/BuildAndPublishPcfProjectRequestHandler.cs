@@ -54,8 +54,8 @@ namespace ZenveVik.Logic.Handlers {
 						return buildResult;
 					}
 
-					if (!await _solutionService.ImportSolutionAsync(progress: progress, solutionPath: buildResult.OutputFilePath)) {
-						return new BuildResult(BuildType.PcfProject, false, "");
+					if (!await _solutionService.ImportSolutionAsync(progressReporter: progress, solutionFileName: buildResult.OutputFilePath)) {
+						return new BuildResult(BuildType.MSBuild, false, "");
 					}
 
 					await progress.ReportProgressAsync("Publishing the solution");
@@ -63,9 +63,9 @@ namespace ZenveVik.Logic.Handlers {
 
 					await progress.ReportProgressAsync("PCF Publish successful!");
 
-					return new BuildResult(BuildType.PcfProject, true, buildResult.OutputFilePath);
+					return new BuildResult(BuildType.MSBuild, true, buildResult.OutputFilePath);
 				} catch (Exception ex) {
-					return new BuildResult(BuildType.PcfProject, false, "", ex.Message);
+					return new BuildResult(BuildType.MSBuild, false, "", ex.Message);
 				}
 			}
 		}

@@ -32,7 +32,7 @@ namespace ZenveVik.Logic.Handlers
             // A missing property group gives null, which fails the "!= true" test, so unregistered
             // projects are rejected as well as those with another source type.
             if (pluginAssemblyProjectProperties?.Config.SourceType.IsOneOf(
-                    PlugInAssembly_SourceType.Database, PlugInAssembly_SourceType.Compiled) != true)
+                    PlugInAssembly_SourceType.Database) != true)
             {
                 throw new Exception("The project must be registered in the Database in order to update it.");
             }

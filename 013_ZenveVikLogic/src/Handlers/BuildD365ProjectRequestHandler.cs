@@ -42,7 +42,7 @@ namespace ZenveVik.Logic.Handlers
             if (request.ProjectFilePath.ToUpperInvariant().EndsWith(".PCFPROJ")
                 && !Directory.Exists(Path.GetDirectoryName(request.ProjectFilePath) + @"\node_modules"))
             {
-                await progress.ReportProgressAsync("Initiating an 'npm install' for the project. This can take a while.", isIndeterminate: true);
+                await progress.ReportProgressAsync("Initiating an 'npm install' for the project. This can take a while.");
 
                 try
                 {

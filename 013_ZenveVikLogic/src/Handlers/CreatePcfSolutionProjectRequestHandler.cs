@@ -18,6 +18,8 @@ namespace ZenveVik.Logic.Handlers
     using MediatR;
 
     using ZenveVik.Crm.ProxyClasses;
+    using FileHelper = ZenveVik.Core.Utils.FileHelper;
+    using ZenveVik.Common.Extensions;
 
     /// <summary>
     /// Creates a solution project beside a PCF project with "pac solution init" and adds a

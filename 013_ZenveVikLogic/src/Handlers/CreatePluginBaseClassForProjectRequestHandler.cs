@@ -14,6 +14,7 @@ using ZenveVik.Logic.Requests;
 namespace ZenveVik.Logic.Handlers
 {
     using MediatR;
+    using FileHelper = ZenveVik.Core.Utils.FileHelper;
 
     /// <summary>
     /// Generates a plugin base class file, adds it to the Visual Studio project, records it in the
@@ -60,7 +61,7 @@ namespace ZenveVik.Logic.Handlers
             var generateResponse = await _mediator.Send(generateRequest);
 
             await request.Progress.ReportProgressAsync(
-                $"Saving the base plugin file: {request.FileName}", isEstimatedPercentage: true);
+                $"Saving the base plugin file: {request.FileName}");
 
             await _fileService.SaveToFileAsync(request.FileName, generateResponse.SourceCode);
 
@@ -90,9 +91,9 @@ namespace ZenveVik.Logic.Handlers
                 Serilog.Log.Error(exception, "There was an error trying to add the D365 SDK NuGet package.");
             }
 
-            // Only the Custom class type gets the System.Activities reference and the workflow SDK
+            // Only the workflow class type gets the System.Activities reference and the workflow SDK
             // package.
-            if (request.PluginClassType == PluginClassType.Custom)
+            if (request.PluginClassType == PluginClassType.Workflow)
             {
                 try
                 {

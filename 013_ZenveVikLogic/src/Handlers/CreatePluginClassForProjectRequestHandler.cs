@@ -17,6 +17,7 @@ using ZenveVik.Core.IO;
 using ZenveVik.Core.Utils;
 using ZenveVik.Logic.Requests;
 using IMediator = ZenveVik.Core.Mediator.IMediator;
+using FileHelper = ZenveVik.Core.Utils.FileHelper;
 
 namespace ZenveVik.Logic.Handlers;
 
@@ -50,7 +51,7 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
         string className = Path.GetFileNameWithoutExtension(request.FileName);
         className = NamingHelper.EnsureValidProgrammingLanguageName(className);
 
-        IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(allowProjectQuery: true);
+        IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync();
 
         IVsProject vsProject = vsSolution.FindProject(project: request.Project);
 
@@ -62,14 +63,14 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
         string relativeNameSpace = relativeFilePath.Replace(oldValue: Path.GetFileName(path: request.FileName), newValue: "");
         string nameSpace = NamingHelper.GetValidNameSpace(vsProject.DefaultNamespace + relativeNameSpace);
 
-        if (vsProject.ProgrammingLanguage == ProgrammingLanguage.VisualBasic)
+        if (vsProject.ProgrammingLanguage == ProgrammingLanguage.VB)
         {
             // In VB we need to specify Global when we use proper namespace naming (first letter capitalized).
             nameSpace = $"Global.{nameSpace}";
         }
 
         // Find the custom base class for the plugin file.
-        PluginTypeBaseClassFile pluginTypeBaseClassFile = request.Project.Files.OfType<PluginTypeBaseClassFile>().FirstOrDefault(x => x.PluginClassType == PluginClassType.Custom);
+        PluginTypeBaseClassFile pluginTypeBaseClassFile = request.Project.Files.OfType<PluginTypeBaseClassFile>().FirstOrDefault(x => x.PluginClassType == PluginClassType.Plugin);
 
         string baseClassName = string.Empty;
         if (pluginTypeBaseClassFile == null)
@@ -82,32 +83,32 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
         {
             string customBaseClassFilePath = FileHelper.GetPathFromRelativePath(rootPath: Path.GetDirectoryName(path: vsProject.FilePath), relativeFilePath: pluginTypeBaseClassFile.RelativeFilePath);
 
-            List<CodeItemInfo> codeItemInfo = await _codeHelper.GetCodeItemsFromFileAsync(filePath: customBaseClassFilePath);
+            List<CodeItemInfo> codeItemInfo = await _codeHelper.GetCodeItemsFromFileAsync(fileName: customBaseClassFilePath);
             // Takes the first class declared in the custom base class file; if the file declares
             // none, this is null and is passed on as null.
             baseClassName = codeItemInfo.OfType<ClassInfo>().FirstOrDefault<ClassInfo>()?.Name;
         }
 
         // Find the {specific schemaname}TableNames or TableNames generated class.
-        TableNamesFile tableNamesFile = request.Project.FindFile<TableNamesFile>();
+        TableNamesFile tableNamesFile = request.Project.Files.OfType<TableNamesFile>().FirstOrDefault();
         // With no table names file, the default class name is used; otherwise the first class in
         // that file, or null if it declares none.
-        string tableNamesClassName = tableNamesFile == null ? "TableNames" : (await _codeHelper.GetCodeItemsFromFileAsync(filePath: request.VsProject.GetPathOfFile(crmFile: tableNamesFile))).OfType<ClassInfo>()?.FirstOrDefault()?.Name;
+        string tableNamesClassName = tableNamesFile == null ? "TableNames" : (await _codeHelper.GetCodeItemsFromFileAsync(fileName: request.VsProject.GetPathOfFile(crmFile: tableNamesFile))).OfType<ClassInfo>()?.FirstOrDefault()?.Name;
 
         // Find the {specific schemaname}MessageNames or MessageNames generated class.
-        MessageNamesFile messageNamesFile = request.Project.FindFile<MessageNamesFile>();
-        string messageNamesClassName = messageNamesFile == null ? "MessageNames" : (await _codeHelper.GetCodeItemsFromFileAsync(filePath: request.VsProject.GetPathOfFile(crmFile: messageNamesFile))).OfType<ClassInfo>()?.FirstOrDefault()?.Name;
+        MessageNamesFile messageNamesFile = request.Project.Files.OfType<MessageNamesFile>().FirstOrDefault();
+        string messageNamesClassName = messageNamesFile == null ? "MessageNames" : (await _codeHelper.GetCodeItemsFromFileAsync(fileName: request.VsProject.GetPathOfFile(crmFile: messageNamesFile))).OfType<ClassInfo>()?.FirstOrDefault()?.Name;
 
         GeneratePluginClassRequest generatePluginClassRequest = new(
-            progress: request.Progress,
+            progressReporter: request.Progress,
             className: className,
             nameSpace: nameSpace,
             baseClassName: baseClassName,
             messageName: request.MessageName,
             stage: request.Stage,
             primaryEntityLogicalName: request.PrimaryEntityLogicalName,
-            language: vsProject.ProgrammingLanguage,
-            messageNamesClassName: messageNamesClassName,
+            programmingLanguage: vsProject.ProgrammingLanguage,
+            messagesNamesClassName: messageNamesClassName,
             tableNamesClassName: tableNamesClassName
             );
 
@@ -117,9 +118,9 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
         await _fileService.SaveToFileAsync(request.FileName, generateCodeResponse.SourceCode);
 
         AddItemToVsProjectRequest addItemToProjectRequest = new(
-            progress: request.Progress,
+            progressReporter: request.Progress,
             vsProject: vsProject,
-            fileName: request.FileName);
+            filePath: request.FileName);
 
         _ = await _mediator.Send(request: addItemToProjectRequest);
 
@@ -130,7 +131,7 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
             Project = request.Project,
             RelativeFilePath = relativeFilePath
         };
-        _ = request.Project.Files.Add(item: pluginFile);
+        request.Project.Files.Add(item: pluginFile);
 
         // The type name must match the generated class, so it uses the same namespace, including
         // the VB Global prefix.
@@ -140,7 +141,7 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
         {
             TypeName = $"{nameSpace}.{className}",
         };
-        _ = pluginAssemblyConfig.PluginTypeConfigs.Add(item: pluginTypeConfig);
+        pluginAssemblyConfig.PluginTypeConfigs.Add(item: pluginTypeConfig);
 
         // Settings are saved before the package install, so a failed install does not lose the new
         // file and registration records.
@@ -157,6 +158,6 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
             Serilog.Log.Error(exception: exception, messageTemplate: "There was an error trying to add the D365 SDK NuGet package.");
         }
 
-        return new CreatePluginClassForProjectResponse(pluginFile: pluginFile, pluginTypeConfig: pluginTypeConfig);
+        return new CreatePluginClassForProjectResponse(pluginTypeFile: pluginFile, pluginTypeRegistrationConfig: pluginTypeConfig);
     }
 }

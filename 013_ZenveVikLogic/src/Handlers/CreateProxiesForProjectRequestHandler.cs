@@ -55,7 +55,7 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
     public async Task<Unit> Handle(CreateProxiesForProjectRequest request, CancellationToken cancellationToken)
     {
         // Null selections become empty lists, so the Any checks below never see null.
-        ProxyGenerationInfo proxyGenerationInfo = new(proxyTargetTypes: ProxyTargetType.None)
+        ProxyGenerationInfo proxyGenerationInfo = new(proxyTargetType: ProxyTargetType.Unknown)
         {
             EntitiesToGenerate = [.. request.CreateProxyInfo.EntitiesToGenerate ?? []],
             MessagePairsToGenerate = [.. request.CreateProxyInfo.MessagePairsToGenerate ?? []],
@@ -64,7 +64,7 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
 
         if (proxyGenerationInfo.EntitiesToGenerate.Any())
         {
-            var proxyGenerationSettings = request.Project.GetSettingGroupFromProjectOrOrganization<ProxyGenerationSettings>(globalProxyGenerationSettings: _globalSettingsProvider.UserSettings);
+            var proxyGenerationSettings = request.Project.GetSettingGroupFromProjectOrOrganization<ProxyGenerationSettings>(defaultUserSettings: _globalSettingsProvider.UserSettings);
 
             // Entities that already have proxy files are loaded as well, so their metadata is
             // present when the others are generated.
@@ -74,14 +74,14 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
 
             // Entities always come with service contexts; option sets are added only for the early
             // bound method.
-            proxyGenerationInfo.ProxyTargetTypes |= ProxyTargetType.Entities | ProxyTargetType.ServiceContexts;
+            proxyGenerationInfo.ProxyTargetTypes |= ProxyTargetType.Entity | ProxyTargetType.ServiceContext;
 
-            if (proxyGenerationSettings.ProxyGenerationMethod == ProxyGenerationMethodType.EarlyBound)
+            if (proxyGenerationSettings.ProxyGenerationMethod == ProxyGenerationMethodType.CrmServiceUtil)
             {
-                proxyGenerationInfo.ProxyTargetTypes |= ProxyTargetType.OptionSets;
+                proxyGenerationInfo.ProxyTargetTypes |= ProxyTargetType.Enum;
             }
 
-            await request.Progress.ReportProgressAsync($"Retrieving entity metadata for proxy class generation...", updateTaskbarIcon: true);
+            await request.Progress.ReportProgressAsync($"Retrieving entity metadata for proxy class generation...");
 
             Log.Information("Loading {count} entity metadatas along with their relationship metadata.", proxyGenerationInfo.EntitiesToGenerate.Count());
 
@@ -89,7 +89,7 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
             // loaded once.
             var entitiesToLoad = proxyGenerationInfo.EntitiesToGenerate.Union(proxyGenerationInfo.ExistingEntities).Distinct().ToList();
 
-            IEnumerable<EntityMetadata> entityMetadatas = await _organizationMetadataProvider.GetEntityMetadataAsync(logicalNames: entitiesToLoad, loadRelationshipsMetadata: true, loadAttributeMetadata: true);
+            IEnumerable<EntityMetadata> entityMetadatas = await _organizationMetadataProvider.GetEntityMetadataAsync(entityLogicalNames: entitiesToLoad, retrieveRelatedEntities: true);
 
             int lcid = _localizationProvider.LocalizationInfo.Culture.LCID;
 
@@ -97,8 +97,8 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
             // users see names; any other convention sorts by display name in the current culture.
             entityMetadatas = proxyGenerationSettings.ProxyEntityNamingConvention switch
             {
-                ProxyEntityNamingConventionType.UseLogicalName => entityMetadatas.OrderBy(m => m.LogicalName),
-                ProxyEntityNamingConventionType.UseSchemaName => entityMetadatas.OrderBy(m => m.SchemaName),
+                ProxyEntityNamingConventionType.LogicalName => entityMetadatas.OrderBy(m => m.LogicalName),
+                ProxyEntityNamingConventionType.SchemaName => entityMetadatas.OrderBy(m => m.SchemaName),
                 _ => entityMetadatas.OrderBy(m => m.GetDisplayName(lcid)),
             };
 
@@ -124,7 +124,7 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
             }
 
             // Option sets also need to be added when an early bound model is created.
-            if (proxyGenerationSettings.ProxyGenerationMethod == ProxyGenerationMethodType.EarlyBound && !proxyGenerationSettings.GenerateProxyEnumsInSeparateClasses)
+            if (proxyGenerationSettings.ProxyGenerationMethod == ProxyGenerationMethodType.CrmServiceUtil && !proxyGenerationSettings.GenerateProxyEnumsInSeparateClasses)
             {
                 // Here option sets from every loaded entity, including existing ones, are added,
                 // since the early bound model covers all of them.
@@ -146,22 +146,22 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
         // proxy target types stay None.
         if (proxyGenerationInfo.MessagePairsToGenerate.Any())
         {
-            proxyGenerationInfo.ProxyTargetTypes |= ProxyTargetType.Messages;
+            proxyGenerationInfo.ProxyTargetTypes |= ProxyTargetType.SdkMessage;
         }
 
         // Generate proxies
         GenerateProxiesRequest generateProxiesRequest = new(
-            progress: request.Progress,
+            progressReporter: request.Progress,
             project: request.Project,
             proxyGenerationInfo: proxyGenerationInfo);
 
         GenerateProxiesResponse generateResponse = await _mediator.Send(request: generateProxiesRequest);
 
         // Save file implementations
-        IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(allowProjectQuery: true);
+        IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync();
         IVsProject vsProject = vsSolution.FindProject(project: request.Project);
 
-        using ProgressOperation progressOperation = await request.Progress.ProgressReporter.BeginReportProgressAsync(reportText: "Saving", operationTotal: generateResponse.Results.Count.ToUint());
+        using ProgressOperation progressOperation = await request.Progress.ProgressReporter.BeginReportProgressAsync(title: "Saving", totalItems: generateResponse.Results.Count.ToUint());
 
         for (var i = 0; i < generateResponse.Results.Count; i++)
         {
@@ -201,12 +201,12 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
                     break;
             }
 
-            await progressOperation.ReportProgressAsync($"Saving the proxy file: {response.ProxyName}", updateTaskbarIcon: true);
+            await progressOperation.ReportProgressAsync($"Saving the proxy file: {response.ProxyName}");
 
             // Reflection usage in place for version 1
             // https://stackoverflow.com/questions/45839351/using-mediatr-with-a-request-object-determined-at-runtime-not-generic
             Type saveCrmContentRequestType = typeof(SaveCrmContentRequest<>).MakeGenericType(response.GetType());
-            _ = await (Task<object>)_mediator.SendGeneric(instance: Activator.CreateInstance(type: saveCrmContentRequestType, args: [request.Progress, request.Project, vsProject, response, existingCrmFile]));
+            _ = await (Task<object>)_mediator.SendGeneric(request: Activator.CreateInstance(type: saveCrmContentRequestType, args: [request.Progress, request.Project, vsProject, response, existingCrmFile]));
 
             existingCrmFile = null;
         }

@@ -82,7 +82,7 @@ namespace ZenveVik.Logic.Handlers
             // Only the first base class file marked as CodeActivity is used; if none exists the
             // generated class derives from "BaseWorkflow".
             var baseClassFile = request.Project.Files.OfType<PluginTypeBaseClassFile>()
-                .FirstOrDefault(x => x.PluginClassType == PluginClassType.CodeActivity);
+                .FirstOrDefault(x => x.PluginClassType == PluginClassType.Workflow);
 
             string baseClassName = string.Empty;
 

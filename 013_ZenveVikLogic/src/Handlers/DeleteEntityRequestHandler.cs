@@ -60,8 +60,8 @@ namespace ZenveVik.Logic.Handlers
                 var execMultiResponse = await _mediator.Send(
                                             new Requests.ExecuteMultipleRequest(
                                                 request.Progress,
-                                                returnResponses: true,
                                                 continueOnError: true,
+                                                returnResponses: true,
                                                 throwOnError: true,
                                                 deleteRequests));
 

@@ -97,7 +97,7 @@ namespace ZenveVik.Logic.Handlers
                     }
                 );
             }
-            else if (programmingLanguage == ProgrammingLanguage.VisualBasic)
+            else if (programmingLanguage == ProgrammingLanguage.VB)
             {
                 codeWriter.WriteCodeBlock
                 (

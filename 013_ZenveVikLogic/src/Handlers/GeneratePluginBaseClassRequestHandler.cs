@@ -36,7 +36,7 @@ namespace ZenveVik.Logic.Handlers
 
             string templateFilePath = null;
             
-            if(request.PluginClassType.IsOneOf(PluginClassType.Plugin, PluginClassType.CustomApiPlugin))
+            if(request.PluginClassType.IsOneOf(PluginClassType.Plugin, PluginClassType.CustomAPI))
             {
                 // Both parts are compared separately, so 9.2 or 9.3 pass while 10.0 fails because
                 // its minor is below 2.
@@ -49,7 +49,7 @@ namespace ZenveVik.Logic.Handlers
                     templateFilePath = FileHelper.GetTemplateFilePath("BasePluginTemplate", request.ProgrammingLanguage);
                 }
             }
-            else if (request.PluginClassType == PluginClassType.CodeActivity)
+            else if (request.PluginClassType == PluginClassType.Workflow)
             {
                 templateFilePath = FileHelper.GetTemplateFilePath("BaseWorkflowTemplate", request.ProgrammingLanguage);
             }

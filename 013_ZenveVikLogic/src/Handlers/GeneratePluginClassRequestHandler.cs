@@ -78,7 +78,7 @@ namespace ZenveVik.Logic.Handlers
             {
                 content = content.Replace("Stage.PostOperation", "Stage.PostOperation");
             }
-            else if (request.Stage == Crm.ProxyClasses.Enums.SdkMessageProcessingStep_Stage.MainOperation)
+            else if (request.Stage == Crm.ProxyClasses.Enums.SdkMessageProcessingStep_Stage.MainOperation_CustomAPI)
             {
                 content = content.Replace("Stage.PostOperation", "Stage.MainOperation");
             }

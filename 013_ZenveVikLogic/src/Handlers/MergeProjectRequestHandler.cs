@@ -6,6 +6,7 @@ using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using ZenveVik.Logic.Requests;
+using ZenveVik.Common.Extensions;
 
 namespace ZenveVik.Logic.Handlers
 {

@@ -264,5 +264,188 @@ namespace ZenveVik.Logic.Handlers
 
             return filesToProcess;
         }
+
+        /// <summary>
+        /// Handles Sitemap files and returns the remainder for the next processor.
+        /// </summary>
+        private async Task<IEnumerable<CrmFile>> ProcessSitemapsAsync(IProgressReporter progressReporter, IEnumerable<CrmFile> filesToProcess, IVsSolution vsSolution)
+        {
+            var sitemapFiles = filesToProcess.Where(x => x.FileType == CrmFileType.Sitemap).ToList();
+            if (sitemapFiles.Any())
+            {
+                filesToProcess = filesToProcess.Except(sitemapFiles).ToList();
+
+                using (var progress = await progressReporter.BeginReportProgressAsync("Downloading sitemaps...", Convert.ToUInt32(sitemapFiles.Count)))
+                {
+                    var sitemaps = await _sitemapRepository.GetSitemapsAsync(sitemapFiles.Select(x => x.CrmId).Distinct().ToList());
+
+                    foreach (var entity in sitemaps)
+                    {
+                        foreach (var file in sitemapFiles.Where(x => x.CrmId == entity.Id))
+                        {
+                            await progress.ReportProgressAsync("Saving the sitemap: " + file.Name);
+
+                            using (var childProgress = await progress.BeginChildOperationAsync())
+                            {
+                                await _mediator.Send(new SaveCrmContentRequest<SiteMap>(childProgress, file.Project, vsSolution.FindProject(file.Project), entity, file));
+                            }
+                        }
+                    }
+                }
+            }
+
+            return filesToProcess;
+        }
+
+        /// <summary>
+        /// Handles EmailTemplate files and returns the remainder for the next processor.
+        /// </summary>
+        private async Task<IEnumerable<CrmFile>> ProcessEmailTemplatesAsync(IProgressReporter progressReporter, IEnumerable<CrmFile> filesToProcess, IVsSolution vsSolution)
+        {
+            var emailTemplateFiles = filesToProcess.Where(x => x.FileType == CrmFileType.EmailTemplate).ToList();
+            if (emailTemplateFiles.Any())
+            {
+                filesToProcess = filesToProcess.Except(emailTemplateFiles).ToList();
+
+                using (var progress = await progressReporter.BeginReportProgressAsync("Downloading email templates...", Convert.ToUInt32(emailTemplateFiles.Count)))
+                {
+                    var emailTemplates = await _emailTemplateRepository.GetEmailTemplatesAsync(emailTemplateFiles.Select(x => x.CrmId).Distinct().ToList());
+
+                    foreach (var entity in emailTemplates.OrderBy(x => x.Title).ToList())
+                    {
+                        foreach (var file in emailTemplateFiles.Where(x => x.CrmId == entity.Id))
+                        {
+                            await progress.ReportProgressAsync("Saving the email template: " + entity.Title);
+
+                            using (var childProgress = await progress.BeginChildOperationAsync())
+                            {
+                                await _mediator.Send(new SaveCrmContentRequest<EmailTemplate>(childProgress, file.Project, vsSolution.FindProject(file.Project), entity, file));
+                            }
+                        }
+                    }
+                }
+            }
+
+            return filesToProcess;
+        }
+
+        /// <summary>
+        /// Handles workflow, custom action and cloud flow files and returns the remainder for the
+        /// next processor.
+        /// </summary>
+        private async Task<IEnumerable<CrmFile>> ProcessProcessesAsync(IProgressReporter progressReporter, IEnumerable<CrmFile> filesToProcess, IVsSolution vsSolution)
+        {
+            var processFiles = filesToProcess.Where(x => x.FileType == CrmFileType.WorkflowXaml || x.FileType == CrmFileType.CustomActionXaml || x.FileType == CrmFileType.PowerFlow).ToList();
+            if (processFiles.Any())
+            {
+                filesToProcess = filesToProcess.Except(processFiles).ToList();
+
+                using (var progress = await progressReporter.BeginReportProgressAsync("Downloading processes...", Convert.ToUInt32(processFiles.Count)))
+                {
+                    var processes = await _workflowRepository.GetProcessesAsync(processFiles.Select(x => x.CrmId).Distinct().ToList());
+
+                    foreach (var entity in processes)
+                    {
+                        foreach (var file in processFiles.Where(x => x.CrmId == entity.Id))
+                        {
+                            await progress.ReportProgressAsync("Saving the process: " + file.Name);
+
+                            using (var childProgress = await progress.BeginChildOperationAsync())
+                            {
+                                await _mediator.Send(new SaveCrmContentRequest<Process>(childProgress, file.Project, vsSolution.FindProject(file.Project), entity, file));
+                            }
+                        }
+                    }
+                }
+            }
+
+            return filesToProcess;
+        }
+
+        /// <summary>
+        /// Handles plugin assembly config files and returns the remainder for the next processor.
+        /// </summary>
+        private async Task<IEnumerable<CrmFile>> ProcessPluginAssemblyConfigsAsync(IProgressReporter progressReporter, IEnumerable<CrmFile> filesToProcess, IVsSolution vsSolution)
+        {
+            var configFiles = filesToProcess.Where(x => x.FileType == CrmFileType.PluginAssemblyConfiguration).ToList();
+            if (configFiles.Any())
+            {
+                filesToProcess = filesToProcess.Except(configFiles).ToList();
+
+                using (var progress = await progressReporter.BeginReportProgressAsync("Downloading plugin assembly configurations...", Convert.ToUInt32(configFiles.Count)))
+                {
+                    var assemblies = await _pluginRepository.GetPluginAssembliesAsync(configFiles.Select(x => x.CrmId).Distinct().ToList());
+
+                    foreach (var entity in assemblies.OrderBy(x => x.Name).ToList())
+                    {
+                        foreach (var file in configFiles.Where(x => x.CrmId == entity.PluginAssemblyId))
+                        {
+                            await progress.ReportProgressAsync("Saving the plugin assembly configuration: " + entity.Name);
+
+                            using (var childProgress = await progress.BeginChildOperationAsync())
+                            {
+                                await _mediator.Send(new SaveCrmContentRequest<PlugInAssembly>(childProgress, file.Project, vsSolution.FindProject(file.Project), entity, file));
+                            }
+                        }
+                    }
+                }
+            }
+
+            return filesToProcess;
+        }
+
+        /// <summary>
+        /// Regenerates the table names files from the current entity metadata headers and returns
+        /// the remainder for the next processor.
+        /// </summary>
+        private async Task<IEnumerable<CrmFile>> ProcessTableNamesFilesAsync(IProgressReporter progressReporter, IEnumerable<CrmFile> filesToProcess, IVsSolution vsSolution)
+        {
+            var tableNamesFiles = filesToProcess.OfType<TableNamesFile>().ToList();
+            if (tableNamesFiles.Any())
+            {
+                filesToProcess = filesToProcess.Except(tableNamesFiles).ToList();
+
+                using (var progress = await progressReporter.BeginReportProgressAsync("Regenerating the table names files...", Convert.ToUInt32(tableNamesFiles.Count)))
+                {
+                    var entityMetadatas = await _organizationMetadataProvider.GetMetadataHeadersAsync();
+                    foreach (var file in tableNamesFiles)
+                    {
+                        using (var childProgress = await progress.BeginChildOperationAsync())
+                        {
+                            await _mediator.Send(new GenerateTableNamesFileRequest(childProgress, file.Project, vsSolution.FindProject(file.Project), entityMetadatas, file));
+                        }
+                    }
+                }
+            }
+
+            return filesToProcess;
+        }
+
+        /// <summary>
+        /// Regenerates the message names files from the current sdk message headers and returns
+        /// the remainder for the next processor.
+        /// </summary>
+        private async Task<IEnumerable<CrmFile>> ProcessMessageNamesFilesAsync(IProgressReporter progressReporter, IEnumerable<CrmFile> filesToProcess, IVsSolution vsSolution)
+        {
+            var messageNamesFiles = filesToProcess.OfType<MessageNamesFile>().ToList();
+            if (messageNamesFiles.Any())
+            {
+                filesToProcess = filesToProcess.Except(messageNamesFiles).ToList();
+
+                using (var progress = await progressReporter.BeginReportProgressAsync("Regenerating the message names files...", Convert.ToUInt32(messageNamesFiles.Count)))
+                {
+                    var sdkMessages = await _organizationSdkMessageProvider.GetSdkMessageHeadersAsync();
+                    foreach (var file in messageNamesFiles)
+                    {
+                        using (var childProgress = await progress.BeginChildOperationAsync())
+                        {
+                            await _mediator.Send(new GenerateMessageNamesFileRequest(childProgress, file.Project, vsSolution.FindProject(file.Project), sdkMessages, file));
+                        }
+                    }
+                }
+            }
+
+            return filesToProcess;
+        }
     }
 }

@@ -20,6 +20,7 @@ using Microsoft.Xrm.Sdk.Metadata;
 using ZenveVik.Common.Models.SdkMessages;
 using ZenveVik.Common.Utils;
 using System.IO;
+using FileHelper = ZenveVik.Core.Utils.FileHelper;
 
 namespace ZenveVik.Logic.Handlers
 {

@@ -41,7 +41,7 @@ internal partial class RefreshItemsRequestHandler: MediatR.IRequestHandler<Refre
 					// copies in different projects get the same content.
 					var fileGroup = files.Where(x => x.CrmId == entity.EntityListId);
 					foreach (var file in fileGroup) {
-						await progress.ReportProgressAsync("Saving the entity list: " + Path.GetFileName(file.Name), saveToIntellisense: true);
+						await progress.ReportProgressAsync("Saving the entity list: " + Path.GetFileName(file.Name));
 						var vsProject = vsSolution.FindProject(file.Project);
 						// Each save reports under its own child operation so its steps nest
 						// beneath this file's progress entry.
@@ -67,7 +67,7 @@ internal partial class RefreshItemsRequestHandler: MediatR.IRequestHandler<Refre
 				foreach (var entity in entities.OrderBy(x => x.Name).ToList()) {
 					var fileGroup = files.Where(x => x.CrmId == entity.WebFormStepId);
 					foreach (var file in fileGroup) {
-						await progress.ReportProgressAsync("Saving the web form step: " + Path.GetFileName(file.Name), saveToIntellisense: true);
+						await progress.ReportProgressAsync("Saving the web form step: " + Path.GetFileName(file.Name));
 						var vsProject = vsSolution.FindProject(file.Project);
 						using (var childProgress = await progress.BeginChildOperationAsync()) {
 							await _mediator.Send(new SaveCrmContentRequest<WebFormStep>(childProgress, file.Project, vsProject, entity, file));
@@ -96,7 +96,7 @@ internal partial class RefreshItemsRequestHandler: MediatR.IRequestHandler<Refre
 					// For each page, the html file is saved first, then the script, then the
 					// style.
 					foreach (var file in files.OfType<PortalWebPageHtmlFile>().Where(x => x.CrmId == entity.WebPageId)) {
-						await progress.ReportProgressAsync("Saving the web page html: " + Path.GetFileName(file.Name), saveToIntellisense: true);
+						await progress.ReportProgressAsync("Saving the web page html: " + Path.GetFileName(file.Name));
 						var vsProject = vsSolution.FindProject(file.Project);
 						using (var childProgress = await progress.BeginChildOperationAsync()) {
 							await _mediator.Send(new SaveWebPageHtmlFileRequest(childProgress, file.Project, vsProject, entity, file));
@@ -104,7 +104,7 @@ internal partial class RefreshItemsRequestHandler: MediatR.IRequestHandler<Refre
 					}
 
 					foreach (var file in files.OfType<PortalWebPageScriptFile>().Where(x => x.CrmId == entity.WebPageId)) {
-						await progress.ReportProgressAsync("Saving the web page script: " + Path.GetFileName(file.Name), saveToIntellisense: true);
+						await progress.ReportProgressAsync("Saving the web page script: " + Path.GetFileName(file.Name));
 						var vsProject = vsSolution.FindProject(file.Project);
 						using (var childProgress = await progress.BeginChildOperationAsync()) {
 							await _mediator.Send(new SaveWebPageScriptFileRequest(childProgress, file.Project, vsProject, entity, file));
@@ -112,7 +112,7 @@ internal partial class RefreshItemsRequestHandler: MediatR.IRequestHandler<Refre
 					}
 
 					foreach (var file in files.OfType<PortalWebPageStyleFile>().Where(x => x.CrmId == entity.WebPageId)) {
-						await progress.ReportProgressAsync("Saving the web page css: " + Path.GetFileName(file.Name), saveToIntellisense: true);
+						await progress.ReportProgressAsync("Saving the web page css: " + Path.GetFileName(file.Name));
 						var vsProject = vsSolution.FindProject(file.Project);
 						using (var childProgress = await progress.BeginChildOperationAsync()) {
 							await _mediator.Send(new SaveWebPageStyleFileRequest(childProgress, file.Project, vsProject, entity, file));
@@ -136,7 +136,7 @@ internal partial class RefreshItemsRequestHandler: MediatR.IRequestHandler<Refre
 				foreach (var entity in entities.OrderBy(x => x.Name).ToList()) {
 					var fileGroup = files.Where(x => x.CrmId == entity.WebTemplateId);
 					foreach (var file in fileGroup) {
-						await progress.ReportProgressAsync("Saving the web template: " + Path.GetFileName(file.Name), saveToIntellisense: true);
+						await progress.ReportProgressAsync("Saving the web template: " + Path.GetFileName(file.Name));
 						var vsProject = vsSolution.FindProject(file.Project);
 						using (var childProgress = await progress.BeginChildOperationAsync()) {
 							await _mediator.Send(new SaveCrmContentRequest<WebTemplate>(childProgress, file.Project, vsProject, entity, file));

@@ -1,5 +1,5 @@
 using MediatR;
-using Microsoft.VisualStudio.Shell.Interop;
+using ZenveVik.Common.Models.DTE;
 using Microsoft.Xrm.Sdk.Metadata;
 using System;
 using System.Collections.Generic;
@@ -25,7 +25,7 @@ namespace ZenveVik.Logic.Handlers
         public async Task<IEnumerable<CrmFile>> HandleRefreshTypeScriptIntellisenseFilesAsync(IProgressReporter progressReporter, IVsSolution vsSolution, IEnumerable<CrmFile> filesToProcess)
         {
             var systemFormList = filesToProcess
-                .Where(x => x.FileType == CrmFileType.SystemForm)
+                .Where(x => x.FileType == CrmFileType.TypeScriptIntellisenseForm)
                 .ToList();
             if (systemFormList.Any())
             {
@@ -145,7 +145,7 @@ namespace ZenveVik.Logic.Handlers
             }
 
             var commonFiles = filesToProcess
-                .Where(x => x.FileType == CrmFileType.TypeScriptIntellisenseCommonFile)
+                .Where(x => x.FileType == CrmFileType.TypeScriptIntellisenseCommon)
                 .ToList();
             if (commonFiles.Any())
             {
@@ -210,7 +210,7 @@ namespace ZenveVik.Logic.Handlers
                             // These exceptions end the whole method, so the files after this one
                             // in every list are not processed.
                             if (entityMetadata == null) throw new Exception($"Unable to find metadata with logical name: {file.EntityLogicalName}");
-                            var att = entityMetadata.Attributes.OfType<EnumAttributeMetadata>().FirstOrDefault(x => x.LogicalName == file.AttributeLogicalName);
+                            var att = entityMetadata.Attributes.OfType<EnumAttributeMetadata>().FirstOrDefault(x => x.OptionSet?.Name == file.OptionSetName);
                             // Only option set attributes (EnumAttributeMetadata) can back an enum
                             // file; other attribute types with the same logical name do not match.
                             if (att == null) throw new Exception($"Unable to find an attribute of type '{nameof(EnumAttributeMetadata)}' on the entity '{entityMetadata.LogicalName}' with id '{file.CrmId}'");

@@ -137,7 +137,7 @@ namespace ZenveVik.Logic.Handlers
         filesToProcess = await ProcessUserViewsAsync(progressReporter, filesToProcess, vsSolution);
         filesToProcess = await ProcessReportsAsync(progressReporter, filesToProcess, vsSolution);
         filesToProcess = await ProcessSitemapsAsync(progressReporter, filesToProcess, vsSolution);
-        filesToProcess = await ProcessTypeScriptIntellisenseFilesAsync(progressReporter, filesToProcess, vsSolution);
+        filesToProcess = await HandleRefreshTypeScriptIntellisenseFilesAsync(progressReporter, vsSolution, filesToProcess);
         filesToProcess = await ProcessEmailTemplatesAsync(progressReporter, filesToProcess, vsSolution);
         filesToProcess = await ProcessProcessesAsync(progressReporter, filesToProcess, vsSolution);
         filesToProcess = await ProcessPluginAssemblyConfigsAsync(progressReporter, filesToProcess, vsSolution);
@@ -189,7 +189,7 @@ namespace ZenveVik.Logic.Handlers
 
             var entitiesToGenerate = new List<string>();
             var enumsToGenerate = new List<string>();
-            var proxyTargetTypes = ProxyTargetType.None;
+            var proxyTargetTypes = ProxyTargetType.Unknown;
             var messagePairsToGenerate = new List<Guid>();
             var generateBaseClass = false;
 
@@ -204,7 +204,7 @@ namespace ZenveVik.Logic.Handlers
               // Entities that already have a proxy in the project are passed as existing entities,
               // even when only some of them are being regenerated.
               existingProxies.AddRange(projectGroup.Key.Files.OfType<ProxyEntityFile>().Select(x => x.EntityLogicalName).Distinct());
-              proxyTargetTypes |= ProxyTargetType.EntityClasses;
+              proxyTargetTypes |= ProxyTargetType.Entity;
             }
 
             if (proxyFiles.OfType<ProxyMessageFile>().Any())
@@ -212,7 +212,7 @@ namespace ZenveVik.Logic.Handlers
               hasProxyRequests = true;
 
               messagePairsToGenerate.AddRange(proxyFiles.OfType<ProxyMessageFile>().Select(x => x.CrmId));
-              proxyTargetTypes |= ProxyTargetType.MessagePairs;
+              proxyTargetTypes |= ProxyTargetType.SdkMessage;
             }
 
 
@@ -224,7 +224,7 @@ namespace ZenveVik.Logic.Handlers
 
               var enumFiles = proxyFiles.OfType<ProxyEnumFile>().ToList();
               enumsToGenerate.AddRange(enumFiles.Select(x => x.OptionSetName));
-              proxyTargetTypes |= ProxyTargetType.EnumClasses;
+              proxyTargetTypes |= ProxyTargetType.Enum;
 
               // An enum tied to an entity also puts that entity on the generation list. Enums with
               // a blank entity name are global and add nothing.
@@ -254,7 +254,7 @@ namespace ZenveVik.Logic.Handlers
               // A combined enums file regenerates every option set used by the entity proxies the
               // project already has. The entity metadata for those proxies is fetched for this
               // reason.
-              proxyTargetTypes |= ProxyTargetType.EnumClasses;
+              proxyTargetTypes |= ProxyTargetType.Enum;
 
               using (await progressReporter.BeginReportProgressAsync("Retrieving the entity metadata of all the current proxy classes..."))
               {

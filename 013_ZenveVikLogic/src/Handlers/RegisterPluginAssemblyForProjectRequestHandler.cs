@@ -58,7 +58,7 @@ namespace ZenveVik.Logic.Handlers
             {
                 if (_applicationNotificationService.RequestBooleanInput("Assembly Signing Required", $"The assembly must be signed first in order to publish to D365. Would you like to add a key file now and sign the assembly?"))
                 {
-                    await request.Progress.ReportProgressAsync("Generating the key file...", default, fromHandler: true);
+                    await request.Progress.ReportProgressAsync("Generating the key file...");
 
                     await _mediator.Send(new AddKeyFileToProjectRequest(request.Progress, vsProject));
 
@@ -124,7 +124,7 @@ namespace ZenveVik.Logic.Handlers
                 record.Content = Convert.ToBase64String(File.ReadAllBytes(buildResult.OutputFilePath));
             }
 
-            await request.Progress.ReportProgressAsync($"Registering {vsProject.Name} assembly in D365...", default, fromHandler: true);
+            await request.Progress.ReportProgressAsync($"Registering {vsProject.Name} assembly in D365...");
 
             // The new id is stored in the project settings before the header is re-read, so the
             // settings keep it even if a later step throws.

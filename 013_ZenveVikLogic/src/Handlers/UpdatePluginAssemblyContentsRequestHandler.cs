@@ -102,7 +102,7 @@ namespace ZenveVik.Logic.Handlers
             //Update the header
             await _repository.UpsertAsync(ppg, u => u.PluginAssemblyId);
 
-            await request.Progress.ReportProgressAsync($"Finished publishing {request.VsProject.Name}", default, fromHandler: true);
+            await request.Progress.ReportProgressAsync($"Finished publishing {request.VsProject.Name}");
 
             return Unit.Value;
         }

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.FileSystemWatcher;
@@ -106,7 +110,7 @@ namespace ZenveVik.Logic.Services
         {
             try
             {
-                if (args.ChangeType == WatcherChangeTypes.Changed && Path.GetExtension(args.FullPath).ToLowerInvariant() == ".xrm2")
+                if (args.ChangeType == WatcherChangeTypes.FileChanged && Path.GetExtension(args.FullPath).ToLowerInvariant() == ".xrm2")
                 {
                     // Saves made by the toolkit itself within the last 30 seconds are ignored, so
                     // its own writes do not trigger a reload; the flag stops a second event from
@@ -146,7 +150,7 @@ namespace ZenveVik.Logic.Services
                                 if (organization != null)
                                 {
                                     organization.OrganizationVersion = version;
-                                    await mediator.Publish(new LoggedOntoOrganizationNotification(organization, connectionInfo));
+                                    await mediator.Publish(new LoggedOntoOrganizationNotification(organization, connectionInfo, null));
                                 }
                             }
                         }

@@ -98,7 +98,7 @@ namespace ZenveVik.Logic.Services
         public async Task<Version> GetLatestVersionAsync(string packageId)
         {
             return (await GetAvailableVersionsAsync(packageId))
-                .Where(x => x.PreReleaseType == PreReleaseType.Stable)
+                .Where(x => x.PreReleaseType == PreReleaseType.None)
                 .OrderByDescending(x => x)
                 .FirstOrDefault();
         }

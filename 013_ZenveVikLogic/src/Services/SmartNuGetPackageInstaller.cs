@@ -42,7 +42,7 @@ namespace ZenveVik.Logic.Services
             // Only the CoreAssemblies install checks for related SDK packages first. If any of the
             // packages listed in IsCrmSdkInstalledAsync is already referenced, nothing is added,
             // so a project that uses the Dataverse client does not also get CoreAssemblies.
-            if (project.ProjectType == VsProjectType.Project && !(await IsCrmSdkInstalledAsync(project)))
+            if (project.ProjectType == VsProjectType.CodeProject && !(await IsCrmSdkInstalledAsync(project)))
             {
                 await InstallSdkVersionedPackageAsync(project, "Microsoft.CrmSdk.CoreAssemblies", false);
             }
@@ -59,7 +59,7 @@ namespace ZenveVik.Logic.Services
         {
             // The workflow package has no check for related packages. It is skipped only when
             // Microsoft.CrmSdk.Workflow itself is already installed.
-            if (project.ProjectType == VsProjectType.Project)
+            if (project.ProjectType == VsProjectType.CodeProject)
             {
                 await InstallSdkVersionedPackageAsync(project, "Microsoft.CrmSdk.Workflow", false);
             }
@@ -73,7 +73,7 @@ namespace ZenveVik.Logic.Services
 
         public async Task InstallIlMergeAsync(IVsProject project)
         {
-            if (project.ProjectType == VsProjectType.Project)
+            if (project.ProjectType == VsProjectType.CodeProject)
             {
                 await InstallNuGetPackageToProjectAsync(project, "ILMerge");
             }
@@ -87,7 +87,7 @@ namespace ZenveVik.Logic.Services
 
         public async Task InstallZenveVikLinqQueryProviderAsync(IVsProject project)
         {
-            if (project.ProjectType == VsProjectType.Project)
+            if (project.ProjectType == VsProjectType.CodeProject)
             {
                 // True allows a prerelease build, but only as a fallback when no release version
                 // with a suitable major version exists.
@@ -103,7 +103,7 @@ namespace ZenveVik.Logic.Services
 
         public async Task InstallZenveVikProxyGenerationExtensionsAsync(IVsProject project)
         {
-            if (project.ProjectType == VsProjectType.Project) 
+            if (project.ProjectType == VsProjectType.CodeProject) 
             {
                 await InstallSdkVersionedPackageAsync(project, "ZenveVik.ProxyGeneration.Extensions", true);
             }
@@ -129,7 +129,7 @@ namespace ZenveVik.Logic.Services
                     var packageMajorVersion = crmVersion.Major;
                     var availableVersions = await _nuGetPackageInstaller.GetAvailableVersionsAsync(packageName);
 
-                    var versionToInstall = availableVersions.Where(x => x.Major <= packageMajorVersion && x.PreReleaseType == PreReleaseType.Release)
+                    var versionToInstall = availableVersions.Where(x => x.Major <= packageMajorVersion && x.PreReleaseType == PreReleaseType.None)
                         .OrderByDescending(x => x)
                         .FirstOrDefault();
 
@@ -137,7 +137,7 @@ namespace ZenveVik.Logic.Services
                     // release version fits at all.
                     if (versionToInstall == null && allowPreReleaseVersions)
                     {
-                        versionToInstall = availableVersions.Where(x => x.Major <= packageMajorVersion && x.PreReleaseType != PreReleaseType.Release)
+                        versionToInstall = availableVersions.Where(x => x.Major <= packageMajorVersion && x.PreReleaseType != PreReleaseType.None)
                         .OrderByDescending(x => x)
                         .FirstOrDefault();
                     }
@@ -223,7 +223,7 @@ namespace ZenveVik.Logic.Services
         /// <param name="project">Visual Studio project object of the current project.</param>
         public async Task InstallPolySharpAsync(IVsProject project)
         {
-            if (project.ProjectType == VsProjectType.Project)
+            if (project.ProjectType == VsProjectType.CodeProject)
             {
                 await InstallNuGetPackageToProjectAsync(project, "PolySharp");
             }

@@ -17,6 +17,8 @@ using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Linq;
 using ZenveVik.Logic.Requests;
 using Solution = ZenveVik.Crm.ProxyClasses.Solution;
+using CreateEntityRequest = ZenveVik.Logic.Requests.CreateEntityRequest;
+using DeleteEntityRequest = ZenveVik.Logic.Requests.DeleteEntityRequest;
 
 namespace ZenveVik.Logic.Services
 {
@@ -143,18 +145,16 @@ namespace ZenveVik.Logic.Services
                 var importJobQuery = connectionProvider.Queryable<ImportJob>()
                     .Where(x => x.ImportJobId == importJobId);
 
-                // Status is checked every 3 seconds. The two "pausing" reasons also end the loop,
+                // Status is checked every 3 seconds. The "pausing" reason also ends the loop,
                 // because the import itself has finished and only later update or upgrade steps
                 // are waiting. The loop has no timeout: it ends only when the job reaches one of
-                // these three reasons.
+                // these two reasons.
                 while (!systemJob.StatusReason.IsOneOf(
-                           SystemJob_StatusReason.PausingApplyingUpdatesUntilRestartTime, 
-                           SystemJob_StatusReason.Completed,
-                           SystemJob_StatusReason.PausingApplyingUpgradeUntilRestartTime) /*Note: 
-                                                                                             PausingApplyingUpdatesUntilRestartTime - means that there are pending updates to be applied.
-                                                                                             PausingApplyingUpgradeUntilRestartTime - means that there are pending upgrades to be applied.
-                                                                                             Completed - means the entire import process is complete.
-                                                                                            */)
+                           SystemJob_StatusReason.Pausing,
+                           SystemJob_StatusReason.Succeeded) /*Note: 
+                                                               Pausing - means that there are pending updates or upgrades to be applied.
+                                                               Succeeded - means the entire import process is complete.
+                                                              */)
                 {
                     var importJob = await _organizationServiceExecutor.FirstOrDefaultAsync(importJobQuery);
                     // The ImportJob record may not exist yet early in the import, so progress is
@@ -169,9 +169,9 @@ namespace ZenveVik.Logic.Services
                     systemJob = await _organizationServiceExecutor.FirstOrDefaultAsync(systemJobQuery);
                 }
 
-                // The loop also ends on the two "pausing" reasons. Those are not Completed, so
-                // this check reports them as a failure.
-                if (systemJob.StatusReason != SystemJob_StatusReason.Completed)
+                // The loop also ends on the "pausing" reason. That is not Succeeded, so this check
+                // reports it as a failure.
+                if (systemJob.StatusReason != SystemJob_StatusReason.Succeeded)
                     throw new Exception($"Solution import failed: {systemJob.FriendlyMessage}");
 
                 await progress.ReportProgressAsync($"Solution imported successfully!");

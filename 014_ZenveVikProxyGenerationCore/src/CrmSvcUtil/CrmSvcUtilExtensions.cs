@@ -33,9 +33,8 @@ namespace ZenveVik.ProxyGeneration.Core.CrmSvcUtil
             {
                 // Only 5 hex characters of a new GUID are used, which gives about one million
                 // names, so two files in the same folder can collide and the later write
-                // overwrites the earlier one. Paths are joined with a backslash, so this is
-                // Windows-only.
-                return directoryForFiles + "\\" + Guid.NewGuid().ToString().Substring(0, 5) + ".tmp";
+                // overwrites the earlier one.
+                return Path.Combine(directoryForFiles, Guid.NewGuid().ToString().Substring(0, 5) + ".tmp");
             }
 
             // The metadata file is always written, even when the collection is empty. The other

@@ -129,7 +129,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 // appended, then passed through NamingHelper to get a valid namespace. The same
                 // value is used for the executor and as the parser's default namespace.
                 var nameSpace = NamingHelper.GetValidNameSpace(VsProject.DefaultNamespace + proxyGenerationSettings.ProxyEntityClassPath);
-                var outputFile = tempFolderName + "\\" + Guid.NewGuid().ToString().Substring(0, 5) + ".tmp";
+                var outputFile = Path.Combine(tempFolderName, Guid.NewGuid().ToString().Substring(0, 5) + ".tmp");
 
                 CrmSvcUtilExecutor crmSvcUtilExecutor = await CreateCrmSvcUtilExecutor(progressOperation, proxyGenerationSettings, nameSpace, outputFile);
 
@@ -181,7 +181,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
         {
             // CrmSvcUtil.exe must sit in the assembly directory, and a missing file fails before
             // any generation starts.
-            var crmSvcUtilPath = DefaultFileLocations.AssemblyDirectory + "\\CrmSvcUtil.exe";
+            var crmSvcUtilPath = Path.Combine(DefaultFileLocations.AssemblyDirectory, "CrmSvcUtil.exe");
             if (!File.Exists(crmSvcUtilPath))
             {
                 throw new Exception("Unable to locate the CrmSvcUtil.exe file.");

@@ -189,10 +189,14 @@ public class ControlWithOverlay : UserControl, IHasOverlay, IProvidesServiceProv
     }
 
     /// <summary>
-    /// Runs the action through the overlay's safe wrapper: errors are reported, not thrown.
+    /// Whether an organization is active.
     /// </summary>
-    protected Task ExecuteLogicSafelyAsync(Func<Task> action) =>
-        IHasOverlayExtensions.ExecuteLogicSafelyAsync(this, action);
+    protected bool IsLoggedOn => ZenveVikFileProvider?.ActiveOrganization is not null;
+
+    /// <summary>
+    /// The window this control is shown in, if any.
+    /// </summary>
+    public Window ParentWindow => Window.GetWindow(this);
 
     /// <summary>
     /// Sets the field and raises PropertyChanged when the value differs.

@@ -23,6 +23,7 @@ using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Models;
 using ZenveVik.UI.Wpf.Extensions;
+using EntityReference = Microsoft.Xrm.Sdk.EntityReference;
 
 namespace ZenveVik.UI.Wpf.Controls
 {
@@ -124,7 +125,7 @@ namespace ZenveVik.UI.Wpf.Controls
         }
 
         public async Task SetLinkedItemPropertiesAsync(CrmFile file, Entity entity, IVsProject vsProject,
-            EntityMetadata entityMetadata, GulpTaskResponse<List<string>> gulpTaskNames, bool enableProperties)
+            EntityMetadata entityMetadata, GulpTaskResponse<List<string>> gulpTaskNames = null, bool enableProperties = true)
         {
             if (file == null) throw new ArgumentNullException(nameof(file));
             if (entity == null) throw new ArgumentNullException(nameof(entity));
@@ -537,7 +538,7 @@ namespace ZenveVik.UI.Wpf.Controls
             var fileExtensions = new List<string>();
             var currentExtension = Common.Utils.FileHelper.GetOutputTypeExtension(_file.FileType, string.Empty);
             fileExtensions.Add(currentExtension);
-            if (_file.FileType == CrmFileType.Html)
+            if (_file.FileType == CrmFileType.HTML)
             {
                 fileExtensions.Add(".htm");
             }

@@ -5,6 +5,7 @@ using DevExpress.Xpf.Editors;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Services;
+using ZenveVik.Core.Extensions;
 
 namespace ZenveVik.UI.Wpf.Controls
 {
@@ -20,6 +21,24 @@ namespace ZenveVik.UI.Wpf.Controls
         public NewProjectControl()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the project type and places the new project in a folder of its own name beside the
+        /// solution. Only code projects offer a language, which starts at the user's preferred one.
+        /// </summary>
+        public void SetupControl(IGlobalSettingsProvider globalSettingsProvider, ProjectType projectType, IVsSolution solution)
+        {
+            _globalSettingsProvider = globalSettingsProvider;
+            _projectType = projectType;
+            _solutionDirectory = Path.GetDirectoryName(solution.FilePath);
+
+            ProjectTypeTextBox.Text = projectType.ToString();
+            LayoutGroupLanguage.Visibility = projectType == ProjectType.Report ? Visibility.Collapsed : Visibility.Visible;
+            VBLanguage.IsChecked = globalSettingsProvider.UserSettings.PreferredProgrammingLanguage == ProgrammingLanguage.VB;
+            CSharpLanguage.IsChecked = VBLanguage.IsChecked != true;
+
+            UpdateProjectLocation();
         }
 
         public string FileName => this.ProjectLocation.Text;

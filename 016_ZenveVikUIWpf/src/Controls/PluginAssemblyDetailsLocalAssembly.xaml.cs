@@ -70,7 +70,7 @@ namespace ZenveVik.UI.Wpf.Controls
             // ILMerge is checked first, so if both property groups are present the project is
             // shown as ILMerge; no group means None.
             if (_project.Properties.FindPropertyGroup<ILMergeProjectProperties>() != null) assemblyMergeType = Common.Models.Persistent.AssemblyMergeType.ILMerge;
-            else if (_project.Properties.FindPropertyGroup<PluginAssemblyPackageProjectProperties>() != null) assemblyMergeType = Common.Models.Persistent.AssemblyMergeType.NuGet;
+            else if (_project.Properties.FindPropertyGroup<PluginAssemblyPackageProjectProperties>() != null) assemblyMergeType = Common.Models.Persistent.AssemblyMergeType.NuGetPackage;
             else assemblyMergeType = Common.Models.Persistent.AssemblyMergeType.None;
 
             AssemblyMergeTypeComboBox.EditValue = assemblyMergeType;
@@ -80,7 +80,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
             // A package-registered assembly keeps its merge type, so the combo box is locked
             // rather than validated on change.
-            if (assemblyConfig.IsRegisteredInCrm && assemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGet) AssemblyMergeTypeComboBox.IsEnabled = false; // Cannot change as package has already been produced if registered in CRM
+            if (assemblyConfig.IsRegisteredInCrm && assemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGetPackage) AssemblyMergeTypeComboBox.IsEnabled = false; // Cannot change as package has already been produced if registered in CRM
 
             // ILMerge properties
             _ilMergeProjectProperties = _project.Properties.FindPropertyGroup<ILMergeProjectProperties>() ?? new ILMergeProjectProperties();
@@ -115,12 +115,12 @@ namespace ZenveVik.UI.Wpf.Controls
                 }
             }
 
-            if (AssemblyMergeType != Common.Models.Persistent.AssemblyMergeType.NuGet)
+            if (AssemblyMergeType != Common.Models.Persistent.AssemblyMergeType.NuGetPackage)
             {
                 _project.Properties.RemovePropertyGroup<PluginAssemblyPackageProjectProperties>();
             }
 
-            if (AssemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGet)
+            if (AssemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGetPackage)
             {
                 PluginAssemblyNuGetPackageDetails.UpdatePluginAssemblyProperties();
                 if (_project.Properties.FindPropertyGroup<PluginAssemblyPackageProjectProperties>() == null)
@@ -174,7 +174,7 @@ namespace ZenveVik.UI.Wpf.Controls
                     }
                 }
             }
-            else if (AssemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGet)
+            else if (AssemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGetPackage)
             {
                 // Package merging needs an SDK-style project that creates a package on build; each
                 // unmet condition shows a message and reverts the selection.
@@ -205,7 +205,7 @@ namespace ZenveVik.UI.Wpf.Controls
             ILMergeDetailsLayoutGroup.Visibility = useILMerge ? Visibility.Visible : Visibility.Collapsed;
             ILMergeHelpLink.Visibility = useILMerge ? Visibility.Visible : Visibility.Collapsed;
             
-            var useNuGetMerge = AssemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGet;
+            var useNuGetMerge = AssemblyMergeType == Common.Models.Persistent.AssemblyMergeType.NuGetPackage;
             PluginAssemblyNuGetPackageDetailsLayoutGroup.Visibility = useNuGetMerge ? Visibility.Visible : Visibility.Collapsed;
             PluginAssemblyNuGetPackageDetails.Visibility = useNuGetMerge ? Visibility.Visible : Visibility.Collapsed;
         }

@@ -94,7 +94,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
                     ViewPluginAssemblyRegistration_Azure.IsVisible = pluginAssemblyTreeListItems.Count == 1
                                                                      && pluginAssemblyTreeListItems.Single().IsDisabled
-                                                                     && pluginAssemblyTreeListItems.Single().SourceType == PlugInAssembly_SourceType.AzureKeyServices;
+                                                                     && pluginAssemblyTreeListItems.Single().SourceType == PlugInAssembly_SourceType.AzureWebApp;
 
                     ViewPluginAssemblyRegistration_Disk.IsVisible = pluginAssemblyTreeListItems.Count == 1
                                                                     && pluginAssemblyTreeListItems.Single().IsDisabled

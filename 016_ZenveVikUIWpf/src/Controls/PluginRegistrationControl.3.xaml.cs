@@ -137,7 +137,7 @@ namespace ZenveVik.UI.Wpf.Controls
                         {
                             // The selection-changed handler is called by hand so the ribbon state
                             // reflects the edited values.
-                            TreeListPluginItems.RefreshSelectedRows();
+                            TreeListPluginItems.RefreshData();
                             TreeListPluginItems_SelectionChanged(null, null);
                         }
                     }
@@ -147,7 +147,7 @@ namespace ZenveVik.UI.Wpf.Controls
                         var result = ShowDialogCentered(nonPluginAssemblyForm);
                         if (result == true)
                         {
-                            TreeListPluginItems.RefreshSelectedRows();
+                            TreeListPluginItems.RefreshData();
                             TreeListPluginItems_SelectionChanged(null, null);
                         }
                     }
@@ -352,7 +352,7 @@ namespace ZenveVik.UI.Wpf.Controls
                                 // The content is read from the repository one assembly at a time
                                 // instead of from the tree item.
                                 var pluginAssembly = await _pluginRepository.GetPluginAssemblyAsync(pluginAssemblyItem.CrmId.Value);
-                                File.WriteAllBytes(fileName, pluginAssembly.Content.GetFileContentsAsBytes());
+                                File.WriteAllBytes(fileName, ZenveVik.Core.Utils.FileHelper.GetFileContentsAsBytes(pluginAssembly.Content));
                             }
                         }
                     }

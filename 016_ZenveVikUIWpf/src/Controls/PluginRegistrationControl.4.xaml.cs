@@ -33,13 +33,13 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void RegisterItemAndDescendantsButton_ItemClick(object? sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            await ExecuteLogicSafelyAsync(async () =>
+            await this.ExecuteLogicSafelyAsync(async () =>
             {
                 var mediator = ServiceProvider.GetRequiredService<IMediator>();
                 using var progressOperation = await Overlay.BeginReportProgressAsync("Registering the items...");
                 foreach (var crmItem in TreeListPluginItems.SelectedItems.Cast<PluginTreeListItemBase>())
                 {
-                    await RegisterItemAndAllDescendantsAsync(progressOperation, crmItem);
+                    await _pluginRegistrationTreelistItemHelper.RegisterItemAndChildren(crmItem, progressOperation);
                 }
             }, async () =>
             {
@@ -51,7 +51,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void EnableStepButton_ItemClick(object? sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            await ExecuteLogicSafelyAsync(async () =>
+            await this.ExecuteLogicSafelyAsync(async () =>
             {
                 // The filter is lazy, so each Any() and the foreach re-run it against the live
                 // selection; only steps backed by a server entity and currently disabled are
@@ -79,7 +79,7 @@ namespace ZenveVik.UI.Wpf.Controls
                             // rest; failures are gathered and shown together once the loop ends.
                             try
                             {
-                                await progressOperation.ReportProgressAsync($"Enabling the step: {pluginStepTreelistItem.Name}", continueRunning: true);
+                                await progressOperation.ReportProgressAsync($"Enabling the step: {pluginStepTreelistItem.Name}");
                                 await mediator.Send(new UpdateEntityRequest(progressOperation, pluginStep));
                                 // The tree item's entity is changed only after the server update
                                 // returns, so a failed step keeps showing its old status.
@@ -109,7 +109,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void DisableStepButton_ItemClick(object? sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            await ExecuteLogicSafelyAsync(async () =>
+            await this.ExecuteLogicSafelyAsync(async () =>
             {
                 // Mirror of the enable filter: only steps backed by a server entity and not
                 // already disabled are picked.
@@ -134,7 +134,7 @@ namespace ZenveVik.UI.Wpf.Controls
                             // on one step never blocks the others.
                             try
                             {
-                                await progressOperation.ReportProgressAsync($"Disabling the step: {pluginStepTreelistItem.Name}", continueRunning: true);
+                                await progressOperation.ReportProgressAsync($"Disabling the step: {pluginStepTreelistItem.Name}");
                                 await mediator.Send(new UpdateEntityRequest(progressOperation, pluginStep));
                                 // The local entity is updated only after a successful server call,
                                 // keeping the tree in step with the server.
@@ -171,7 +171,7 @@ namespace ZenveVik.UI.Wpf.Controls
             // view instead of the registration form.
             if (pluginStepTreelistItem != null && !pluginStepTreelistItem.IsDisabled)
             {
-                await ShowWindowSafelyAsync(async () =>
+                await this.ShowWindowSafelyAsync(async () =>
                 {
                     var pluginStepRegistrationForm = ServiceProvider.GetRequiredService<PluginStepRegistration>();
                     pluginStepRegistrationForm.SetupForm(pluginStepTreelistItem);
@@ -193,7 +193,7 @@ namespace ZenveVik.UI.Wpf.Controls
             // edit window.
             if (pluginImageTreelistItem != null && !pluginImageTreelistItem.IsDisabled)
             {
-                await ShowWindowSafelyAsync(async () =>
+                await this.ShowWindowSafelyAsync(async () =>
                 {
                     var pluginStepImageRegistrationWindow = ServiceProvider.GetRequiredService<PluginStepImageRegistration>();
                     pluginStepImageRegistrationWindow.SetupWindow(pluginImageTreelistItem);
@@ -210,7 +210,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void RegisterNewStep_ItemClick(object sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            await ShowWindowSafelyAsync(async () =>
+            await this.ShowWindowSafelyAsync(async () =>
             {
                 PluginStepTreelistItemBase? pluginStepTreelistItem = null;
                 PluginStepRegistrationConfig? config = null;
@@ -293,7 +293,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void RegisterNewImageButton_ItemClick(object sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            await ShowWindowSafelyAsync(async () =>
+            await this.ShowWindowSafelyAsync(async () =>
             {
                 // Images can be added only under plugin steps; service endpoint steps are not
                 // matched by this type test.
@@ -330,7 +330,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void RegisterMultipleNewStep_ItemClick(object sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            await ShowWindowSafelyAsync(async () =>
+            await this.ShowWindowSafelyAsync(async () =>
             {
                 if (TreeListPluginItems.SelectedItem is PluginTypeTreelistItem pluginItem)
                 {
@@ -352,7 +352,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void ShowSimilarStepsButton_ItemClick(object sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            await ShowWindowSafelyAsync(async () =>
+            await this.ShowWindowSafelyAsync(async () =>
             {
                 var selectedSteps = TreeListPluginItems.SelectedItems.OfType<PluginStepTreelistItemBase>();
                 // Similar steps are shown only when exactly one step is selected; with none or
@@ -391,7 +391,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void ViewPluginAssemblyRegistration_ItemClick(object? sender = null, DevExpress.Xpf.Bars.ItemClickEventArgs? e = null)
         {
-            await ShowWindowSafelyAsync(async () =>
+            await this.ShowWindowSafelyAsync(async () =>
             {
                 // Only a disabled assembly item is compared; for an enabled one the handler does
                 // nothing.
@@ -422,7 +422,7 @@ namespace ZenveVik.UI.Wpf.Controls
                 // the solution; zero or several matches are ignored.
                 if (crmFiles.Count() == 1)
                 {
-                    await ExecuteLogicSafelyAsync(async () =>
+                    await this.ExecuteLogicSafelyAsync(async () =>
                     {
                         var mediator = ServiceProvider.GetRequiredService<IMediator>();
 
@@ -439,7 +439,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void ViewPluginTypeConfig_ItemClick(object? sender = null, DevExpress.Xpf.Bars.ItemClickEventArgs? e = null)
         {
-            await ShowWindowSafelyAsync(async () =>
+            await this.ShowWindowSafelyAsync(async () =>
             {
                 if (TreeListPluginItems.SelectedItems.OfType<PluginTypeTreelistItem>().FirstOrDefault() is { IsDisabled: true } pluginTreeListItem)
                 {

@@ -73,7 +73,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
                     var fullPluginAssembly = await _pluginRepository.GetPluginAssemblyAsync(plugInAssembly.PluginAssemblyId);
 
-                    await _pluginAssemblyCache.CachePluginAssemglyToDiskAsync(cachedAssemblyFileName,
+                    await _pluginAssemblyCache.CachePluginAssemblyToDiskAsync(cachedAssemblyFileName,
                         fullPluginAssembly);
                 }
             }
@@ -109,7 +109,7 @@ namespace ZenveVik.UI.Wpf.Controls
                     // Web hooks
                     await operationHandler.ReportProgressAsync("Loading the web hooks...");
 
-                    var serviceEndpoints = await _pluginRepository.GetServiceEntpointsAsync();
+                    var serviceEndpoints = await _pluginRepository.GetServiceEndpointsAsync();
 
                     if (serviceEndpoints.Any())
                     {
@@ -118,7 +118,7 @@ namespace ZenveVik.UI.Wpf.Controls
                                 .ToList();
 
                         var webHookSteps =
-                            await _pluginRepository.GetStepHeadersForWebHooksAsync(
+                            await _pluginRepository.GetStepHeadersForServiceEndpointsAsync(
                                 serviceEndpoints.Select(x => x.ServiceEndpointId).ToArray());
 
                         foreach (var webHookTreelistItem in webHookTreelistItems)
@@ -168,7 +168,7 @@ namespace ZenveVik.UI.Wpf.Controls
                     if (trueCrmAssembly is not null)
                     {
                         await _pluginTreelistDataSourceProvider.ProcessPluginTypesAvailableInCrm(
-                            pluginTreelistItem, trueCrmAssembly);
+                            pluginTreelistItem, trueCrmAssembly, true);
                     }
                 }
 
@@ -275,10 +275,10 @@ namespace ZenveVik.UI.Wpf.Controls
 
                         // Columns are updated only after all images are added, so they reflect the
                         // finished children.
-                        _pluginRegistrationTreelistItemHelper.UpdateStepTreelistItemColumns(pluginStepTreelistItem);
+                        _pluginRegistrationTreelistItemHelper.UpdateStepTreelistItemProperties(pluginStepTreelistItem);
                     }
 
-                    _pluginRegistrationTreelistItemHelper.UpdatePluginTypeTreelistItemColumns(pluginTypeTreelistItem);
+                    _pluginRegistrationTreelistItemHelper.UpdatePluginTypeTreelistItemProperties(pluginTypeTreelistItem);
                 }
 
                 // Check if we have a new type that does not exist in the config file
@@ -297,7 +297,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
                         pluginTreelistItem.Children.Add(pluginTypeTreelistItem);
 
-                        _pluginRegistrationTreelistItemHelper.UpdatePluginTypeTreelistItemColumns(pluginTypeTreelistItem);
+                        _pluginRegistrationTreelistItemHelper.UpdatePluginTypeTreelistItemProperties(pluginTypeTreelistItem);
                     }
                 }
 

@@ -104,7 +104,7 @@ namespace ZenveVik.UI.Wpf.Controls
             
             // Failures during loading are handled by the base class wrapper rather than escaping
             // into the async event handler.
-            await ExecuteLogicSafelyAsync(async () =>
+            await this.ExecuteLogicSafelyAsync(async () =>
             {
                 // The full load down to image level runs only when no tree state exists for the
                 // active organization or its steps were never expanded; afterwards only the normal
@@ -120,10 +120,10 @@ namespace ZenveVik.UI.Wpf.Controls
                     Overlay.OverlayText = $"Loading Plugin Steps... This may take some time depending on how many steps and images exist in this environment.";
                     // The full load is followed by a second, normal refresh below, so on first use
                     // the data is requested twice.
-                    await TreeListPluginItems.RefreshAllData(true);
+                    await LoadAssemblyAsync();
                 }
 
-                await TreeListPluginItems.RefreshAllData(false);
+                await LoadAssemblyAsync();
             });
         }
 
@@ -136,6 +136,11 @@ namespace ZenveVik.UI.Wpf.Controls
         private async void RefreshButton_ItemClick(object sender, ItemClickEventArgs e)
         {
             await Refresh();
+        }
+
+        private async void BuildAndPublish_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await this.ExecuteLogicSafelyAsync(TryRegisterPluginAsync);
         }
 
         #endregion

@@ -7,10 +7,12 @@ using System.Windows.Documents;
 using DevExpress.Xpf.LayoutControl;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Metadata;
+using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Models.SdkMessages;
 using ZenveVik.Common.Utils;
 using ZenveVik.Crm.ProxyClasses.Enums;
+using EntityReference = Microsoft.Xrm.Sdk.EntityReference;
 
 namespace ZenveVik.UI.Wpf.Controls;
 
@@ -78,6 +80,13 @@ public partial class PluginSettingsControl : LayoutGroup
         };
         secondaryEntity.DisplayName = secondaryEntityDisplayName;
 
+        var pluginType = new ClassNamingInfoForPluginStep
+        {
+            Name = "YourPlugin",
+            DisplayName = "Your Plugin",
+            FullClassName = "YourCompany.Plugins.YourPlugin"
+        };
+
         var serviceEndpoint = new EntityReference("serviceendpoint", Guid.NewGuid())
         {
             Name = "Your Web Hook"
@@ -88,6 +97,7 @@ public partial class PluginSettingsControl : LayoutGroup
         // the English labels set above.
         List<PluginStepNameHelper.ReplacementValue> replacementValues = PluginStepNameHelper.GetReplacementValues(
             1033,
+            pluginType,
             message,
             primaryEntity,
             secondaryEntity,

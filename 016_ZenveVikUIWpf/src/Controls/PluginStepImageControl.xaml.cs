@@ -78,8 +78,8 @@ namespace ZenveVik.UI.Wpf.Controls
             ImageEntityAlias.EditValue = _pluginStepImageRegistrationConfig.EntityAlias;
             Description.EditValue = _pluginStepImageRegistrationConfig.Description;
             
-            RegisterPreImageCheckBox.IsChecked = _pluginStepImageRegistrationConfig.ImageType.IsOneOf(SdkMessageProcessingStepImage_ImageType.Pre, SdkMessageProcessingStepImage_ImageType.Both);
-            RegisterPostImageCheckBox.IsChecked = _pluginStepImageRegistrationConfig.ImageType.IsOneOf(SdkMessageProcessingStepImage_ImageType.Post, SdkMessageProcessingStepImage_ImageType.Both);
+            RegisterPreImageCheckBox.IsChecked = _pluginStepImageRegistrationConfig.ImageType.IsOneOf(SdkMessageProcessingStepImage_ImageType.PreImage, SdkMessageProcessingStepImage_ImageType.Both);
+            RegisterPostImageCheckBox.IsChecked = _pluginStepImageRegistrationConfig.ImageType.IsOneOf(SdkMessageProcessingStepImage_ImageType.PostImage, SdkMessageProcessingStepImage_ImageType.Both);
             
             // stage cannot have post image
             if ((int)_stepConfig.Stage < 35)
@@ -150,8 +150,8 @@ namespace ZenveVik.UI.Wpf.Controls
             _pluginStepImageRegistrationConfig.ImageType = RegisterPreImageCheckBox.IsChecked == true && RegisterPostImageCheckBox.IsChecked == true ?
                 SdkMessageProcessingStepImage_ImageType.Both :
                 RegisterPreImageCheckBox.IsChecked == true ?
-                    SdkMessageProcessingStepImage_ImageType.Pre :
-                    SdkMessageProcessingStepImage_ImageType.Post;
+                    SdkMessageProcessingStepImage_ImageType.PreImage :
+                    SdkMessageProcessingStepImage_ImageType.PostImage;
         }
 
         /// <summary>

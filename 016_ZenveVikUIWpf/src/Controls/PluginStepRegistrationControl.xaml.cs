@@ -138,7 +138,7 @@ namespace ZenveVik.UI.Wpf.Controls
                 ExecutionPipelineDropdown.PopulateFromEnum(
                     (SdkMessageProcessingStep_Stage.PreValidation, "Pre-validation"),
                     (SdkMessageProcessingStep_Stage.PreOperation, "Pre-operation"),
-                    (SdkMessageProcessingStep_Stage.MainOperation, "Main Operation (Custom API)"),
+                    (SdkMessageProcessingStep_Stage.MainOperation_CustomAPI, "Main Operation (Custom API)"),
                     (SdkMessageProcessingStep_Stage.PostOperation, "Post-operation")
                 );
             }
@@ -153,13 +153,13 @@ namespace ZenveVik.UI.Wpf.Controls
 
             ExecutionMode.PopulateFromEnum(SdkMessageProcessingStep_Mode.Synchronous, SdkMessageProcessingStep_Mode.Asynchronous);
             ExecutingUser.ItemsSource = users.OrderBy(x => x.FullName).ToList();
-            DeploymentLocations.PopulateFromEnum(SdkMessageProcessingStep_SupportedDeployment.Both, SdkMessageProcessingStep_SupportedDeployment.MicrosoftDynamics365ForOutlook, SdkMessageProcessingStep_SupportedDeployment.Server);
+            DeploymentLocations.PopulateFromEnum(SdkMessageProcessingStep_SupportedDeployment.Both, SdkMessageProcessingStep_SupportedDeployment.MicrosoftDynamics365ClientForOutlookOnly, SdkMessageProcessingStep_SupportedDeployment.ServerOnly);
 
             // Defaults are post-operation, asynchronous and server, which is the one combination
             // that passes the checks in the mode, stage and deployment handlers.
             ExecutionPipelineDropdown.EditValue = SdkMessageProcessingStep_Stage.PostOperation;
             ExecutionMode.EditValue = SdkMessageProcessingStep_Mode.Asynchronous;
-            DeploymentLocations.EditValue = SdkMessageProcessingStep_SupportedDeployment.Server;
+            DeploymentLocations.EditValue = SdkMessageProcessingStep_SupportedDeployment.ServerOnly;
 
             if (_project == null && _organization == null)
             {
@@ -327,7 +327,7 @@ namespace ZenveVik.UI.Wpf.Controls
                 // matches the template keeps following later changes while a name typed by hand is
                 // left alone. This assumes _pluginSettings was set in PopulateControls.
                 _previouslyCalculatedName = PluginStepNameHelper
-                                                .GetStepNameFromTemplate(_pluginSettings!, _lcid, MessageEventDropdown.EditValue<SdkMessage>(), PrimaryEntityDropdown.EditValue<EntityMetadata>(), SecondaryEntityDropdown.EditValue<EntityMetadata>(), _stepConfig.EventHandler?.ToEntityReference(), ExecutionPipelineDropdown.EditValue<SdkMessageProcessingStep_Stage?>(), ExecutionMode.EditValue<SdkMessageProcessingStep_Mode?>());
+                                                .GetStepNameFromTemplate(_pluginSettings!, _lcid, null, MessageEventDropdown.EditValue<SdkMessage>(), PrimaryEntityDropdown.EditValue<EntityMetadata>(), SecondaryEntityDropdown.EditValue<EntityMetadata>(), _stepConfig.EventHandler?.ToEntityReference(), ExecutionPipelineDropdown.EditValue<SdkMessageProcessingStep_Stage?>(), ExecutionMode.EditValue<SdkMessageProcessingStep_Mode?>());
 
                 // Runs after the other fields so that the handlers cannot make these items visible
                 // again during loading.
@@ -686,7 +686,7 @@ namespace ZenveVik.UI.Wpf.Controls
             {
                 // Fetches the full metadata with its attributes; the listed entry may not include
                 // them.
-                primaryEntity = (await _serviceProvider!.GetRequiredService<IOrganizationMetadataProvider>()!.GetEntityMetadataAsync(new List<string>() { primaryEntity.LogicalName }))?.FirstOrDefault();
+                primaryEntity = (await _serviceProvider!.GetRequiredService<IOrganizationMetadataProvider>()!.GetEntityMetadataAsync(new List<string>() { primaryEntity.LogicalName }, false))?.FirstOrDefault();
 
 
                 var frm = new EntityFilteringAttributes(primaryEntity, _selectedPrimaryEntityFilteringAttributes, this._lcid);
@@ -719,14 +719,14 @@ namespace ZenveVik.UI.Wpf.Controls
             // Asynchronous mode will require that the deployment location is set to 'Server'
             if (executionMode == SdkMessageProcessingStep_Mode.Asynchronous)
             {
-                if (currentDeploymentLocation != SdkMessageProcessingStep_SupportedDeployment.Server)
+                if (currentDeploymentLocation != SdkMessageProcessingStep_SupportedDeployment.ServerOnly)
                 {
-                    DeploymentLocations.EditValue = SdkMessageProcessingStep_SupportedDeployment.Server;
+                    DeploymentLocations.EditValue = SdkMessageProcessingStep_SupportedDeployment.ServerOnly;
 
                     ThemedMessageBox.Show(
                             "Invalid Configuration",
                            $"Asynchronous operations are only allowed on the server. {Environment.NewLine}" +
-                           $"The deployment location has been updated to '{ZenveVik.Crm.ProxyClasses.Enums.SdkMessageProcessingStep_SupportedDeployment.Server.GetDescriptionOrDefault()}'.",
+                           $"The deployment location has been updated to '{ZenveVik.Crm.ProxyClasses.Enums.SdkMessageProcessingStep_SupportedDeployment.ServerOnly.GetDescriptionOrDefault()}'.",
                             MessageBoxButton.OK,
                             MessageBoxImage.Exclamation
                             );
@@ -745,7 +745,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
             var selectedStep = ExecutionPipelineDropdown.EditValue<SdkMessageProcessingStep_Stage>();
 
-            if (selectedStep == SdkMessageProcessingStep_Stage.MainOperation)
+            if (selectedStep == SdkMessageProcessingStep_Stage.MainOperation_CustomAPI)
             {
                 //If this step is a Main Operation (Custom API) then we should hide everything but the general
                 //tab - we don't want to allow any customization for these types of steps
@@ -899,6 +899,7 @@ namespace ZenveVik.UI.Wpf.Controls
                                             .GetStepNameFromTemplate(
                                                 _pluginSettings,
                                                 _lcid,
+                                                null,
                                                 MessageEventDropdown.EditValue<SdkMessage>(),
                                                 PrimaryEntityDropdown.EditValue<EntityMetadata>(),
                                                 SecondaryEntityDropdown.EditValue<EntityMetadata>(),
@@ -968,7 +969,7 @@ namespace ZenveVik.UI.Wpf.Controls
             // Asynchronous mode will require that the deployment location is set to 'Server'
             if (executionMode != SdkMessageProcessingStep_Mode.Synchronous)
             {
-                if (selectedDeploymentLocation == SdkMessageProcessingStep_SupportedDeployment.Both || selectedDeploymentLocation == SdkMessageProcessingStep_SupportedDeployment.MicrosoftDynamics365ForOutlook)
+                if (selectedDeploymentLocation == SdkMessageProcessingStep_SupportedDeployment.Both || selectedDeploymentLocation == SdkMessageProcessingStep_SupportedDeployment.MicrosoftDynamics365ClientForOutlookOnly)
                 {
                     ExecutionMode.EditValue = SdkMessageProcessingStep_Mode.Synchronous;
 
@@ -989,7 +990,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
             if (primaryEntity != null)
             {
-                primaryEntity = (await _serviceProvider!.GetRequiredService<IOrganizationMetadataProvider>()!.GetEntityMetadataAsync(new List<string>() { primaryEntity.LogicalName }))?.FirstOrDefault();
+                primaryEntity = (await _serviceProvider!.GetRequiredService<IOrganizationMetadataProvider>()!.GetEntityMetadataAsync(new List<string>() { primaryEntity.LogicalName }, false))?.FirstOrDefault();
 
 
                 var frm = new EntityFilteringAttributes(primaryEntity, _selectedImageFilteringAttributes, this._lcid);

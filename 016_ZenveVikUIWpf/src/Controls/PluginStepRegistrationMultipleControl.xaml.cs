@@ -23,6 +23,8 @@ using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Progress;
 using ZenveVik.Crm.ProxyClasses;
+using Organization = ZenveVik.Common.Models.Persistent.Organization;
+using SdkMessage = ZenveVik.Common.Models.SdkMessages.SdkMessage;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Extensions;
@@ -172,18 +174,18 @@ namespace ZenveVik.UI.Wpf.Controls
                 {
                     new LookupValue()
                     {
-                        Display = SdkMessageProcessingStep_Stage.Prevalidation.GetDescriptionOrDefault(),
-                        Value = SdkMessageProcessingStep_Stage.Prevalidation
+                        Display = SdkMessageProcessingStep_Stage.PreValidation.GetDescriptionOrDefault(),
+                        Value = SdkMessageProcessingStep_Stage.PreValidation
                     },
                     new LookupValue()
                     {
-                        Display = SdkMessageProcessingStep_Stage.Preoperation.GetDescriptionOrDefault(),
-                        Value = SdkMessageProcessingStep_Stage.Preoperation
+                        Display = SdkMessageProcessingStep_Stage.PreOperation.GetDescriptionOrDefault(),
+                        Value = SdkMessageProcessingStep_Stage.PreOperation
                     },
                     new LookupValue()
                     {
-                        Display = SdkMessageProcessingStep_Stage.Postoperation.GetDescriptionOrDefault(),
-                        Value = SdkMessageProcessingStep_Stage.Postoperation
+                        Display = SdkMessageProcessingStep_Stage.PostOperation.GetDescriptionOrDefault(),
+                        Value = SdkMessageProcessingStep_Stage.PostOperation
                     }
                 };
 
@@ -212,8 +214,8 @@ namespace ZenveVik.UI.Wpf.Controls
                     },
                     new LookupValue()
                     {
-                        Display = SdkMessageProcessingStep_SupportedDeployment.OfflineOnly.GetDescriptionOrDefault(),
-                        Value = SdkMessageProcessingStep_SupportedDeployment.OfflineOnly
+                        Display = SdkMessageProcessingStep_SupportedDeployment.MicrosoftDynamics365ClientForOutlookOnly.GetDescriptionOrDefault(),
+                        Value = SdkMessageProcessingStep_SupportedDeployment.MicrosoftDynamics365ClientForOutlookOnly
                     },
                     new LookupValue()
                     {
@@ -223,7 +225,7 @@ namespace ZenveVik.UI.Wpf.Controls
                 };
 
             // Defaults are a valid async combination: Postoperation, Asynchronous and ServerOnly.
-            ExecutionPipelineDropdown.EditValue = SdkMessageProcessingStep_Stage.Postoperation;
+            ExecutionPipelineDropdown.EditValue = SdkMessageProcessingStep_Stage.PostOperation;
             ExecutionMode.EditValue = SdkMessageProcessingStep_Mode.Asynchronous;
             DeploymentLocations.EditValue = SdkMessageProcessingStep_SupportedDeployment.ServerOnly;
 
@@ -620,9 +622,9 @@ namespace ZenveVik.UI.Wpf.Controls
             // Relies on the stage enum being ordered so that both earlier stages compare less than
             // Postoperation.
             if (executionMode == SdkMessageProcessingStep_Mode.Asynchronous &&
-                stage < SdkMessageProcessingStep_Stage.Postoperation)
+                stage < SdkMessageProcessingStep_Stage.PostOperation)
             {
-                ExecutionPipelineDropdown.EditValue = SdkMessageProcessingStep_Stage.Postoperation;
+                ExecutionPipelineDropdown.EditValue = SdkMessageProcessingStep_Stage.PostOperation;
             }
 
             UpdateClosingButtonsEnabled();
@@ -685,7 +687,7 @@ namespace ZenveVik.UI.Wpf.Controls
             // Offline deployment is treated as synchronous only, so picking Both or OfflineOnly
             // switches the mode; that in turn runs ExecutionMode_EditValueChanged.
             if(offlineDeploymentType == SdkMessageProcessingStep_SupportedDeployment.Both ||
-                offlineDeploymentType == SdkMessageProcessingStep_SupportedDeployment.OfflineOnly)
+                offlineDeploymentType == SdkMessageProcessingStep_SupportedDeployment.MicrosoftDynamics365ClientForOutlookOnly)
             {
                 ExecutionMode.EditValue = SdkMessageProcessingStep_Mode.Synchronous;
             }
@@ -765,7 +767,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
             // An earlier stage cannot be asynchronous, so the mode is switched to synchronous
             // rather than changing the chosen stage.
-            if (stage < SdkMessageProcessingStep_Stage.Postoperation &&
+            if (stage < SdkMessageProcessingStep_Stage.PostOperation &&
                 executionMode == SdkMessageProcessingStep_Mode.Asynchronous)
             {
                 ExecutionMode.EditValue = SdkMessageProcessingStep_Mode.Synchronous;
@@ -1246,6 +1248,7 @@ namespace ZenveVik.UI.Wpf.Controls
                 PluginStepNameHelper.GetStepNameFromTemplate(
                     _pluginSettings,
                     _localizationProvider.LocalizationInfo.Culture.LCID,
+                    null,
                     sdkMessage,
                     entityMetadata,
                     null,

@@ -45,7 +45,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
             // Override only when the project already holds its own group. Setting EditValue runs
             // the change handler, which loads the editor.
-            this.FilePathSettingsDropdown.EditValue = project.Settings.Any(x => x is CrmResourceDirectorySettings) ? SettingsOverrideType.Override : SettingsOverrideType.Inherit;
+            this.FilePathSettingsDropdown.EditValue = project.Settings.Any(x => x is CrmResourceDirectorySettings) ? SettingsOverrideType.Custom : SettingsOverrideType.SameAsParent;
             this._isInitializing = false;
         }
 
@@ -53,7 +53,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         public void UpdateSettings()
         {
-            if (this.SettingsOverride == SettingsOverrideType.Inherit)
+            if (this.SettingsOverride == SettingsOverrideType.SameAsParent)
             {
                 // Dropping the project's own group lets the organization's apply.
                 this._project.Settings.RemoveSettingGroup<CrmResourceDirectorySettings>();
@@ -72,7 +72,7 @@ namespace ZenveVik.UI.Wpf.Controls
             CrmResourceDirectorySettings crmResourceDirectorySettings = null;
             // On a switch to Inherit the editor still holds the override values. Saving them first
             // keeps them for a later switch back to Override.
-            if (this.SettingsOverride == SettingsOverrideType.Inherit)
+            if (this.SettingsOverride == SettingsOverrideType.SameAsParent)
             {
                 if (!this._isInitializing)
                 {
@@ -86,17 +86,17 @@ namespace ZenveVik.UI.Wpf.Controls
             }
 
             this.FilePathSettings.SetFilePathSettings(crmResourceDirectorySettings);
-            this.FilePathSettings.IsEnabled = this.SettingsOverride == SettingsOverrideType.Override;
+            this.FilePathSettings.IsEnabled = this.SettingsOverride == SettingsOverrideType.Custom;
             // AllowEditOrganizationSettings depends on the dropdown, so bindings must be told when
             // it changes.
             this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(AllowEditOrganizationSettings)));
         }
 
-        public bool AllowEditOrganizationSettings => this.SettingsOverride == SettingsOverrideType.Inherit;
+        public bool AllowEditOrganizationSettings => this.SettingsOverride == SettingsOverrideType.SameAsParent;
 
         internal void RefreshControlsBasedOnOrganizationSettings()
         {
-            if (this.SettingsOverride == SettingsOverrideType.Inherit)
+            if (this.SettingsOverride == SettingsOverrideType.SameAsParent)
             {
                 this.FilePathSettings.SetFilePathSettings(this._parentSettings);
             }

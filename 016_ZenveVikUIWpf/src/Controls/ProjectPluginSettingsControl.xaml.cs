@@ -44,18 +44,18 @@ namespace ZenveVik.UI.Wpf.Controls
 
             // Setting EditValue runs SettingsOverrideDropdown_EditValueChanged, which fills the
             // editor from the chosen group.
-            this.SettingsOverrideDropdown.EditValue = project.Settings.Any(x => x is PluginSettings) ? SettingsOverrideType.Override : SettingsOverrideType.Inherit;
+            this.SettingsOverrideDropdown.EditValue = project.Settings.Any(x => x is PluginSettings) ? SettingsOverrideType.Custom : SettingsOverrideType.SameAsParent;
 
             this._isInitializing = false;
         }
 
         public SettingsOverrideType SettingsOverride => this.SettingsOverrideDropdown.EditValue<SettingsOverrideType>();
 
-        public bool AllowEditOrganizationSettings => this.SettingsOverride == SettingsOverrideType.Inherit;
+        public bool AllowEditOrganizationSettings => this.SettingsOverride == SettingsOverrideType.SameAsParent;
 
         public void UpdateSettings()
         {
-            if (this.SettingsOverride == SettingsOverrideType.Inherit)
+            if (this.SettingsOverride == SettingsOverrideType.SameAsParent)
             {
                 this._project.Settings.RemoveSettingGroup<PluginSettings>();
             }
@@ -71,7 +71,7 @@ namespace ZenveVik.UI.Wpf.Controls
         private void SettingsOverrideDropdown_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
             PluginSettings pluginSettings = null;
-            if (this.SettingsOverride == SettingsOverrideType.Inherit)
+            if (this.SettingsOverride == SettingsOverrideType.SameAsParent)
             {
                 // Save the override edits before showing organization values, so returning to
                 // Override restores them.
@@ -87,7 +87,7 @@ namespace ZenveVik.UI.Wpf.Controls
             }
 
             this.PluginSettings.SetPluginSettings(pluginSettings);
-            this.PluginSettings.IsEnabled = this.SettingsOverride == SettingsOverrideType.Override;
+            this.PluginSettings.IsEnabled = this.SettingsOverride == SettingsOverrideType.Custom;
             // AllowEditOrganizationSettings depends on the dropdown, so bindings must be told when
             // it changes.
             this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(AllowEditOrganizationSettings)));
@@ -97,7 +97,7 @@ namespace ZenveVik.UI.Wpf.Controls
         {
             // In Override the editor shows the project's own values, so organization changes need
             // no refresh.
-            if (this.SettingsOverride == SettingsOverrideType.Inherit)
+            if (this.SettingsOverride == SettingsOverrideType.SameAsParent)
             {
                 this.PluginSettings.SetPluginSettings(this._parentSettings);
             }

@@ -43,8 +43,8 @@ namespace ZenveVik.UI.Wpf.Controls
 			InitializeComponent();
 
 			ProxyClassOptionsDropdown.PopulateFromEnum<SettingsOverrideType>(
-				SettingsOverrideType.Organization,
-				SettingsOverrideType.ProjectSpecific
+				SettingsOverrideType.SameAsParent,
+				SettingsOverrideType.Custom
 				);
 		}
 
@@ -59,8 +59,8 @@ namespace ZenveVik.UI.Wpf.Controls
 			_project = project;
 
 			var projectType = project.Settings.FindSettingGroup<ProxyGenerationSettings>() == null
-				? SettingsOverrideType.Organization
-				: SettingsOverrideType.ProjectSpecific;
+				? SettingsOverrideType.SameAsParent
+				: SettingsOverrideType.Custom;
 
 			// A copy, so project-specific edits never touch the organization's group; when the
 			// project has no group of its own, the organization's values are the starting point.
@@ -108,11 +108,11 @@ namespace ZenveVik.UI.Wpf.Controls
 		}
 
 		public SettingsOverrideType SettingsOverride => ProxyClassOptionsDropdown.EditValue<SettingsOverrideType>();
-		public bool AllowEditOrganizationSettings => SettingsOverride == SettingsOverrideType.Organization;
+		public bool AllowEditOrganizationSettings => SettingsOverride == SettingsOverrideType.SameAsParent;
 
 		public void UpdateSettings()
 		{
-			if (SettingsOverride == SettingsOverrideType.Organization)
+			if (SettingsOverride == SettingsOverrideType.SameAsParent)
 			{
 				_project.Settings.RemoveSettingGroup<ProxyGenerationSettings>();
 			}
@@ -127,7 +127,7 @@ namespace ZenveVik.UI.Wpf.Controls
 		{
 			ProxyGenerationSettings settings = null;
 
-			if (SettingsOverride == SettingsOverrideType.Organization)
+			if (SettingsOverride == SettingsOverrideType.SameAsParent)
 			{
 				if (!_isInitializing)
 				{
@@ -144,14 +144,14 @@ namespace ZenveVik.UI.Wpf.Controls
 			}
 
 			ProxyGenerationSettings.SetProxyGenerationSettings(settings, _projectsInSolution);
-			ProxyGenerationSettings.IsEnabled = SettingsOverride == SettingsOverrideType.ProjectSpecific;
+			ProxyGenerationSettings.IsEnabled = SettingsOverride == SettingsOverrideType.Custom;
 			// The button binding reads a computed property, so its change is raised by hand.
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(AllowEditOrganizationSettings)));
 		}
 
 		internal void RefreshControlsBasedOnOrganizationSettings()
 		{
-			if (SettingsOverride == SettingsOverrideType.Organization)
+			if (SettingsOverride == SettingsOverrideType.SameAsParent)
 			{
 				ProxyGenerationSettings.SetProxyGenerationSettings(_parentSettings, _projectsInSolution);
 			}

@@ -59,8 +59,8 @@ namespace ZenveVik.UI.Wpf.Controls
 
 			var minificationSettingsType =
 				project.Settings.FindSettingGroup<MinificationSettings>() == null
-					? SettingsOverrideType.Organization
-					: SettingsOverrideType.ProjectSpecific;
+					? SettingsOverrideType.SameAsParent
+					: SettingsOverrideType.Custom;
 
 			// Must follow the assignments above: the change event it raises reads both settings
 			// fields.
@@ -70,11 +70,11 @@ namespace ZenveVik.UI.Wpf.Controls
 		}
 
 		public SettingsOverrideType SettingsOverride => MinificationOptionsDropdown.EditValue<SettingsOverrideType>();
-		public bool AllowEditOrganizationSettings => SettingsOverride == SettingsOverrideType.Organization;
+		public bool AllowEditOrganizationSettings => SettingsOverride == SettingsOverrideType.SameAsParent;
 
 		public void UpdateSettings()
 		{
-			if (SettingsOverride == SettingsOverrideType.Organization)
+			if (SettingsOverride == SettingsOverrideType.SameAsParent)
 			{
 				_project.Settings.RemoveSettingGroup<MinificationSettings>();
 			}
@@ -91,7 +91,7 @@ namespace ZenveVik.UI.Wpf.Controls
 		{
 			MinificationSettings settings = null;
 
-			if (SettingsOverride == SettingsOverrideType.Organization)
+			if (SettingsOverride == SettingsOverrideType.SameAsParent)
 			{
 				if (!_isInitializing)
 				{
@@ -106,13 +106,13 @@ namespace ZenveVik.UI.Wpf.Controls
 			}
 
 			ScriptMinificationSettings.SetScriptMinificationSettings(settings);
-			ScriptMinificationSettings.IsEnabled = SettingsOverride == SettingsOverrideType.ProjectSpecific;
+			ScriptMinificationSettings.IsEnabled = SettingsOverride == SettingsOverrideType.Custom;
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(AllowEditOrganizationSettings)));
 		}
 
 		public void RefreshControlsBasedOnOrganizationSettings()
 		{
-			if (SettingsOverride == SettingsOverrideType.Organization)
+			if (SettingsOverride == SettingsOverrideType.SameAsParent)
 			{
 				// Only in Organization mode; a project-specific view keeps its own copy after the
 				// organization is edited.

@@ -74,11 +74,11 @@ namespace ZenveVik.UI.Wpf.Controls
             }
             else
             {
-                ProxyClassNamingMethodDropdown.PopulateFromEnum<ProxyNamingMethod>(new[] {ProxyNamingMethod.Default, ProxyNamingMethod.CustomDll });
+                ProxyClassNamingMethodDropdown.PopulateFromEnum<ProxyNamingMethod>(new[] {ProxyNamingMethod.Default, ProxyNamingMethod.ExternalDll });
 
                 // Without this mapping the dropdown would hold a value that is not in its list;
                 // saving then stores Default, not CustomProject.
-                ProxyClassNamingMethodDropdown.EditValue = proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.CustomProject ? ProxyNamingMethod.Default : proxyGenerationSettings.ProxyNamingMethod;
+                ProxyClassNamingMethodDropdown.EditValue = proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.ProjectInSolution ? ProxyNamingMethod.Default : proxyGenerationSettings.ProxyNamingMethod;
             }
   
             ProxyClassGenerationMethodDropdown.EditValue = proxyGenerationSettings.ProxyGenerationMethod;
@@ -102,7 +102,7 @@ namespace ZenveVik.UI.Wpf.Controls
         /// </summary>
         public void UpdateSettings()
         {
-            _proxyGenerationSettings.ProxyGenerationMethod = ProxyClassGenerationMethodDropdown.EnumEditValue<ProxyGenerationMethodType>() ?? ProxyGenerationMethodType.Full;
+            _proxyGenerationSettings.ProxyGenerationMethod = ProxyClassGenerationMethodDropdown.EnumEditValue<ProxyGenerationMethodType>() ?? ProxyGenerationMethodType.CrmServiceUtil;
             _proxyGenerationSettings.ProxyEntityNamingConvention = ProxyClassNamingConventionDropdown.EnumEditValue<ProxyEntityNamingConventionType>() ?? ProxyEntityNamingConventionType.LogicalName;
             _proxyGenerationSettings.ProxyEntityNamingPattern = ProxyClassNamingPattern.Text;
             _proxyGenerationSettings.ProxyEntityClassPath = ProxyClassPath.Text;
@@ -136,8 +136,8 @@ namespace ZenveVik.UI.Wpf.Controls
 
             // Only the input for the chosen custom method is shown; both are collapsed for
             // Default.
-            NamingServiceDllPathLayoutItem.Visibility = (value == ProxyNamingMethod.CustomDll) ? Visibility.Visible : Visibility.Collapsed;
-            NamingServiceProjectLayoutItem.Visibility = (value == ProxyNamingMethod.CustomProject) ? Visibility.Visible : Visibility.Collapsed;
+            NamingServiceDllPathLayoutItem.Visibility = (value == ProxyNamingMethod.ExternalDll) ? Visibility.Visible : Visibility.Collapsed;
+            NamingServiceProjectLayoutItem.Visibility = (value == ProxyNamingMethod.ProjectInSolution) ? Visibility.Visible : Visibility.Collapsed;
         }
 
         private void ProxyNamingServiceDllPath_DefaultButtonClick(object sender, RoutedEventArgs e)
@@ -162,9 +162,9 @@ namespace ZenveVik.UI.Wpf.Controls
         {
             // An empty selection counts as Full, so the option-set group stays visible until
             // another method is chosen.
-            var value = ProxyClassGenerationMethodDropdown.EnumEditValue<ProxyGenerationMethodType>() ?? ProxyGenerationMethodType.Full;
+            var value = ProxyClassGenerationMethodDropdown.EnumEditValue<ProxyGenerationMethodType>() ?? ProxyGenerationMethodType.CrmServiceUtil;
 
-            CrmSvcUtilOptionsGroup.Visibility = (value == ProxyGenerationMethodType.Full) ? Visibility.Visible : Visibility.Collapsed;
+            CrmSvcUtilOptionsGroup.Visibility = (value == ProxyGenerationMethodType.CrmServiceUtil) ? Visibility.Visible : Visibility.Collapsed;
         }
     }
 }

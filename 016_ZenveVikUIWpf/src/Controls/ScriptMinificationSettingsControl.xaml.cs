@@ -18,8 +18,8 @@ namespace ZenveVik.UI.Wpf.Controls
             InitializeComponent();
 
             // Both lists offer only Auto, Always and No, in that order.
-            MinifyJavaScriptDropdown.PopulateFromEnum<MinificationMode>(new[] { MinificationMode.Auto, MinificationMode.Always, MinificationMode.No });
-            MinifyCSSDropdown.PopulateFromEnum<MinificationMode>(new[] { MinificationMode.Auto, MinificationMode.Always, MinificationMode.No });
+            MinifyJavaScriptDropdown.PopulateFromEnum<MinificationMode>(new[] { MinificationMode.ReleaseOnly, MinificationMode.Always, MinificationMode.Never });
+            MinifyCSSDropdown.PopulateFromEnum<MinificationMode>(new[] { MinificationMode.ReleaseOnly, MinificationMode.Always, MinificationMode.Never });
         }
 
         public void SetScriptMinificationSettings(MinificationSettings minificationSettings)

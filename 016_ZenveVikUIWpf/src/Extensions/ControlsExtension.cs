@@ -69,7 +69,7 @@ public static class ControlsExtension
         }
     }
 
-    public static void SetControlToReadonly(FrameworkElement control, bool isReadOnly, bool updateChildren)
+    public static void SetControlToReadonly(this FrameworkElement control, bool isReadOnly, bool updateChildren = true)
     {
         if (control is null)
             return;

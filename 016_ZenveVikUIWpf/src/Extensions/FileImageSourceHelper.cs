@@ -23,7 +23,7 @@ internal static class FileImageSourceHelper
     /// </summary>
     private static ConcurrentDictionary<string, BitmapImage> _cachedImages = new();
 
-    internal static BitmapImage GetBitmapFromSourceString(string source, int? targetWidth = DefaultTargetWidth)
+    internal static BitmapImage GetBitmapFromSourceString(this string source, int? targetWidth = DefaultTargetWidth)
     {
         if (string.IsNullOrWhiteSpace(source))
             return null;

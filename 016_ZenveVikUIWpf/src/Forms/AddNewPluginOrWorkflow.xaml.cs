@@ -21,6 +21,7 @@ using ZenveVik.Common.Services;
 using ZenveVik.Core.Progress;
 using ZenveVik.Core.Utils;
 using ZenveVik.Crm.ProxyClasses;
+using SdkMessage = ZenveVik.Common.Models.SdkMessages.SdkMessage;
 using ZenveVik.UI.Wpf.Extensions;
 
 namespace ZenveVik.UI.Wpf.Forms
@@ -393,12 +394,12 @@ namespace ZenveVik.UI.Wpf.Forms
             // Settings are written back only when the user chose to override and save. Otherwise
             // any override applies to this generation only.
             if (GenerateProxiesCheckbox.IsChecked == true &&
-                ProxyGenerationOptions.SettingsOverride == SettingsOverrideType.OverrideAndSave)
+                ProxyGenerationOptions.SettingsOverride == SettingsOverrideType.Custom)
             {
                 ProxyGenerationOptions.UpdateSettings();
             }
 
-            this.SetResult(true);
+            this.CloseAndSetResult(true);
         }
 
         private void ShowOverlay()

@@ -188,7 +188,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 Log.Information(exception, "There was an error connecting to the organization.");
 
                 var connectionError = new ConnectionError(exception.Message);
-                _windowService.ShowDialogCentered(connectionError, owner: this);
+                _windowService.ShowDialogCentered(connectionError, WindowCategory.Global, this);
 
                 // The dialog stays open after an error so the user can change credentials and
                 // retry.
@@ -279,7 +279,7 @@ namespace ZenveVik.UI.Wpf.Forms
                     {
                         ConnectionInfo.ConnectionString = savedConnectionInfo.SensitiveData;
                     }
-                    else if (ConnectionInfo.AuthenticationType == AuthenticationType.ClientCertificate)
+                    else if (ConnectionInfo.AuthenticationType == AuthenticationType.Certificate)
                     {
                         ConnectionInfo.AzureAppId = savedConnectionInfo.UserNameOrAzureAppId;
 
@@ -336,7 +336,7 @@ namespace ZenveVik.UI.Wpf.Forms
             {
                 // With nothing selected, the type is reset and remembering sensitive info goes
                 // back to its default of on.
-                ConnectionInfo.AuthenticationType = AuthenticationType.None;
+                ConnectionInfo.AuthenticationType = AuthenticationType.Unknown;
                 ConnectionControl.RememberSensitiveInfo = true;
             }
         }

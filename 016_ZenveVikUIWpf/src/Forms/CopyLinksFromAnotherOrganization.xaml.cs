@@ -29,6 +29,7 @@ using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Models;
 using ZenveVik.UI.Wpf.Services;
+using Organization = ZenveVik.Common.Models.Persistent.Organization;
 
 namespace ZenveVik.UI.Wpf.Forms;
 
@@ -187,7 +188,7 @@ public partial class CopyLinksFromAnotherOrganization : WindowWithOverlay
                                     File = file
                                 });
                             }
-                            else if (file.FileType.IsOneOf(CrmFileType.Unknown, CrmFileType.PluginAssembly))
+                            else if (file.FileType.IsOneOf(CrmFileType.Unknown, CrmFileType.CustomAssembly))
                             {
                                 potentialLinks.Add(new()
                                 {
@@ -238,7 +239,7 @@ public partial class CopyLinksFromAnotherOrganization : WindowWithOverlay
             {
                 // If the target project already has plugin assembly properties, the server is not
                 // queried.
-                return new(LinkAction.AlreadyLinked, CrmFileType.PluginAssembly);
+                return new(LinkAction.AlreadyLinked, CrmFileType.CustomAssembly);
             }
         
             var plugin = await sourceServiceProvider.GetRequiredService<IPluginRepository>().FindPluginAssemblyHeaderByIdAsync(existingFileInProject.Config.Id);
@@ -252,13 +253,13 @@ public partial class CopyLinksFromAnotherOrganization : WindowWithOverlay
                 if (matchingAssemblies.Any())
                 {
                     // When several assemblies share the name, the first one returned is used.
-                    return new(LinkAction.LinkToExistingItem, CrmFileType.PluginAssembly)
+                    return new(LinkAction.LinkToExistingItem, CrmFileType.CustomAssembly)
                     {
                         Id = matchingAssemblies.First().PluginAssemblyId
                     };
                 }
 
-                return new(LinkAction.UnableToLinkNoMatchFoundInTargetOrg, CrmFileType.PluginAssembly);
+                return new(LinkAction.UnableToLinkNoMatchFoundInTargetOrg, CrmFileType.CustomAssembly);
             }
         }
 
@@ -372,7 +373,7 @@ public partial class CopyLinksFromAnotherOrganization : WindowWithOverlay
             {
                 await progressOperation.ReportProgressAsync($"Searching for 'optionset' with name: {optionSetName}");
 
-                var entityMetadataQueryResult = await metadataRepository.GetEntityMetadataAsync(entityLogicalName!, includeAttributes: false);
+                var entityMetadataQueryResult = await metadataRepository.GetEntityMetadataAsync(entityLogicalName!);
                 if (entityMetadataQueryResult != null)
                 {
                     var optionSetMetadata = entityMetadataQueryResult.Attributes?.OfType<EnumAttributeMetadata>()

@@ -25,6 +25,7 @@ using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Models;
 using ZenveVik.UI.Wpf.Services;
+using FileHelper = ZenveVik.Common.Utils.FileHelper;
 // ReSharper disable InconsistentNaming
 
 namespace ZenveVik.UI.Wpf.Forms
@@ -126,7 +127,7 @@ namespace ZenveVik.UI.Wpf.Forms
             var isAsync = false;
             var shouldContinue = false;
 
-            await ExecuteLogicSafelyAsync(async () =>
+            await this.ExecuteLogicSafelyAsync(async () =>
             {
                 if (selectedPage == WizardPageConnectionInfo)
                 {
@@ -231,7 +232,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
             await ExecuteClosingLogicSafelyAsync(async progress =>
             {
-                await progress.ReportProgressAsync("Saving the new organization", updateStatusBar: true);
+                await progress.ReportProgressAsync("Saving the new organization");
 
                 Overlay.OverlayText = "Loading the organization info...";
 
@@ -264,7 +265,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 var mediator = ServiceProvider.GetRequiredService<IMediator>();
                 var solutionName = SolutionLocationButtonEdit.EditValue<string>();
 
-                await progress.ReportProgressAsync($"Creating the solution: {Path.GetFileName(solutionName)}", updateStatusBar: true);
+                await progress.ReportProgressAsync($"Creating the solution: {Path.GetFileName(solutionName)}");
                 // The Visual Studio solution is created before the link file is written beside it,
                 // since both file names derive from the same solution path.
                 await mediator.Send(new CreateNewSolutionRequest(solutionName));
@@ -294,10 +295,10 @@ namespace ZenveVik.UI.Wpf.Forms
                 zenveVikFileProvider.ZenveVikFile.Organizations.Add(_organization);
                 zenveVikFileProvider.ActiveOrganization = _organization;
 
-                await zenveVikFileProvider.SaveFileAsync(useUserSettings: true);
+                await zenveVikFileProvider.SaveFileAsync();
 
 
-                await progress.ReportProgressAsync("Loading the metadata for the organization...", updateStatusBar: true);
+                await progress.ReportProgressAsync("Loading the metadata for the organization...");
                 // Published last, after the file is saved and the organization is active.
                 await mediator.Publish(new LoggedOntoOrganizationNotification(zenveVikFileProvider.ActiveOrganization, ConnectionInfo, ConnectionControl.RememberSensitiveInfo));
             });
@@ -322,7 +323,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
         private async void EditGlobalSettings_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            await ExecuteLogicSafelyAsync(async () =>
+            await this.ExecuteLogicSafelyAsync(async () =>
             {
                 var mediator = ServiceProvider.GetRequiredService<IMediator>();
 

@@ -123,7 +123,7 @@ namespace ZenveVik.UI.Wpf.Forms
                         $"Unable to create the project since it already exists: {NewProjectControl.FileName}");
                 }
 
-                await progress.ReportProgressAsync("Creating the project...", isIndeterminate: true);
+                await progress.ReportProgressAsync("Creating the project...");
 
                 var project = await _mediator.Send<IVsProject>(
                     new AddNewCodeProjectRequest(
@@ -140,7 +140,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 Project = await _mediator.Send<Project>(new CreateProjectRequest(Path.GetFileName(NewProjectControl.FileName)));
 
                 // Reloads the solution so it includes the project just added.
-                await _vsSolutionProvider.GetVsSolutionAsync(forceReload: true);
+                await _vsSolutionProvider.GetVsSolutionAsync(useCachedInstanceIfStale: false);
 
                 // The website id goes into a property group that is created on first use.
                 Project.Properties.FindOrAddPropertyGroup<PortalWebsiteProjectProperties>()

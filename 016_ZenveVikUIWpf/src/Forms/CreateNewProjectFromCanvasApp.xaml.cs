@@ -117,7 +117,7 @@ namespace ZenveVik.UI.Wpf.Forms
                         $"Unable to create the project since it already exists: {NewProjectControl.FileName}");
                 }
 
-                await progress.ReportProgressAsync("Creating the project...", isIndeterminate: true);
+                await progress.ReportProgressAsync("Creating the project...");
 
                 var vsProject = await _mediator.Send<IVsProject>(
                     new AddNewCodeProjectRequest(
@@ -132,7 +132,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 var project = await _mediator.Send<Project>(new CreateProjectRequest(Path.GetFileName(NewProjectControl.FileName)));
 
                 // Reloads the solution so it includes the project just added.
-                await _vsSolutionProvider.GetVsSolutionAsync(forceReload: true);
+                await _vsSolutionProvider.GetVsSolutionAsync(useCachedInstanceIfStale: false);
 
                 project.Properties.FindOrAddPropertyGroup<CanvasAppProjectProperties>().CanvasAppId = canvasApp.CanvasAppId;
 
@@ -145,7 +145,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 // "C:\src\App".
                 var projectPath = Path.GetDirectoryName(vsProject.FilePath);
 
-                await progress.ReportProgressAsync($"Downloading and extracting the Canvas App...", isIndeterminate: true);
+                await progress.ReportProgressAsync($"Downloading and extracting the Canvas App...");
                 await _canvasAppService.DownloadAndUnpackCanvasAppAsync(progress, canvasApp.CanvasAppId, projectPath);
             });
         }

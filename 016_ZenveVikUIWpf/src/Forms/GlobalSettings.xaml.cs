@@ -44,6 +44,15 @@ namespace ZenveVik.UI.Wpf.Forms
             InitializeControls();
         }
 
+        /// <summary>
+        /// Fills the dropdowns, before the saved values are selected in them.
+        /// </summary>
+        private void InitializeControls()
+        {
+            this.LanguageDropdown.PopulateFromEnum<ProgrammingLanguage>();
+            this.LoggingLevel.PopulateFromEnum<Serilog.Events.LogEventLevel>();
+        }
+
         public GlobalSettings(IOrganizationServiceProvider serviceProvider, Tab defaultTab = Tab.General) : base(serviceProvider)
         {
             this.InitializeComponent();
@@ -117,7 +126,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 userSettings.PromptToRemoveLinkedProjectWhenProjectIsRemovedFromSolution = this.PromptToRemoveLinkedProjectWhenProjectIsRemovedFromSolutionCheckbox.IsChecked ?? false;
 
                 // If no language is selected, JavaScript is stored.
-                userSettings.PreferredProgrammingLanguage = this.LanguageDropdown.EnumEditValue<ProgrammingLanguage>() ?? ProgrammingLanguage.JavaScript;             
+                userSettings.PreferredProgrammingLanguage = this.LanguageDropdown.EnumEditValue<ProgrammingLanguage>() ?? ProgrammingLanguage.CSharp;             
                 // If no level is selected, Debug is stored, and the same value is applied to the
                 // live switch below.
                 userSettings.LogEventLevel = this.LoggingLevel.EnumEditValue<Serilog.Events.LogEventLevel>() ?? Serilog.Events.LogEventLevel.Debug;

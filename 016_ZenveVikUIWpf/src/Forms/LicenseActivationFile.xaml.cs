@@ -1,6 +1,7 @@
 namespace ZenveVik.UI.Wpf.Forms
 {
     using System;
+    using System.Linq;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.IO;
@@ -92,7 +93,7 @@ namespace ZenveVik.UI.Wpf.Forms
             // The "D" format gives the hyphenated 36-character form, upper-cased so the key text
             // is consistent, for example 1A2B3C4D-....
             root.Add(new XElement("LicenseKey", licenseKey.ToString("D").ToUpperInvariant()));
-            root.Add(new XElement("MacAddress", ComputerHelper.GetMacAddress()));
+            root.Add(new XElement("MacAddress", ComputerHelper.GetMacAddresses().FirstOrDefault()));
             root.Add(new XElement("ProcessorID", ComputerHelper.GetProcessorID()));
             root.Add(new XElement("UserName", ComputerHelper.GetUserName()));
             root.Add(new XElement("Version", version.ToString(1)));

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows;
 using System.Xml.Linq;
 using Microsoft.Extensions.DependencyInjection;
@@ -69,7 +70,7 @@ namespace ZenveVik.UI.Wpf.Forms
             trialLicenseRequestElement.Add(new XElement("EmailAddress", _emailAddress));
             trialLicenseRequestElement.Add(new XElement("HardDriveID", ComputerHelper.GetOSHardDriveSerialNumber()));
             trialLicenseRequestElement.Add(new XElement("IsTerminalServer", ComputerHelper.IsTerminalServer));
-            trialLicenseRequestElement.Add(new XElement("MacAddress", ComputerHelper.GetMacAddress()));
+            trialLicenseRequestElement.Add(new XElement("MacAddress", ComputerHelper.GetMacAddresses().FirstOrDefault()));
             trialLicenseRequestElement.Add(new XElement("ProcessorID", ComputerHelper.GetProcessorID()));
             // Only the major version appears, for example version 5.2.1 gives "ZenveVik Trial v5".
             trialLicenseRequestElement.Add(new XElement("ProductName", $"ZenveVik Trial v{_zenveVikInfoProvider.Version.Major}"));

@@ -25,6 +25,7 @@ using ZenveVik.Logic.Notifications;
 using ZenveVik.UI.Wpf.Extensions;
 using ZenveVik.UI.Wpf.Models;
 using ZenveVik.UI.Wpf.Services;
+using FileHelper = ZenveVik.Common.Utils.FileHelper;
 
 namespace ZenveVik.UI.Wpf.Forms
 {

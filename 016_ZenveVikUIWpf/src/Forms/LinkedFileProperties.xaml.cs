@@ -13,6 +13,8 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Metadata;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows;
@@ -99,7 +101,7 @@ namespace ZenveVik.UI.Wpf.Forms
             // Reports are checked before the WebResourceFile type test. They also need the full
             // list of report headers to fill the related-report controls, so those controls are
             // set up before the properties are assigned.
-            if (_crmFile.FileType == CrmFileType.RdlFile)
+            if (_crmFile.FileType == CrmFileType.Report)
             {
                 await progress.ReportProgressAsync("Loading the report...");
                 var report = await _reportRepository.GetReportAsync(_crmFile.CrmId);
@@ -116,7 +118,7 @@ namespace ZenveVik.UI.Wpf.Forms
             else if (_crmFile is WebResourceFile)
             {
                 await progress.ReportProgressAsync("Loading the web resource...");
-                var webResource = await _webResourceRepository.GetWebResourceAsync(_crmFile.CrmId);
+                var webResource = (await _webResourceRepository.GetWebResourcesByIdAsync(new List<Guid> { _crmFile.CrmId })).FirstOrDefault();
                 _entity = webResource;
 
                 await progress.ReportProgressAsync("Loading Gulp tasks...");
@@ -128,7 +130,7 @@ namespace ZenveVik.UI.Wpf.Forms
             {
                 // System charts and system views leave out system columns when they are loaded, so
                 // only editable attributes are on _entity when it is sent back.
-                _entity = await _chartRepository.GetSystemChartAsync(_crmFile.CrmId, excludeSystemColumns: true);
+                _entity = await _chartRepository.GetSystemChartAsync(_crmFile.CrmId);
                 await LinkedItemProperties.SetLinkedItemPropertiesAsync(_crmFile, _entity, _vsProject, entityMetadata);
             }
             else if (_crmFile.FileType == CrmFileType.UserChart)
@@ -138,7 +140,7 @@ namespace ZenveVik.UI.Wpf.Forms
             }
             else if (_crmFile.FileType == CrmFileType.SystemView)
             {
-                _entity = await _viewRepository.GetSystemViewAsync(_crmFile.CrmId, excludeSystemColumns: true);
+                _entity = await _viewRepository.GetSystemViewAsync(_crmFile.CrmId);
                 await LinkedItemProperties.SetLinkedItemPropertiesAsync(_crmFile, _entity, _vsProject, entityMetadata);
             }
             else if (_crmFile.FileType == CrmFileType.UserView)
@@ -195,11 +197,11 @@ namespace ZenveVik.UI.Wpf.Forms
                 LinkedItemProperties.UpdateFile();
                 // Saved without committing to git, so the user's working tree is changed but
                 // nothing is committed for them.
-                await _zenveVikFileProvider.SaveFileAsync(commitGitChanges: false);
+                await _zenveVikFileProvider.SaveFileAsync();
 
                 // Only reports carry related records, and UpdateReportRelatedEntities relies on
                 // the controls set up by SetupReportRelatedControlsAsync during loading.
-                if (_crmFile.FileType == CrmFileType.RdlFile)
+                if (_crmFile.FileType == CrmFileType.Report)
                 {
                     await progress.ReportProgressAsync("Updating the related report records in D365...");
                     await LinkedItemProperties.UpdateReportRelatedEntities(mediator, progress);

@@ -68,7 +68,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
             // Set Default Tab
             if (defaultTab == EditOrganizationDetailsRequest.Tab.FilePaths) { LayoutGroupMainTabs.SelectTab(FilePathsTab); return; }
-            if (defaultTab == EditOrganizationDetailsRequest.Tab.ProxyOptions) { LayoutGroupMainTabs.SelectTab(ProxyOptionsTab); return; }
+            if (defaultTab == EditOrganizationDetailsRequest.Tab.ProxySettings) { LayoutGroupMainTabs.SelectTab(ProxyOptionsTab); return; }
             if (defaultTab == EditOrganizationDetailsRequest.Tab.PluginSettings) { LayoutGroupMainTabs.SelectTab(PluginSettingsTab); return; }
 
             LayoutGroupMainTabs.SelectTab(GeneralTab);

@@ -88,7 +88,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
         protected override async Task OnLoadedAsync(ProgressOperation progress)
         {
-            await progress.ReportProgressAsync("Loading plugin assembly...", isAnimated: true);
+            await progress.ReportProgressAsync("Loading plugin assembly...");
 
             // Fill gaps from the project before any server lookup, so the id lookup and the
             // name-based fallback both see the project's values.
@@ -151,7 +151,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
                 if (_pluginAssemblyRegistrationConfig.IsRegisteredInCrm) // If it's registered in CRM, then update it
                 {
-                    await progress.ReportProgressAsync($"Updating {_vsProject.Name} assembly in D365...", isAnimated: true);
+                    await progress.ReportProgressAsync($"Updating {_vsProject.Name} assembly in D365...");
                     await mediator.Send(new UpdateEntityRequest(progress, pluginAssembly));
                 }
                 else // Else, register the plugin assembly and return it, so that we can update the local config file

@@ -44,7 +44,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
         protected override async Task OnLoadedAsync(ProgressOperation progress)
         {
-            await progress.ReportProgressAsync("Loading the plugin assembly...", isAnimated: true);
+            await progress.ReportProgressAsync("Loading the plugin assembly...");
 
             var pluginAssembly = await _pluginRepository.FindPluginAssemblyHeaderByIdAsync(_pluginAssemblyRegistrationConfig.Id);
 

@@ -36,7 +36,7 @@ namespace ZenveVik.UI.Wpf.Forms
         /// </summary>
         protected override async Task OnLoadedAsync(Core.Progress.ProgressOperation progress)
         {
-            await progress.ReportProgressAsync("Checking for dependencies...", isAnimated: true);
+            await progress.ReportProgressAsync("Checking for dependencies...");
 
             var dependencies = await _d365CommonRepository.FindDependenciesAsync(_componentId, _componentType);
 

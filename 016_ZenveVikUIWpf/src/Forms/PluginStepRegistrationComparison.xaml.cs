@@ -74,16 +74,13 @@ namespace ZenveVik.UI.Wpf.Forms
         /// </summary>
         protected override async Task OnLoadedAsync(ProgressOperation progress)
         {
-            await progress.ReportProgressAsync("Loading metadata...",
-                showBusy: true);
+            await progress.ReportProgressAsync("Loading metadata...");
             var entityMetadats = await _organizationMetadataProvider.GetMetadataHeadersAsync();
 
-            await progress.ReportProgressAsync("Loading sdk messages...",
-                showBusy: true);
+            await progress.ReportProgressAsync("Loading sdk messages...");
             var sdkMessages = await _organizationSdkMessageProvider.GetSdkMessagesAsync();
 
-            await progress.ReportProgressAsync("Loading users...",
-                showBusy: true);
+            await progress.ReportProgressAsync("Loading users...");
             var users = await _organizationUserProvider.GetUsersAsync();
 
             SavedConfig.PopulateControls(ServiceProvider, entityMetadats, sdkMessages, users);

@@ -68,8 +68,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
         protected override async Task OnLoadedAsync(ProgressOperation progress)
         {
-            await progress.ReportProgressAsync("Loading the plugin type...",
-                showBusy: true);
+            await progress.ReportProgressAsync("Loading the plugin type...");
 
             // Sources are tried in priority order: deployed entity first, then saved config, then
             // the discovered type info. An entity is always reloaded from the server, so the form

@@ -68,13 +68,13 @@ namespace ZenveVik.UI.Wpf.Forms
 
         protected override async Task OnLoadedAsync(ProgressOperation progress)
         {
-            await progress.ReportProgressAsync("Loading...", indefinite: true);
-            var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(includeChildren: true);
+            await progress.ReportProgressAsync("Loading...");
+            var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync();
             var vsProject = vsSolution.FindProject(_project);
             var pluginAssemblyProperties = _project.Properties.FindPropertyGroup<PluginAssemblyProjectProperties>();
             if (pluginAssemblyProperties != null)
             {
-                await progress.ReportProgressAsync("Retrieving the plugin assembly definition from D365...", indefinite: true);
+                await progress.ReportProgressAsync("Retrieving the plugin assembly definition from D365...");
                 // The saved config is only trusted if the assembly still exists on the server;
                 // otherwise the tab is hidden and the OK handler skips the registration update.
                 var pluginAssembly = await _pluginRepository.FindPluginAssemblyHeaderByIdAsync(pluginAssemblyProperties.Config.Id);
@@ -108,7 +108,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 PluginAssemblySettingsTab.Visibility = Visibility.Collapsed;
                 PluginSettingsTab.Visibility = Visibility.Collapsed;
                 ProxySettingsTab.Visibility = Visibility.Collapsed;
-                await progress.ReportProgressAsync("Loading the Canvas App...", indefinite: true);
+                await progress.ReportProgressAsync("Loading the Canvas App...");
                 var canvasApp = await _canvasAppRepository.GetCanvasAppAsync(canvasAppProperties.CanvasAppId);
                 CanvasAppName.Text = canvasApp.DisplayName;
                 CanvasAppDescription.Text = canvasApp.Description;
@@ -122,7 +122,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 PluginSettingsTab.Visibility = Visibility.Collapsed;
                 ProxySettingsTab.Visibility = Visibility.Collapsed;
                 CanvasAppTab.Visibility = Visibility.Collapsed;
-                await progress.ReportProgressAsync("Loading the Website...", indefinite: true);
+                await progress.ReportProgressAsync("Loading the Website...");
                 var website = await _portalAssetsRepository.GetWebsiteAsync(portalWebsiteProperties.PortalWebsiteId);
                 WebsiteName.Text = website.Name;
                 _defaultTab = Tab.PortalWebsite;
@@ -183,7 +183,7 @@ namespace ZenveVik.UI.Wpf.Forms
         {
             await ExecuteClosingLogicSafelyAsync(async progress =>
             {
-                await progress.ReportProgressAsync("Saving the settings...", indefinite: true);
+                await progress.ReportProgressAsync("Saving the settings...");
                 var canvasAppProperties = _project.Properties.FindPropertyGroup<CanvasAppProjectProperties>();
                 var portalWebsiteProperties = _project.Properties.FindPropertyGroup<PortalWebsiteProjectProperties>();
                 // An indeterminate checkbox state is stored as true.
@@ -203,7 +203,7 @@ namespace ZenveVik.UI.Wpf.Forms
                         DisplayName = CanvasAppName.Text,
                         Description = CanvasAppDescription.Text
                     };
-                    await progress.ReportProgressAsync("Updating the Canvas App...", indefinite: true);
+                    await progress.ReportProgressAsync("Updating the Canvas App...");
                     await ServiceProvider.GetRequiredService<Core.Mediator.IMediator>().Send(new Logic.Requests.UpdateEntityRequest(progress, canvasApp));
                 }
                 else if (portalWebsiteProperties != null)
@@ -213,7 +213,7 @@ namespace ZenveVik.UI.Wpf.Forms
                         WebsiteId = portalWebsiteProperties.PortalWebsiteId,
                         Name = WebsiteName.Text
                     };
-                    await progress.ReportProgressAsync("Updating the website...", indefinite: true);
+                    await progress.ReportProgressAsync("Updating the website...");
                     await ServiceProvider.GetRequiredService<Core.Mediator.IMediator>().Send(new Logic.Requests.UpdateEntityRequest(progress, website));
                 }
                 // Check if plugin assembly settings exists
@@ -223,11 +223,11 @@ namespace ZenveVik.UI.Wpf.Forms
                     // The project file is saved before the server update, so local changes persist
                     // even if the update fails; it is saved again at the end for the other
                     // branches.
-                    await ZenveVikFileProvider.SaveFileAsync(includeChildren: false);
+                    await ZenveVikFileProvider.SaveFileAsync();
                     if (_pluginAssemblyRegistrationConfig.IsRegisteredInCrm)
                     {
                         var mediator = ServiceProvider.GetRequiredService<Core.Mediator.IMediator>();
-                        (await _vsSolutionProvider.GetVsSolutionAsync(includeChildren: true)).FindProject(_project);
+                        (await _vsSolutionProvider.GetVsSolutionAsync()).FindProject(_project);
 
                         var pluginAssemblyForUpdate = await _pluginRepository.GetPluginAssemblyHeaderAsync(_pluginAssemblyRegistrationConfig.Id);
                         pluginAssemblyForUpdate.Description = _pluginAssemblyRegistrationConfig.Description;
@@ -252,13 +252,13 @@ namespace ZenveVik.UI.Wpf.Forms
                                 IsolationMode = pluginAssemblyForUpdate.IsolationMode
                             };
 
-                            await progress.ReportProgressAsync("Updating the registration in D365...", indefinite: true);
+                            await progress.ReportProgressAsync("Updating the registration in D365...");
                             await mediator.Send(new Logic.Requests.UpdateEntityRequest(progress, pluginAssemblyForUpdateDtoEntity));
                         }
                     }
                 }
 
-                await ZenveVikFileProvider.SaveFileAsync(includeChildren: false);
+                await ZenveVikFileProvider.SaveFileAsync();
                 this.CloseAndSetResult(true);
             });
         }

@@ -52,14 +52,14 @@ namespace ZenveVik.UI.Wpf.Forms
 
 		protected async override Task OnLoadedAsync(ProgressOperation progress)
 		{
-			await progress.ReportProgressAsync("Loading the steps...", isInProgress: true);
+			await progress.ReportProgressAsync("Loading the steps...");
 			// Only a supplied filter narrows the query to one entity; without it every step for
 			// the message is loaded.
 			var plugins = _sdkMessageFilterId != null ? 
 				await _pluginRepository.GetStepsForSdkMessageAndFilterAsync(_sdkMessageId, _sdkMessageFilterId.Value) :
 				await _pluginRepository.GetStepsForSdkMessageAsync(_sdkMessageId);
 
-			await progress.ReportProgressAsync("Loading the sdk messages...", isInProgress: true);
+			await progress.ReportProgressAsync("Loading the sdk messages...");
 			var sdkMessages = await _organizationSdkMessageProvider.GetSdkMessagesAsync(null, true);
 			var sdkMessage = sdkMessages.FirstOrDefault(x => x.SdkMessageId == _sdkMessageId);
 
@@ -68,7 +68,7 @@ namespace ZenveVik.UI.Wpf.Forms
 			if (sdkMessage == null)
 				throw new Exception($"Unable to find SdkMessage with id: {_sdkMessageId}");
 
-			await progress.ReportProgressAsync("Loading the entity metadata...", isInProgress: true);
+			await progress.ReportProgressAsync("Loading the entity metadata...");
 			var entityMetadataCollection = await _organizationMetadataProvider.GetMetadataHeadersAsync(null);
 			// With no filter id this finds only filters whose own id is null, so normally no
 			// entity and both metadata lookups stay null.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Windows.Media.Imaging;
 
 namespace ZenveVik.UI.Wpf.Models;
@@ -8,7 +9,7 @@ namespace ZenveVik.UI.Wpf.Models;
 /// A node of a tree list: its caption, icon and check state, its parent and its children. A node
 /// added to Children gets this node as its Parent.
 /// </summary>
-public abstract class TreelistItemBase<T>
+public abstract class TreelistItemBase<T> : INotifyPropertyChanged
     where T : TreelistItemBase<T>
 {
     protected TreelistItemBase()
@@ -38,6 +39,17 @@ public abstract class TreelistItemBase<T>
     public T Parent { get; set; }
 
     public ObservableCollection<T> Children { get; }
+
+    public event PropertyChangedEventHandler PropertyChanged;
+
+    /// <summary>
+    /// Tells the tree that any of the node's shown values may have changed, such as after its
+    /// record or config was replaced.
+    /// </summary>
+    public void OnNodeValuesChanged()
+    {
+        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(string.Empty));
+    }
 
     /// <summary>
     /// Adds the node as a child and returns it, so calls can go on from the new node.

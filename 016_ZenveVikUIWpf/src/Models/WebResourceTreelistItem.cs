@@ -41,17 +41,17 @@ internal class WebResourceTreelistItem(WebResource webResource, CrmFile? existin
                     return FileImageSourceHelper.GetBitmapFromSourceString("WebResource_Image.svg", 32);
                 case WebResourceType.CSS:
                     return FileImageSourceHelper.GetBitmapFromSourceString("CSS.svg", 32);
-                case WebResourceType.XSL_XSLT:
+                case WebResourceType.XSL:
                     return FileImageSourceHelper.GetBitmapFromSourceString("XSL.png", 32);
                 case WebResourceType.HTML:
                     return FileImageSourceHelper.GetBitmapFromSourceString("HTML.svg", 32);
-                case WebResourceType.JavaScript:
+                case WebResourceType.Javascript:
                     return FileImageSourceHelper.GetBitmapFromSourceString("JavaScript.svg", 32);
                 case WebResourceType.XML:
                     return FileImageSourceHelper.GetBitmapFromSourceString("XmlFile.svg", 32);
-                case WebResourceType.RESX:
+                case WebResourceType.Resx:
                     return FileImageSourceHelper.GetBitmapFromSourceString("ResourceFile.svg", 32);
-                case WebResourceType.XAP:
+                case WebResourceType.Silverlight:
                     return FileImageSourceHelper.GetBitmapFromSourceString("Silverlight.png", 32);
                 // Any type not listed here gets no icon: the getter returns null despite the
                 // non-nullable BitmapImage signature, so callers must handle null.

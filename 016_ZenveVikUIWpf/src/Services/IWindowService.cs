@@ -39,6 +39,8 @@ public interface IWindowService
 
     bool? ShowDialogCentered(Window window, WindowCategory windowCategory, ContentControl parentWindow = null);
 
+    void ShowMessageBox(string message);
+
     bool? ShowDialogCentered<T>(WindowCategory windowCategory, ContentControl parentWindow = null)
         where T : Window;
 

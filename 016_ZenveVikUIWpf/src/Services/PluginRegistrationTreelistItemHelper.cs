@@ -20,6 +20,7 @@ using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Logic.Requests;
 using ZenveVik.UI.Wpf.Models;
+using EntityReference = Microsoft.Xrm.Sdk.EntityReference;
 
 namespace ZenveVik.UI.Wpf.Services;
 
@@ -703,7 +704,7 @@ public class PluginRegistrationTreelistItemHelper
                             var filePath = pluginConfigFilePath + ".dll";
                             if (File.Exists(filePath))
                             {
-                                pluginAssembly.Content = filePath.GetFileContentsAsBase64();
+                                pluginAssembly.Content = ZenveVik.Core.Utils.FileHelper.GetFileContentsAsBase64(filePath);
                             }
                         }
                     }
@@ -911,7 +912,7 @@ public class PluginRegistrationTreelistItemHelper
     private async Task UpdatePluginAssemblyTreelistItemAfterPublish(PluginAssemblyTreeListItem pluginAssemblyTreeListItem, PlugInAssembly entity)
     {
         pluginAssemblyTreeListItem.Entity = entity;
-        await _pluginAssemblyCache.CachePluginAssemglyToDiskAsync(pluginAssemblyTreeListItem.Entity);
+        await _pluginAssemblyCache.CachePluginAssemblyToDiskAsync(pluginAssemblyTreeListItem.Entity);
         await _pluginTreelistDataSourceProvider.ProcessPluginTypeConfigsFromProject(pluginAssemblyTreeListItem);
         await _pluginTreelistDataSourceProvider.ProcessWorkflowTypeConfigsFromProject(pluginAssemblyTreeListItem);
         await _pluginTreelistDataSourceProvider.ProcessPluginTypesAvailableInCrm(pluginAssemblyTreeListItem, 

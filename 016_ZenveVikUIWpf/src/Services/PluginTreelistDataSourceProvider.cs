@@ -14,8 +14,10 @@ using ZenveVik.Core.Extensions;
 using ZenveVik.Core.Progress;
 using ZenveVik.Core.Utils;
 using ZenveVik.Crm.ProxyClasses;
+using Organization = ZenveVik.Common.Models.Persistent.Organization;
 using ZenveVik.UI.Wpf.Models;
 using PluginType = ZenveVik.Crm.ProxyClasses.PlugInType;
+using FileHelper = ZenveVik.Core.Utils.FileHelper;
 
 namespace ZenveVik.UI.Wpf.Services
 {

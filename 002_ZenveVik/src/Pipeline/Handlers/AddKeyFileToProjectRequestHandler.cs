@@ -9,6 +9,7 @@ using ZenveVik.Common.Services;
 using ZenveVik.Extensions;
 using ZenveVik.Logic.Requests;
 using ZenveVik.Core.Mediator;
+using IMediator = ZenveVik.Core.Mediator.IMediator;
 
 namespace ZenveVik.Pipeline.Handlers
 {

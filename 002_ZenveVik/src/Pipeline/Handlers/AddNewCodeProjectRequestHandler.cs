@@ -14,6 +14,7 @@ using ZenveVik.Core.Utils;
 using ZenveVik.Logic.Requests;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Models;
+using IMediator = ZenveVik.Core.Mediator.IMediator;
 
 namespace ZenveVik.Pipeline.Handlers
 {
@@ -55,7 +56,8 @@ namespace ZenveVik.Pipeline.Handlers
                 Path.GetFileNameWithoutExtension(request.FileName),
                 _zenveVikFileProvider.ActiveOrganization.OrganizationVersion,
                 FileHelper.GetProgrammingLanguageFromProjectExtension(request.FileName),
-                request.SdkProjectType);
+                request.SdkProjectType,
+                request.TargetCSharpLanguageVersion);
             // The file is written before switching to the UI thread, since Solution.AddFromFile
             // needs the file to exist.
             await _fileService.SaveToFileAsync(request.FileName, sdkProjectElement.ToString());

@@ -19,6 +19,7 @@ using ZenveVik.Common.DependencyInjection;
 using ZenveVik.ProxyGeneration.Core.Models;
 using ZenveVik.UI.Wpf.Forms;
 using ZenveVik.Core.Mediator;
+using IMediator = ZenveVik.Core.Mediator.IMediator;
 
 namespace ZenveVik.Pipeline.Handlers
 {

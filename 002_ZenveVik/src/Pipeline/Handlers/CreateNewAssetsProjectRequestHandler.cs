@@ -10,6 +10,7 @@ using ZenveVik.Logic.Requests;
 using ZenveVik.Pipeline.Requests;
 using ZenveVik.UI.Wpf.Forms;
 using ZenveVik.UI.Wpf.Services;
+using IMediator = ZenveVik.Core.Mediator.IMediator;
 
 namespace ZenveVik.Pipeline.Handlers
 {
@@ -51,7 +52,7 @@ namespace ZenveVik.Pipeline.Handlers
 
             // True is passed through to the solution provider for use by the project form.
             var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
-            _addNewProjectForm.SetupForm(ProjectType.Assets, vsSolution);
+            _addNewProjectForm.SetupForm(ProjectType.WebResources, vsSolution);
             // ShowDialogCentered returns a nullable bool; only an explicit true (confirmed)
             // creates the project, and cancel or close does nothing.
             if (_windowService.ShowDialogCentered(_addNewProjectForm) == true)
@@ -69,7 +70,7 @@ namespace ZenveVik.Pipeline.Handlers
                 using (var progress = await _progressReporter.BeginReportProgressAsync("Creating the project..."))
                 {
                     var vsProject = await _mediator.Send(new AddNewCodeProjectRequest(
-                        progress, _addNewProjectForm.FileName, SdkProjectType.Assets));
+                        progress, _addNewProjectForm.FileName, SdkProjectType.Core));
 
                     var project = await _mediator.Send(new CreateProjectRequest(
                         Path.GetFileName(_addNewProjectForm.FileName)));

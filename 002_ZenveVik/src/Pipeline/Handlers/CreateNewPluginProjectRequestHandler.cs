@@ -8,6 +8,7 @@ using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using ZenveVik.Common.Utils;
 using ZenveVik.Core.Mediator;
+using ZenveVik.Core.Models;
 using ZenveVik.Core.Progress;
 using ZenveVik.Logic.Requests;
 using ZenveVik.Pipeline.Requests;
@@ -83,7 +84,7 @@ namespace ZenveVik.Pipeline.Handlers
                         // file.
                         _zenveVikFileProvider.ActiveOrganization.Projects.Add(project);
                         await _zenveVikFileProvider.SaveFileAsync(false);
-                        await _mediator.Send(new AddNewCodeProjectRequest(progress, _addNewProjectForm.FileName));
+                        await _mediator.Send(new AddNewCodeProjectRequest(progress, _addNewProjectForm.FileName, SdkProjectType.Core));
                         await progress.ReportProgressAsync("Adding the assets to '" + project.Name + "'...");
                         await _mediator.Send(new AddNewPluginOrWorkflowToProjectRequest(progress, project, newPluginForm));
                     }

@@ -50,7 +50,7 @@ namespace ZenveVik.Pipeline.Handlers
         public async Task<Unit> Handle(CreateNewReportsProjectRequest request, CancellationToken cancellationToken)
         {
             IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
-            _addNewProjectForm.SetupForm(ProjectType.Reports, vsSolution);
+            _addNewProjectForm.SetupForm(ProjectType.Report, vsSolution);
             bool? dialogResult = _windowService.ShowDialogCentered(_addNewProjectForm);
             if (dialogResult == true)
             {

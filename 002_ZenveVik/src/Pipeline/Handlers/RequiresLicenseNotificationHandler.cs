@@ -1,3 +1,11 @@
+using System.Threading;
+using System.Threading.Tasks;
+using MediatR;
+using ZenveVik.Common.Services;
+using ZenveVik.Logic.Notifications;
+using ZenveVik.UI.Wpf.Forms;
+using ZenveVik.UI.Wpf.Services;
+
 namespace ZenveVik.Pipeline.Handlers;
 
 /// <summary>

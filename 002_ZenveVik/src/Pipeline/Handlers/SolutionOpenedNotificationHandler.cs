@@ -1,3 +1,15 @@
+using System.Threading;
+using System.Threading.Tasks;
+using MediatR;
+using Microsoft.Extensions.DependencyInjection;
+using Serilog;
+using ZenveVik.Common.Services;
+using ZenveVik.Core.DependencyInjection;
+using ZenveVik.Core.Progress;
+using ZenveVik.Logic.Notifications;
+using ZenveVik.Logic.Requests;
+using IMediator = ZenveVik.Core.Mediator.IMediator;
+
 namespace ZenveVik.Pipeline.Handlers;
 
 internal class SolutionOpenedNotificationHandler : INotificationHandler<SolutionOpenedNotification>

@@ -1,3 +1,12 @@
+using System.Threading;
+using System.Threading.Tasks;
+using MediatR;
+using Serilog;
+using ZenveVik.Common.Services;
+using ZenveVik.Common.Utils;
+using ZenveVik.Core.IO;
+using ZenveVik.Logic.Notifications;
+
 namespace ZenveVik.Pipeline.Handlers;
 
 internal class SolutionRenamedNotificationHandler : INotificationHandler<SolutionRenamedNotification>

@@ -6,7 +6,6 @@ namespace ZenveVik.UI.Controls
     using System.Collections.ObjectModel;
     using System.IO;
     using System.Linq;
-    using DevExpress.Mvvm.Native;
     using Microsoft.Crm.Sdk.Messages;
     using Microsoft.Extensions.DependencyInjection;
     using Microsoft.Xrm.Sdk;
@@ -149,7 +148,7 @@ namespace ZenveVik.UI.Controls
         /// </summary>
         private FetchXmlControlViewData FetchXmlData => this.DataContext as FetchXmlControlViewData;
 
-        private async Task<ReadOnlyCollection<EntityMetadata>> FindEntityMetadataAsync(IEnumerable<string> entities)
+        private async System.Threading.Tasks.Task<ReadOnlyCollection<EntityMetadata>> FindEntityMetadataAsync(IEnumerable<string> entities)
         {
             // Without a provider, a logon or any entity names, this returns an empty list and
             // sends no request.

@@ -17,6 +17,7 @@ using System.Threading.Tasks;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.UI.Wpf.Services;
+using Project = EnvDTE.Project;
 
 namespace ZenveVik.UI.Menus
 {

@@ -13,7 +13,6 @@ using ZenveVik.Common.Utils;
 using ZenveVik.Extensions;
 using ZenveVik.Logic.Notifications;
 using ZenveVik.Logic.Requests;
-using ZenveVik.UI.Services;
 using ZenveVik.UI.ToolWindow;
 using ZenveVik.UI.Wpf.Controls;
 using ZenveVik.UI.Wpf.Forms;

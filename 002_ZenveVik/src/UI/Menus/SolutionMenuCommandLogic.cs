@@ -11,7 +11,6 @@ using System.Threading.Tasks;
 using System.Windows;
 
 using ZenveVik.Common.Models.DTE;
-using ZenveVik.Common.Notifications;
 using ZenveVik.Common.Services;
 using ZenveVik.Core.IO;
 using ZenveVik.Core.Mediator;
@@ -22,7 +21,6 @@ using ZenveVik.Resources;
 using ZenveVik.UI.ToolWindow;
 using ZenveVik.UI.Wpf.Controls;
 using ZenveVik.UI.Wpf.Forms;
-using ZenveVik.UI.Wpf.Helpers;
 using ZenveVik.UI.Wpf.Services;
 using ZenveVik.Pipeline.Requests;
 using IServiceProvider = System.IServiceProvider;

@@ -1,3 +1,5 @@
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ZenveVik.Cli.Tests")]
+
 namespace Microsoft.CodeAnalysis
 {
     /// <summary>
@@ -30,6 +32,8 @@ namespace System.Runtime.CompilerServices
                     Inherited = false)]
     internal sealed partial class NullableAttribute : System.Attribute
     {
+        public readonly byte[] NullableFlags;
+
         /// <summary>
         /// Single flag form, applied to the whole type.
         /// </summary>
@@ -58,6 +62,8 @@ namespace System.Runtime.CompilerServices
                     Inherited = false)]
     internal sealed partial class NullableContextAttribute : Attribute
     {
+        public readonly byte Flag;
+
         /// <summary>
         /// Default nullability for members of the annotated type or method that carry no
         /// NullableAttribute of their own.

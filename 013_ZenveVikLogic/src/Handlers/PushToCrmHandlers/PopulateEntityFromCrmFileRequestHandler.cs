@@ -57,7 +57,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
 
             // Web files are binary-safe: the raw bytes are read and base64-encoded, and this
             // branch returns early so the text read below never happens for them.
-            if (crmFileType == CrmFileType.WebFile)
+            if (crmFileType == CrmFileType.Attachment)
             {
                 var bytes = File.ReadAllBytes(filePath);
 
@@ -90,7 +90,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
             // parsing.
             var stringContent = File.ReadAllText(filePath);
 
-            if (crmFileType == CrmFileType.ChartFile || crmFileType == CrmFileType.ChartFileX)
+            if (crmFileType == CrmFileType.SystemChart || crmFileType == CrmFileType.UserChart)
             {
                 XDocument dataFileDoc = XDocument.Parse(stringContent);
 
@@ -137,7 +137,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
 
                 entity.Attributes["presentationdescription"] = presentationDescription.ToString();
             }
-            else if (crmFileType == CrmFileType.SavedQueryFile || crmFileType == CrmFileType.UserQueryFile)
+            else if (crmFileType == CrmFileType.SystemView || crmFileType == CrmFileType.UserView)
             {
                 XDocument dataFileDoc = XDocument.Parse(stringContent);
 
@@ -157,15 +157,15 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
                     entity.Attributes["layoutxml"] = layout.DescendantNodes().FirstOrDefault().ToString();
                 }
             }
-            else if (crmFileType == CrmFileType.ReportFile)
+            else if (crmFileType == CrmFileType.Report)
             {
                 entity.Attributes["bodytext"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.SiteMapFile)
+            else if (crmFileType == CrmFileType.Sitemap)
             {
                 entity.Attributes["sitemapxml"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.EmailTemplateFile)
+            else if (crmFileType == CrmFileType.EmailTemplate)
             {
                 // Parse the XML and pull out the upload elements that correspond to the html and presentationXML
                 var dataFileDoc = XDocument.Parse(stringContent);
@@ -203,11 +203,11 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
                     entity.Attributes["subjectpresentationxml"] = body.GetInnerXml();
                 }
             }
-            else if (crmFileType == CrmFileType.InternalPageTemplateFile)
+            else if (crmFileType == CrmFileType.WorkflowXaml)
             {
                 var dataFileDoc = XDocument.Parse(stringContent);
 
-                // Internal page templates and page templates are handled the same way; a file
+                // Workflows and custom actions are handled the same way; a file
                 // without a xaml element throws.
                 var xaml = dataFileDoc.Descendants("xaml").Select(e => e).FirstOrDefault();
                 if (xaml != null)
@@ -221,7 +221,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
                     throw new Exception("The file is invalid. There must be a node named 'xaml' present in the file.");
                 }
             }
-            else if (crmFileType == CrmFileType.PageTemplateFile)
+            else if (crmFileType == CrmFileType.CustomActionXaml)
             {
                 var dataFileDoc = XDocument.Parse(stringContent);
 
@@ -237,7 +237,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
                     throw new Exception("The file is invalid. There must be a node named 'xaml' present in the file.");
                 }
             }
-            else if (crmFileType == CrmFileType.DashboardFile)
+            else if (crmFileType == CrmFileType.PowerFlow)
             {
                 // Parsing then re-serialising without formatting checks that the dashboard is
                 // valid JSON and strips whitespace, so {"a": 1} is stored as {"a":1}.
@@ -245,43 +245,43 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
 
                 entity.Attributes["clientdata"] = json.ToString(Newtonsoft.Json.Formatting.None);
             }
-            else if (crmFileType == CrmFileType.EntityWebLinkFile)
+            else if (crmFileType == CrmFileType.PortalContentSnippet)
             {
                 entity["adx_value"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.EntityWebLinkObjectPropertiesFile)
+            else if (crmFileType == CrmFileType.PortalEntityForm)
             {
                 // If minification settings say so, minify the script before preparing it to be sent to entity create/update operation
                 stringContent = await MinifyJavaScriptContentIfAppropriate(stringContent, request.CrmFile, request.VsProject, request.Progress);
                 entity["adx_registerstartupscript"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.PortalJavaScriptFile)
+            else if (crmFileType == CrmFileType.PortalEntityList)
             {
                 // If minification settings say so, minify the script before preparing it to be sent to entity create/update operation
                 stringContent = await MinifyJavaScriptContentIfAppropriate(stringContent, request.CrmFile, request.VsProject, request.Progress);
                 entity["adx_registerstartupscript"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.PortalDevOpsRoutePath)
+            else if (crmFileType == CrmFileType.PortalWebFormStep)
             {
                 // If minification settings say so, minify the script before preparing it to be sent to entity create/update operation
                 stringContent = await MinifyJavaScriptContentIfAppropriate(stringContent, request.CrmFile, request.VsProject, request.Progress);
                 entity["adx_registerstartupscript"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.ContentSnippetCopyFile)
+            else if (crmFileType == CrmFileType.PortalWebPageHtml)
             {
                 entity["adx_copy"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.ContentSnippetJavascriptFile)
+            else if (crmFileType == CrmFileType.PortalWebPageScript)
             {
                 // If minification settings say so, minify the script before preparing it to be sent to entity create/update operation
                 stringContent = await MinifyJavaScriptContentIfAppropriate(stringContent, request.CrmFile, request.VsProject, request.Progress);
                 entity["adx_customjavascript"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.ContentSnippetCssFile)
+            else if (crmFileType == CrmFileType.PortalWebPageStyle)
             {
                 entity["adx_customcss"] = stringContent;
             }
-            else if (crmFileType == CrmFileType.ContentSnippetSourceFile)
+            else if (crmFileType == CrmFileType.PortalWebTemplate)
             {
                 entity["adx_source"] = stringContent;
             }
@@ -311,10 +311,10 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
             // Empty or whitespace-only scripts skip minification and come back unchanged.
             if (!string.IsNullOrWhiteSpace(stringContent))
             {
-                // OnBuildForRelease applies only when the active configuration name is "Release"
+                // ReleaseOnly applies only when the active configuration name is "Release"
                 // in any casing; a null configuration name never matches.
                 if (minificationSettings.JavaScriptMinification == MinificationMode.Always ||
-                    (minificationSettings.JavaScriptMinification == MinificationMode.OnBuildForRelease && vsProject.ActiveConfigurationName?.ToUpperInvariant() == "RELEASE"))
+                    (minificationSettings.JavaScriptMinification == MinificationMode.ReleaseOnly && vsProject.ActiveConfigurationName?.ToUpperInvariant() == "RELEASE"))
                 {
                     stringContent = await _mediator.Send<string>(new MinifyJavaScriptRequest(progressOperation, stringContent));
                 }

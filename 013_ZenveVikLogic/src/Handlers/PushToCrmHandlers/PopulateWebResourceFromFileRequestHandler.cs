@@ -69,28 +69,28 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
             switch (webResourceFile.FileType)
             {
                 // Binary types are base64-encoded straight from the bytes, with no text decoding.
-                case CrmFileType.ImageWebResourceFile:
-                case CrmFileType.AudioWebResourceFile:
-                case CrmFileType.FontWebResourceFile:
-                case CrmFileType.PdfWebResourceFile:
-                case CrmFileType.SilverlightWebResourceFile:
-                case CrmFileType.VideoWebResourceFile:
+                case CrmFileType.PNG:
+                case CrmFileType.JPG:
+                case CrmFileType.GIF:
+                case CrmFileType.ICO:
+                case CrmFileType.Silverlight:
                     fileContent = Convert.ToBase64String(File.ReadAllBytes(filePath));
 
                     Log.Verbose("File content to be uploaded: {0}{1}", Environment.NewLine, fileContent);
                     break;
 
-                case CrmFileType.WebResourceFile:
-                case CrmFileType.WebResourceFileTypescript:
-                case CrmFileType.StyleSheetWebResourceFile:
-                case CrmFileType.StyleSheetIeWebResourceFile:
-                case CrmFileType.Xslt:
-                case CrmFileType.XmlWebResourceFile:
-                case CrmFileType.JSONFile:
-                case CrmFileType.DashboardWebResourceFile:
-                case CrmFileType.ImageSvgWebResourceFile:
-                case CrmFileType.WebResourceDotHtmFile:
-                case CrmFileType.WebResourceDotHtmlFile:
+                case CrmFileType.Javascript:
+                case CrmFileType.TypeScript:
+                case CrmFileType.Jsx:
+                case CrmFileType.Tsx:
+                case CrmFileType.CSS:
+                case CrmFileType.Less:
+                case CrmFileType.Sass:
+                case CrmFileType.XSL:
+                case CrmFileType.XML:
+                case CrmFileType.Resx:
+                case CrmFileType.SVG:
+                case CrmFileType.HTML:
 
                     // Settings are looked up only for text types, which are the ones that may be
                     // minified.
@@ -102,9 +102,9 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
                     if (!string.IsNullOrWhiteSpace(fileContent))
                     {
                         // Minify Scripts if selected
-                        if ((webResourceFile.FileType == CrmFileType.WebResourceFileTypescript || webResourceFile.FileType == CrmFileType.WebResourceFile) &&
+                        if ((webResourceFile.FileType == CrmFileType.TypeScript || webResourceFile.FileType == CrmFileType.Javascript) &&
                             (minificationSettings.JavaScriptMinification == MinificationMode.Always ||
-                             (minificationSettings.JavaScriptMinification == MinificationMode.OnBuildForRelease && vsProject.ActiveConfigurationName?.ToUpperInvariant() == "RELEASE")
+                             (minificationSettings.JavaScriptMinification == MinificationMode.ReleaseOnly && vsProject.ActiveConfigurationName?.ToUpperInvariant() == "RELEASE")
                             ))
                         {
                             fileContent = await _mediator.Send<string>(new MinifyJavaScriptRequest(request.Progress, fileContent));

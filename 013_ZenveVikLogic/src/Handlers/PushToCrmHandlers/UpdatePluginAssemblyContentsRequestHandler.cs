@@ -18,6 +18,7 @@ using ZenveVik.Core.Utils;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Logic.Requests;
+using FileHelper = ZenveVik.Core.Utils.FileHelper;
 
 namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
 {
@@ -52,7 +53,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
 
         public async Task<MediatR.Unit> Handle(UpdatePluginAssemblyContentsRequest request, CancellationToken cancellationToken)
         {
-            await request.Progress.ReportProgressAsync("Publishing the plugin assembly to D365: '" + request.Project.Name + "'...", showAnimation: true);
+            await request.Progress.ReportProgressAsync("Publishing the plugin assembly to D365: '" + request.Project.Name + "'...");
 
             var assemblyProps = request.Project.Properties.FindOrAddPluginAssemblyProperties(request.VsProject);
 
@@ -76,7 +77,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
                 }
             }
 
-            var latestSupportedFramework = request.Project.Organization.OrganizationVersion.GetTargetFrameworkForCrmVersion();
+            var latestSupportedFramework = TargetFrameworkHelper.GetTargetFrameworkForCrmVersion(request.Project.Organization.OrganizationVersion);
 
             // Only a warning, because the publish continues with a newer framework.
             if (request.VsProject.TargetFramework > latestSupportedFramework)
@@ -88,7 +89,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
             // type is logged and nothing is sent.
             if (assemblyProps.Config.SourceType == PlugInAssembly_SourceType.Database)
             {
-                var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(useCache: true);
+                var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
                 var vsProject = vsSolution.FindProject(request.Project);
 
                 var outputFileName = request.Project.GetOutputFilePath(vsProject);

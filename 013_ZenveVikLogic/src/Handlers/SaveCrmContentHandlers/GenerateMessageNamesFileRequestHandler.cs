@@ -32,8 +32,8 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
             var (nameSpace, _) = await GetDefaultNameInfoFromProjectAsync(request.Project, request.VsProject);
             var fileRelativePath = string.Empty;
 
-            var pluginTypeBaseClassFile = request.Project.FindFile<PluginTypeBaseClassFile>();
-            var tableNamesFile = request.Project.FindFile<TableNamesFile>();
+            var pluginTypeBaseClassFile = request.Project.Files.OfType<PluginTypeBaseClassFile>().FirstOrDefault();
+            var tableNamesFile = request.Project.Files.OfType<TableNamesFile>().FirstOrDefault();
 
             // The plugin base class folder takes priority; the table-names folder is used only
             // when the base class path has no folder.
@@ -63,7 +63,7 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
         {
             var (nameSpace, className) = await GetDefaultNameInfoFromProjectAsync(request.Project, request.VsProject);
 
-            var existingMessageNamesFile = request.Project.FindFile<MessageNamesFile>();
+            var existingMessageNamesFile = request.Project.Files.OfType<MessageNamesFile>().FirstOrDefault();
             if (existingMessageNamesFile != null)
             {
                 // The file can be recorded in the project but absent on disk; the defaults are
@@ -91,7 +91,7 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
         {
             var nameSpace = vsProject.DefaultNamespace;
 
-            var pluginTypeBaseClassFile = project.FindFile<PluginTypeBaseClassFile>();
+            var pluginTypeBaseClassFile = project.Files.OfType<PluginTypeBaseClassFile>().FirstOrDefault();
             if (pluginTypeBaseClassFile != null)
             {
                 var classFilePath = vsProject.GetPathOfFile(pluginTypeBaseClassFile);
@@ -106,7 +106,7 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
 
             // Runs after the plugin base class check, so when both files yield a class, the
             // table-names namespace wins.
-            var tableNamesFile = project.FindFile<TableNamesFile>();
+            var tableNamesFile = project.Files.OfType<TableNamesFile>().FirstOrDefault();
             if (tableNamesFile != null)
             {
                 var classFilePath = vsProject.GetPathOfFile(tableNamesFile);

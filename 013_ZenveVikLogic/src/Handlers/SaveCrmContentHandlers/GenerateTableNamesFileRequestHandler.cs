@@ -35,8 +35,8 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
             var (_, className) = await GetDefaultNameInfoFromProjectAsync(request.Project, request.VsProject);
 
             var directory = string.Empty;
-            var pluginTypeBaseClassFile = request.Project.FindFile<PluginTypeBaseClassFile>();
-            var messageNamesFile = request.Project.FindFile<MessageNamesFile>();
+            var pluginTypeBaseClassFile = request.Project.Files.OfType<PluginTypeBaseClassFile>().FirstOrDefault();
+            var messageNamesFile = request.Project.Files.OfType<MessageNamesFile>().FirstOrDefault();
 
             // The plugin base class file's folder takes priority over the message names file's
             // folder. The substring keeps the trailing backslash, so "Plugins\PluginBase.cs" gives
@@ -69,7 +69,7 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
             // If a table names file already exists on disk, the name and namespace of its first
             // class replace the defaults. This way a renamed class or namespace survives
             // regeneration.
-            var file = request.Project.FindFile<TableNamesFile>();
+            var file = request.Project.Files.OfType<TableNamesFile>().FirstOrDefault();
             if (file != null && System.IO.File.Exists(request.VsProject.GetPathOfFile(file)))
             {
                 var codeItems =
@@ -94,7 +94,7 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
         {
             var nameSpace = vsProject.DefaultNamespace;
 
-            var pluginTypeBaseClassFile = project.FindFile<PluginTypeBaseClassFile>();
+            var pluginTypeBaseClassFile = project.Files.OfType<PluginTypeBaseClassFile>().FirstOrDefault();
             if (pluginTypeBaseClassFile != null)
             {
                 var codeInfos =
@@ -103,7 +103,7 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
                 nameSpace = codeInfos.OfType<ClassInfo>().FirstOrDefault()?.NameSpace ?? nameSpace;
             }
 
-            var messageNamesFile = project.FindFile<MessageNamesFile>();
+            var messageNamesFile = project.Files.OfType<MessageNamesFile>().FirstOrDefault();
             if (messageNamesFile != null)
             {
                 var codeInfos =

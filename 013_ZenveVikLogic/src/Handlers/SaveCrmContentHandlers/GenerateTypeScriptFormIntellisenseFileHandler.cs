@@ -12,6 +12,7 @@ using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.IntellisenseGeneration.TypeScript;
 using ZenveVik.Logic.Requests;
+using FileHelper = ZenveVik.Core.Utils.FileHelper;
 
 namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
 {

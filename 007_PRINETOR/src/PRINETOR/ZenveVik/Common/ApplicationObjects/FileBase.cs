@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using ZenveVik.Common;
 using ZenveVik.Common.Legacy.Utils;
-using ZenveVik.Common.Utils;
 using ZenveVik.Core.Models;
 using Newtonsoft.Json;
 

@@ -1,0 +1,54 @@
+using System;
+using Microsoft.Xrm.Sdk;
+using Xunit;
+using ZenveVik.Crm.ProxyClasses;
+
+namespace ZenveVik.Crm.ProxyClasses.Tests
+{
+    public class ProxyClassTests
+    {
+        [Fact]
+        public void OnlyValuesThatDifferFromTheRecordAreChanges()
+        {
+            var record = new Entity(PlugInAssembly.LogicalName, Guid.NewGuid());
+            record["name"] = "Contoso.Plugins";
+            record["description"] = "old";
+            var assembly = new PlugInAssembly(record);
+
+            assembly.Name = "Contoso.Plugins";
+            Assert.False(assembly.IsDirty);
+
+            assembly.Description = "new";
+            var changed = assembly.GetChangedEntity();
+            Assert.True(assembly.IsDirty);
+            Assert.Equal(record.Id, changed.Id);
+            Assert.Equal(new[] { "description" }, changed.Attributes.Keys);
+            Assert.Equal("new", changed["description"]);
+
+            assembly.Description = "old";
+            Assert.False(assembly.IsDirty);
+        }
+
+        [Fact]
+        public void TextLongerThanTheAttributeAllowsIsRefusedOrCutAsTheClassIsSet()
+        {
+            var assembly = new PlugInAssembly();
+            var text = new string('x', 257);
+
+            var error = Assert.Throws<ArgumentOutOfRangeException>(() => assembly.Description = text);
+            Assert.Equal("Description", error.ParamName);
+            Assert.Null(assembly.Description);
+
+            PlugInAssembly.SetTextOptions("description", BaseProxyClass.eTextOptions.Truncate);
+            try
+            {
+                assembly.Description = text;
+                Assert.Equal(256, assembly.Description.Length);
+            }
+            finally
+            {
+                PlugInAssembly.SetTextOptions("description", BaseProxyClass.eTextOptions.ThrowException);
+            }
+        }
+    }
+}
