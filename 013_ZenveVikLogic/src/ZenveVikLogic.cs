@@ -61,8 +61,32 @@ namespace ZenveVik.Logic
             // wired up just by adding the class with its own interface; no line here has to
             // change. ToList takes the whole type list before the loop starts adding
             // registrations.
-            foreach (var mainInterfaceType in typeof(ZenveVikLogic).Assembly.GetTypes()
-                         .Where(t => typeof(ICache).IsAssignableFrom(t) && t.IsAbstract is false && t.IsClass)
+            // Where the WPF assemblies are missing (under Mono), the request types that carry a
+            // window cannot load; the caches are among the types that do.
+            Type[] types;
+            try
+            {
+                types = typeof(ZenveVikLogic).Assembly.GetTypes();
+            }
+            catch (System.Reflection.ReflectionTypeLoadException exception)
+            {
+                types = exception.Types;
+            }
+
+            static bool IsCache(Type type)
+            {
+                try
+                {
+                    return type != null && typeof(ICache).IsAssignableFrom(type);
+                }
+                catch (TypeLoadException)
+                {
+                    return false;
+                }
+            }
+
+            foreach (var mainInterfaceType in types
+                         .Where(t => IsCache(t) && t.IsAbstract is false && t.IsClass)
                          .ToList())
             {
                 // Picks the first interface that derives from ICache other than ICache itself. If
@@ -129,6 +153,8 @@ namespace ZenveVik.Logic
             services.AddTransient<IRequestHandler<MergeProjectRequest, Common.Models.BuildResult>, MergeProjectRequestHandler>();
             services.AddTransient<IRequestHandler<DeployPluginAssemblyRequest, PlugInAssembly>,
                 Handlers.PushToCrmHandlers.DeployPluginAssemblyRequestHandler>();
+            services.AddTransient<IRequestHandler<UpdatePluginAssemblyContentsRequest, Unit>,
+                Handlers.PushToCrmHandlers.UpdatePluginAssemblyContentsRequestHandler>();
             services.AddTransient<IRequestHandler<BuildAndPublishProjectRequest, Unit>, BuildAndPublishProjectRequestHandler>();
             services.AddTransient<IRequestHandler<AddItemToSolutionRequest, Unit>, AddItemToSolutionRequestHandler>();
             services.AddTransient<IRequestHandler<ExecuteRequest, Microsoft.Xrm.Sdk.OrganizationResponse>, ExecuteRequestHandler>();

@@ -1,5 +1,7 @@
 // Compile stand-in for DevExpress's WPF bars (DevExpress.Xpf.Bars; commercial, not served): a plain WPF tool bar
 // and button, with only the members 016 uses. It computes nothing.
+// Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
+#if DEVEXPRESS_WPF_STUB
 using System;
 using System.Windows.Controls;
 
@@ -24,3 +26,4 @@ namespace DevExpress.Xpf.Bars
         public bool AllowQuickCustomization { get; set; }
     }
 }
+#endif

@@ -1,5 +1,7 @@
 // Compile stand-in for DevExpress's WPF core controls (DevExpress.Xpf.Core; commercial, not served): plain WPF
 // controls deriving from the nearest WPF class, with only the members 016 uses. It computes nothing.
+// Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
+#if DEVEXPRESS_WPF_STUB
 using System.Windows;
 using System.Windows.Controls;
 
@@ -48,6 +50,9 @@ namespace DevExpress.Xpf.Core
         public static MessageBoxResult Show(string messageBoxText, string caption) =>
             MessageBox.Show(messageBoxText, caption);
 
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button) =>
+            MessageBox.Show(messageBoxText, caption, button);
+
         public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon) =>
             MessageBox.Show(messageBoxText, caption, button, icon);
 
@@ -75,6 +80,9 @@ namespace DevExpress.Xpf.Core
     public static class ThemeManager
     {
         public static event ThemeChangedRoutedEventHandler ThemeChanged;
+
+        public static System.Threading.Tasks.Task PreloadThemeResourceAsync(string themeName) =>
+            System.Threading.Tasks.Task.CompletedTask;
     }
 
     public static class DXGridDataController
@@ -136,3 +144,4 @@ namespace DevExpress.Xpf.Dialogs
         }
     }
 }
+#endif

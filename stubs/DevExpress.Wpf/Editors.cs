@@ -1,5 +1,7 @@
 // Compile stand-in for DevExpress's WPF editors (DevExpress.Xpf.Editors; commercial, not served): plain WPF
 // controls deriving from the nearest WPF class, with only the members 016 uses. It computes nothing.
+// Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
+#if DEVEXPRESS_WPF_STUB
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -186,3 +188,4 @@ namespace DevExpress.Xpf.Editors.Flyout
         public FlyoutSettings Settings { get; set; } = new FlyoutSettings();
     }
 }
+#endif

@@ -1,5 +1,7 @@
 // Compile stand-in for DevExpress's WPF layout control (DevExpress.Xpf.LayoutControl; commercial, not served):
 // plain WPF panels and content controls, with only the members 016 uses. It computes nothing.
+// Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
+#if DEVEXPRESS_WPF_STUB
 using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Core;
@@ -62,3 +64,4 @@ namespace DevExpress.Xpf.LayoutControl
         public LayoutItemLabelPosition LabelPosition { get; set; }
     }
 }
+#endif

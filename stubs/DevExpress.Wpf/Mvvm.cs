@@ -1,5 +1,7 @@
 // Compile stand-in for DevExpress's WPF MVVM behaviours (DevExpress.Mvvm.UI; commercial, not served): an attached
 // behaviour collection and the enum items-source behaviour, with only the members 016 uses. It computes nothing.
+// Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
+#if DEVEXPRESS_WPF_STUB
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
@@ -39,3 +41,4 @@ namespace DevExpress.Mvvm.UI
         public Type EnumType { get; set; }
     }
 }
+#endif

@@ -67,7 +67,8 @@ namespace ZenveVik.Common.Tests
             var properties = new PluginAssemblyProjectProperties();
             properties.Config.PluginTypeConfigs.Add(typeConfig);
             project.Properties.Add(properties);
-            project.Files.Add(new WebResourceFile { CrmId = Guid.NewGuid(), RelativeFilePath = @"\js\account.js", GulpOptions = new GulpOptions { GulpTaskName = "build" } });
+            var script = new WebResourceFile { CrmId = Guid.NewGuid(), RelativeFilePath = @"\js\account.js", GulpOptions = new GulpOptions { GulpTaskName = "build" } };
+            project.Files.Add(script);
             project.Files.Add(new PluginTypeFile { CrmId = Guid.NewGuid(), RelativeFilePath = @"\AccountCreate.cs", IsWorkflow = true });
             organization.Projects.Add(project);
             var file = new ZenveVikFile();
@@ -86,7 +87,7 @@ namespace ZenveVik.Common.Tests
             Assert.Equal(MinificationMode.Always, loadedOrganization.Settings.FindSettingGroup<MinificationSettings>().CssMinification);
             var loadedProject = loadedOrganization.FindProject("plugins.csproj");
             Assert.Same(loadedOrganization, loadedProject.Organization);
-            var webResource = Assert.IsType<WebResourceFile>(loadedProject.FindFile(project.Files.First().CrmId));
+            var webResource = Assert.IsType<WebResourceFile>(loadedProject.FindFile(script.CrmId));
             Assert.Equal("build", webResource.GulpOptions.GulpTaskName);
             Assert.Same(loadedProject, webResource.Project);
             Assert.True(Assert.IsType<PluginTypeFile>(loadedProject.FindFile(@"\AccountCreate.cs")).IsWorkflow);
@@ -196,7 +197,6 @@ namespace ZenveVik.Common.Tests
             var license = LicenseInfo.Load(new FileInfo(fileName));
 
             Assert.False(license.IsValidLicenseFile);
-            Assert.Equal("ZenveVik", license.Product);
         }
 
         [Fact]

@@ -20,6 +20,7 @@ using ZenveVik.Crm.Extensions;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.Crm.ProxyClasses.Enums;
 using ZenveVik.Logic;
+using AuthenticationType = ZenveVik.Common.Models.AuthenticationType;
 
 namespace ZenveVik.Crm.Tests
 {
@@ -99,7 +100,7 @@ namespace ZenveVik.Crm.Tests
             {
                 Name = "AccountCreate: Create of account",
                 PlugInType = new EntityReference(PlugInType.LogicalName, typeId),
-                ExecutionStage = SdkMessageProcessingStep_Stage.Postoperation,
+                ExecutionStage = SdkMessageProcessingStep_Stage.PostOperation,
                 ExecutionMode = SdkMessageProcessingStep_Mode.Synchronous
             });
             var repository = Get<IPluginRepository>();

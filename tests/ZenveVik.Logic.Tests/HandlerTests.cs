@@ -37,14 +37,35 @@ namespace ZenveVik.Logic.Tests
         private Task<TResponse> HandleAsync<TRequest, TResponse>(TRequest request) where TRequest : IRequest<TResponse>
             => _host.Get<IRequestHandler<TRequest, TResponse>>().Handle(request, CancellationToken.None);
 
+        /// <summary>
+        /// Stores an entity's metadata in the organization, shaped as the server returns it.
+        /// </summary>
         private void SaveMetadata(string logicalName, params AttributeMetadata[] attributes)
         {
-            var metadata = new EntityMetadata { LogicalName = logicalName, SchemaName = char.ToUpperInvariant(logicalName[0]) + logicalName.Substring(1), MetadataId = Guid.NewGuid() };
-            typeof(EntityMetadata).GetProperty(nameof(EntityMetadata.PrimaryIdAttribute)).SetValue(metadata, logicalName + "id");
-            typeof(EntityMetadata).GetProperty(nameof(EntityMetadata.Attributes)).SetValue(metadata,
-                new AttributeMetadata[] { new UniqueIdentifierAttributeMetadata { LogicalName = logicalName + "id", SchemaName = metadata.SchemaName + "Id" } }.Concat(attributes).ToArray());
+            var schemaName = char.ToUpperInvariant(logicalName[0]) + logicalName.Substring(1);
+            var metadata = new EntityMetadata { LogicalName = logicalName, SchemaName = schemaName, DisplayName = new Label(schemaName, 1033), MetadataId = Guid.NewGuid() };
+            attributes = new AttributeMetadata[] { new UniqueIdentifierAttributeMetadata { LogicalName = logicalName + "id", SchemaName = schemaName + "Id" } }.Concat(attributes).ToArray();
+            foreach (var attribute in attributes)
+            {
+                attribute.DisplayName ??= new Label(attribute.SchemaName ?? attribute.LogicalName, 1033);
+                Set(attribute, nameof(AttributeMetadata.EntityLogicalName), logicalName);
+                Set(attribute, nameof(AttributeMetadata.IsValidForCreate), true);
+                Set(attribute, nameof(AttributeMetadata.IsValidForUpdate), true);
+                Set(attribute, nameof(AttributeMetadata.IsValidForRead), true);
+            }
+
+            Set(metadata, nameof(EntityMetadata.ObjectTypeCode), 10000 + _host.Data.EntityMetadata().Count);
+            Set(metadata, nameof(EntityMetadata.PrimaryIdAttribute), logicalName + "id");
+            Set(metadata, nameof(EntityMetadata.PrimaryNameAttribute), attributes.Length > 1 ? attributes[1].LogicalName : null);
+            Set(metadata, nameof(EntityMetadata.Attributes), attributes);
+            Set(metadata, nameof(EntityMetadata.OneToManyRelationships), new OneToManyRelationshipMetadata[0]);
+            Set(metadata, nameof(EntityMetadata.ManyToOneRelationships), new OneToManyRelationshipMetadata[0]);
+            Set(metadata, nameof(EntityMetadata.ManyToManyRelationships), new ManyToManyRelationshipMetadata[0]);
             _host.Data.SaveEntityMetadata(metadata);
         }
+
+        private static void Set(object target, string property, object value)
+            => target.GetType().GetProperty(property).GetSetMethod(true).Invoke(target, new[] { value });
 
         [Fact]
         public async Task Proxies_for_a_linked_project_are_generated_and_written_into_the_project()
@@ -57,8 +78,9 @@ namespace ZenveVik.Logic.Tests
             {
                 // Each result goes to the save handler of its own type, as the create proxies job sends it.
                 var requestType = typeof(SaveCrmContentRequest<>).MakeGenericType(result.GetType());
-                var handler = (dynamic)_host.Get(typeof(IRequestHandler<,>).MakeGenericType(requestType, typeof(SaveCrmContentResponse)));
-                await handler.Handle((dynamic)Activator.CreateInstance(requestType, _host.Progress(), _host.Project, _host.VsProject, result, null), CancellationToken.None);
+                var handlerType = typeof(IRequestHandler<,>).MakeGenericType(requestType, typeof(SaveCrmContentResponse));
+                var request = Activator.CreateInstance(requestType, _host.Progress(), _host.Project, _host.VsProject, result, null);
+                await (Task<SaveCrmContentResponse>)handlerType.GetMethod("Handle").Invoke(_host.Get(handlerType), new[] { request, CancellationToken.None });
             }
 
             var file = Assert.Single(_host.Project.Files.OfType<ProxyEntityFile>());
@@ -155,6 +177,33 @@ namespace Contoso.Plugins
                 Assert.Contains("Contoso.Helpers.Text", types);
                 Assert.DoesNotContain(merged.MainModule.AssemblyReferences, r => r.Name == "Contoso.Helpers");
             }
+        }
+    }
+
+    public class GateTests : IDisposable
+    {
+        private readonly TestHost _host = new TestHost();
+
+        public void Dispose() => _host.Dispose();
+
+        [Fact]
+        public async Task A_request_sent_through_the_mediator_stops_at_the_licence_gate()
+        {
+            var mediator = _host.Get<Core.Mediator.IMediator>();
+
+            var exception = await Assert.ThrowsAnyAsync<Exception>(() => mediator.Send(new PublishAllRequest(_host.Progress())));
+            // With the licence key withheld the licensing client cannot be built, which stops the
+            // request before its handler.
+            Assert.Contains("ZenveVikHttpClient", exception.ToString());
+        }
+
+        [Fact]
+        public async Task A_project_without_merge_settings_is_refused()
+        {
+            var handler = _host.Get<IRequestHandler<MergeProjectRequest, BuildResult>>();
+
+            var exception = await Assert.ThrowsAsync<Exception>(() => handler.Handle(new MergeProjectRequest(_host.Progress(), _host.Project, _host.VsProject), CancellationToken.None));
+            Assert.Contains("ILMerge", exception.Message);
         }
     }
 

@@ -157,7 +157,7 @@ namespace ZenveVik.Logic.Tests
             public IList<IVsReference> References { get; } = new List<IVsReference>();
             public ProgrammingLanguage ProgrammingLanguage => ProgrammingLanguage.CSharp;
             public IVsSolution Solution { get; set; }
-            public Core.Models.Version AssemblyVersion => null;
+            public System.Version AssemblyVersion => null;
             public Guid ProjectId { get; } = Guid.NewGuid();
             public Task AddReferenceAsync(string referenceName) => throw new NotSupportedException();
             public void Reload() { }
@@ -217,8 +217,8 @@ namespace ZenveVik.Logic.Tests
         /// </summary>
         private sealed class WorkspaceProvider : IWorkspaceProvider
         {
-            private readonly Workspace _workspace = new AdhocWorkspace();
-            public Task<Workspace> GetWorkspaceAsync() => Task.FromResult(_workspace);
+            private readonly Lazy<Workspace> _workspace = new Lazy<Workspace>(() => new AdhocWorkspace());
+            public Task<Workspace> GetWorkspaceAsync() => Task.FromResult(_workspace.Value);
             public Task<Microsoft.CodeAnalysis.Project> FindProjectWorkspaceAsync(IVsProject vsProject) => Task.FromResult<Microsoft.CodeAnalysis.Project>(null);
         }
     }

@@ -23,6 +23,7 @@ using ZenveVik.Core.IO;
 using ZenveVik.Core.Progress;
 using ZenveVik.IntellisenseGeneration;
 using ZenveVik.ProxyGeneration.Core;
+using Project = ZenveVik.Common.Models.Persistent.Project;
 
 namespace ZenveVik.ProxyGeneration.Tests
 {
@@ -50,7 +51,7 @@ namespace ZenveVik.ProxyGeneration.Tests
             VsProject = new VsSolution(solutionFile, "Debug", PlatformType.AnyCPU).Projects.Single();
 
             var userSettings = new UserSettings();
-            Organization = new Organization { OrganizationUrl = "http://localhost", OrganizationVersion = new Version(9, 2) };
+            Organization = new Organization { OrganizationUrl = "http://localhost", OrganizationVersion = new Version(9, 2, 24044, 214) };
             Project = new Project { Name = Path.GetFileName(projectFile) };
             Organization.Projects.Add(Project);
             var proxyGenerationSettings = Project.FindOrAddSettingGroup<ProxyGenerationSettings>(userSettings);

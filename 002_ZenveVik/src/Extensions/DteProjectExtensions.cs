@@ -160,7 +160,7 @@ namespace ZenveVik.Extensions
         /// <returns></returns>
         public static VsProjectType GetProjectType(this EnvDTE.Project project)
         {
-            if (project == null) { return VsProjectType.Unknown; }
+            if (project == null) { return VsProjectType.Other; }
             ThreadHelper.ThrowIfNotOnUIThread("GetProjectType");
             // Project kinds are compared as exact strings, so case matters. The C# and VB GUIDs
             // are upper case and the F# one is lower case, and a differently cased Kind falls
@@ -173,19 +173,19 @@ namespace ZenveVik.Extensions
                 case "{f2a71f9b-5d33-465a-a702-920d77279786}": // F#
                     // A C#, VB or F# project counts as Silverlight only when it exposes the
                     // XapFilename property. Otherwise all three languages map to
-                    // VsProjectType.CSharp.
+                    // VsProjectType.CodeProject.
                     if (project.Properties?.ContainsProperty("SilverlightProject.XapFilename") == true)
                     { return VsProjectType.Silverlight; }
-                    return VsProjectType.CSharp;
+                    return VsProjectType.CodeProject;
                 case "{f14b399a-7131-4c87-9e4b-1186c45ef12d}":
                     return VsProjectType.Other;
                 case "{8BB2217D-0F2D-49D1-97BC-3654ED321F3B}":
                 case "{9A19103F-16F7-4668-BE54-9A1E7A4F7556}":
-                    return VsProjectType.CSharp;
+                    return VsProjectType.CodeProject;
                 case "{66A2671D-8FB5-11D2-AA7E-00C04F688DDE}":
-                    return VsProjectType.AspDotNet;
+                    return VsProjectType.MiscellaneousFilesProject;
                 default:
-                    return VsProjectType.Unknown;
+                    return VsProjectType.Other;
             }
         }
 
@@ -312,7 +312,7 @@ namespace ZenveVik.Extensions
                 result = project.CodeModel?.Language switch
                 {
                     "{B5E9BD34-6D3E-4B5D-925E-8A43B79820B4}" => ProgrammingLanguage.CSharp,
-                    "{B5E9BD33-6D3E-4B5D-925E-8A43B79820B4}" => ProgrammingLanguage.VisualBasic,
+                    "{B5E9BD33-6D3E-4B5D-925E-8A43B79820B4}" => ProgrammingLanguage.VB,
                     _ => ProgrammingLanguage.Unknown
                 };
             }
@@ -328,7 +328,7 @@ namespace ZenveVik.Extensions
                 result = project.Kind switch
                 {
                     "{FAE04EC0-301F-11D3-BF4B-00C04F79EFBC}" => ProgrammingLanguage.CSharp,
-                    "{F184B08F-C81C-45F6-A57F-5ABD9991F28F}" => ProgrammingLanguage.VisualBasic,
+                    "{F184B08F-C81C-45F6-A57F-5ABD9991F28F}" => ProgrammingLanguage.VB,
                     _ => ProgrammingLanguage.Unknown
                 };
             }
@@ -352,7 +352,7 @@ namespace ZenveVik.Extensions
             {
                 // Configuration platform names spell AnyCpu as "Any CPU"; the other enum names are
                 // used as written.
-                var platformName = platform == PlatformType.AnyCpu ? "Any CPU" : platform.ToString();
+                var platformName = platform == PlatformType.AnyCPU ? "Any CPU" : platform.ToString();
                 EnvDTE.Configuration active = project.ConfigurationManager.Cast<EnvDTE.Configuration>().Where(c => c.ConfigurationName == configurationName && c.PlatformName == platformName).FirstOrDefault();
                 // No matching configuration gives an empty string, while a missing project path or
                 // OutputPath gives null, so callers must handle both.
@@ -393,7 +393,7 @@ namespace ZenveVik.Extensions
         /// <returns></returns>
         public static PlatformType GetActivePlatformType(this EnvDTE.Project project, EnvDTE.Solution solution)
         {
-            if (project == null) { return PlatformType.AnyCpu; }
+            if (project == null) { return PlatformType.AnyCPU; }
             ThreadHelper.ThrowIfNotOnUIThread("GetActivePlatformType");
 
             // Any platform other than "x86" or "x64", including null, maps to AnyCpu.
@@ -402,7 +402,7 @@ namespace ZenveVik.Extensions
             {
                 "x86" => PlatformType.x86,
                 "x64" => PlatformType.x64,
-                _ => PlatformType.AnyCpu
+                _ => PlatformType.AnyCPU
             };
         }
 

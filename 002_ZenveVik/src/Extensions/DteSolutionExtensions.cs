@@ -158,7 +158,7 @@ namespace ZenveVik.Extensions
             {
                 "x86" => PlatformType.x86,
                 "x64" => PlatformType.x64,
-                _ => PlatformType.AnyCpu
+                _ => PlatformType.AnyCPU
             };
         }
 

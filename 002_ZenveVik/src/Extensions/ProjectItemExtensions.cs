@@ -98,7 +98,7 @@ namespace ZenveVik.Extensions
                 return item.Document.FullName;
             }
 
-            if (item.ContainingProject?.GetProjectType() == VsProjectType.Shared)
+            if (item.ContainingProject?.IsSharedProject() == true)
             {
                 return FileHelper.GetPathFromRelativePath(item.ContainingProject.GetProjectFilePath(), item.Name);
             }

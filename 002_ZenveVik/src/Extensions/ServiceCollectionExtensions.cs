@@ -30,6 +30,8 @@ using ZenveVik.Shared;
 using ZenveVik.UI.Wpf;
 using ZenveVik.UI.Wpf.Services;
 using IServiceProvider = System.IServiceProvider;
+using IVsSolution = Microsoft.VisualStudio.Shell.Interop.IVsSolution;
+using IVsProject = ZenveVik.Common.Models.DTE.IVsProject;
 
 namespace ZenveVik.Extensions
 {

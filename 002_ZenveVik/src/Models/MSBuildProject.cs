@@ -23,7 +23,7 @@ internal class MSBuildProject: IMSBuildProject, IDisposable
         IVsProject vsProject, 
         ConnectionInfo connectionInfo)
     {
-        if (vsProject.ProjectType is not VsProjectType.Shared)
+        if (!vsProject.IsSharedProject)
         {
             Log.Debug("Creating the global properties");
             // Organization and solution values are passed as global properties. Any missing value

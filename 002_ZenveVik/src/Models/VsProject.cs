@@ -15,6 +15,11 @@ using ZenveVik.Core.Models;
 using VSLangProj;
 using Project = EnvDTE.Project;
 using IVsSolution = ZenveVik.Common.Models.DTE.IVsSolution;
+using System.Diagnostics;
+using ZenveVik.Extensions;
+using FileHelper = ZenveVik.Utils.FileHelper;
+using ProjectItem = EnvDTE.ProjectItem;
+using __VSHPROPID = Microsoft.VisualStudio.Shell.Interop.__VSHPROPID;
 
 namespace ZenveVik.Models;
 
@@ -133,7 +138,7 @@ internal class VsProject : IVsProject
         string assemblyName = _dteProject.GetPropertyValueAsString("AssemblyName")!;
         // A Library output adds ".dll"; every other output type, including an unknown one, adds
         // ".exe".
-        AssemblyName = assemblyName + (ProjectOutputType == ZenveVik.Common.Models.ProjectOutputType.Library ? ".dll" : ".exe");
+        AssemblyName = assemblyName + (ProjectOutputType == ZenveVik.Common.Models.ProjectOutputType.ClassLibrary ? ".dll" : ".exe");
         KeyFile = _dteProject.GetPropertyValueAsString("AssemblyOriginatorKeyFile");
         IsSharedProject = _dteProject.IsSharedProject();
         IsSdkStyleProject = _projectHierarchy.IsSdkStyleProject();
@@ -166,7 +171,7 @@ internal class VsProject : IVsProject
                     references.Add(new VsReference(
                         reference.Name,
                         true,
-                        VsReferenceType.Project));
+                        VsReferenceType.ProjectReference));
                 }
             }
         }
@@ -190,7 +195,7 @@ internal class VsProject : IVsProject
                 references.AddRange(assemblyReferences.Select(r => new VsReference(
                     r.Name,
                     r.CopyLocal,
-                    VsReferenceType.Assembly)));
+                    VsReferenceType.ExternalAssembly)));
             }
         }
         catch (Exception ex)

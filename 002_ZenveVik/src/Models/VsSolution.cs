@@ -30,7 +30,7 @@ namespace ZenveVik.Models
         /// </summary>
         private static List<string> _invalidProjectTypes = new List<string>()
         {
-            EnvDTE.Constants.vsProjectKindSolutionFolder, 
+            EnvDTE80.ProjectKinds.vsProjectKindSolutionFolder, 
             EnvDTE.Constants.vsProjectKindUnmodeled, 
             EnvDTE.Constants.vsProjectKindMisc
         }; 
@@ -131,7 +131,7 @@ namespace ZenveVik.Models
                                     // The shared project is added as a project reference of each
                                     // importing project, so code that walks References sees shared
                                     // code as a dependency.
-                                    project.References.Add(new VsReference(sharedProject.Name, false, VsReferenceType.Project));
+                                    project.References.Add(new VsReference(sharedProject.Name, false, VsReferenceType.ProjectReference));
                                 }
                             }
                         }

@@ -93,7 +93,7 @@ namespace ZenveVik.Services
                 var windowService = _serviceProvider.GetRequiredService<IWindowService>();
                 var connectToOrganizationForm = _serviceProvider.GetRequiredService<ConnectToOrganization>();
 
-                var result = windowService.ShowDialogCentered(connectToOrganizationForm);
+                var result = windowService.ShowDialogCentered(connectToOrganizationForm, WindowCategory.Organization);
 
                 if (result == true)
                 {

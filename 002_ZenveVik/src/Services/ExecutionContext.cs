@@ -8,6 +8,6 @@ namespace ZenveVik.Services
         /// <summary>
         /// This host always reports the Visual Studio 2022 platform.
         /// </summary>
-        public ExecutionPlatform ExecutingPlatform => ExecutionPlatform.Vs2022;
+        public ExecutionPlatform ExecutingPlatform => ExecutionPlatform.VisualStudioAddin;
     }
 }

@@ -25,6 +25,7 @@ namespace ZenveVik.Services
     using ZenveVik.Core.Models;
 
     using Version = ZenveVik.Core.Models.Version;
+    using VsPackageReference = ZenveVik.Models.VsPackageReference;
 
     /// <summary>
     /// Package installer for NuGet packages.

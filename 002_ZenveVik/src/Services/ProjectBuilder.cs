@@ -175,7 +175,7 @@ namespace ZenveVik.Services
                         && !(await msBuildProject?.BuildAsync("XRMTK_AfterILMerge") ?? true))
                     {
                         msBuildResult = false;
-                        ilMergeBuildResult = new BuildResult(BuildType.BuildOrchestration, false,
+                        ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false,
                             "There was an error in the 'XRMTK_AfterILMerge' target. See output window for details.");
                     }
 
@@ -183,7 +183,7 @@ namespace ZenveVik.Services
                         && !(await msBuildProject?.BuildAsync("CRMSM_AfterILMerge") ?? true))
                     {
                         msBuildResult = false;
-                        ilMergeBuildResult = new BuildResult(BuildType.BuildOrchestration, false,
+                        ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false,
                             "There was an error in the 'CRMSM_AfterILMerge' target. See output window for details.");
                     }
 
@@ -194,7 +194,7 @@ namespace ZenveVik.Services
 
                 Log.Information("Use ILMerge: false");
                 // The output file is reported as the build output whenever no merge took place.
-                return new BuildResult(BuildType.BuildOrchestration, msBuildResult, vsProject.OutputFileName,
+                return new BuildResult(BuildType.MSBuild, msBuildResult, vsProject.OutputFileName,
                     errorText);
             }
             finally

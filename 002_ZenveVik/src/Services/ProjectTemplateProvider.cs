@@ -13,6 +13,7 @@ namespace ZenveVik.Services
     using ZenveVik.Core.Models;
     using ZenveVik.Core.Extensions;
     using ZenveVik.Utils;
+    using FileHelper = ZenveVik.Utils.FileHelper;
 
 
     /// <summary>

@@ -296,7 +296,7 @@ namespace ZenveVik.Services
                                     // Proxy settings that name the renamed project as their custom
                                     // naming service also have to follow the new name, or they
                                     // would point at a project that no longer exists.
-                                    if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.CustomProjectService 
+                                    if (proxyGenerationSettings.ProxyNamingMethod == ProxyNamingMethod.ProjectInSolution 
                                         && proxyGenerationSettings.CustomProxyNamingServiceProject == oldProjectName)
                                     {
                                         proxyGenerationSettings.CustomProxyNamingServiceProject =newProjectName;

@@ -27,7 +27,7 @@ namespace ZenveVik.Services
         public async Task<BuildResult> BuildProjectAsync(ProgressOperation progress, IVsProject vsProject, bool performCleanFirst)
         {
             await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
-            await progress.ReportProgressAsync($"Building the project '{vsProject.Name}'...", hideProgress:true);
+            await progress.ReportProgressAsync($"Building the project '{vsProject.Name}'...");
             var solution = _application.Solution;
 
             // RunContinuationsAsynchronously stops the code after the await from running inline
@@ -63,7 +63,7 @@ namespace ZenveVik.Services
             // LastBuildInfo counts the projects that failed to build, so 0 means success.
             var result = solution.SolutionBuild.LastBuildInfo == 0;
             Log.Information($"VS Build successful: {result}");
-            return new BuildResult(BuildType.VisualStudio, result, vsProject.OutputFileName, string.Empty);
+            return new BuildResult(BuildType.MSBuild, result, vsProject.OutputFileName, string.Empty);
 
             void BuildEvents_OnBuildDone(vsBuildScope scope, vsBuildAction action)
             {

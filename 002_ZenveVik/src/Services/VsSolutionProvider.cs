@@ -6,6 +6,7 @@ using ZenveVik.Models;
 using EnvDTE80;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
+using VsSolution = ZenveVik.Models.VsSolution;
 
 
 namespace ZenveVik.Services

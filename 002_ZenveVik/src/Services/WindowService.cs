@@ -1,3 +1,4 @@
+using DevExpress.Xpf.Core;
 using EnvDTE80;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Internal.VisualStudio.PlatformUI;
@@ -155,7 +156,7 @@ namespace ZenveVik.Services
                 // Modeless shell windows are disabled while the dialog runs. The finally block
                 // re-enables them even if ShowModal throws; skipping that would leave the IDE
                 // unresponsive.
-                ErrorHandler.ThrowOnFailure(_vsUIShell.EnableModeless((int)VSConstants.FALSE));
+                ErrorHandler.ThrowOnFailure(_vsUIShell.EnableModeless(0));
                 
                 var result = 0;
                 try
@@ -164,7 +165,7 @@ namespace ZenveVik.Services
                 }
                 finally
                 {
-                    _vsUIShell.EnableModeless((int) VSConstants.TRUE);
+                    _vsUIShell.EnableModeless(1);
                 }
           
                 // Only a return value of exactly 1 counts as true; every other value, including a
@@ -177,6 +178,12 @@ namespace ZenveVik.Services
                 _applicationNotificationService.NotifyOfError("Error showing window", ex);
                 return false;
             }
+        }
+
+        public void ShowMessageBox(string message)
+        {
+            ThreadHelper.ThrowIfNotOnUIThread();
+            DXMessageBox.Show(message, "ZenveVik");
         }
 
         #endregion // ShowModal

@@ -32,7 +32,7 @@ namespace ZenveVik.Services
             }
         }
 
-        public ApplicationType ExecutingApplication => ApplicationType.ZenveVik;
+        public ApplicationType ExecutingApplication => ApplicationType.VisualStudio;
         
 
         #endregion // Properties

@@ -30,6 +30,7 @@ using ZenveVik.Utils;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Utils;
 using ZenveVik.Logic.Notifications;
+using Microsoft.Internal.VisualStudio.Shell.Interop;
 
 namespace ZenveVik.Shared
 {
@@ -187,11 +188,11 @@ namespace ZenveVik.Shared
 
 					// The flag is saved after the dialog closes, so the warning shows at most once
 					// per user settings.
-					if (!globalSettingsProvider.UserSettings.HasShownUpgradeWarningToV7)
+					if (!globalSettingsProvider.UserSettings.HasShownUpgradeWarningToV8)
 					{
 						this.ServiceProvider.GetRequiredService<IWindowService>().ShowDialogCentered<Upgrade>(WindowCategory.Dialog);
 
-						globalSettingsProvider.UserSettings.HasShownUpgradeWarningToV7 = true;
+						globalSettingsProvider.UserSettings.HasShownUpgradeWarningToV8 = true;
 						await globalSettingsProvider.SaveAsync();
 					}
 
@@ -211,7 +212,7 @@ namespace ZenveVik.Shared
 					// valid user-chosen path is never overwritten.
 					if (string.IsNullOrWhiteSpace(globalSettingsProvider.UserSettings.NodeJsLocation) || !System.IO.File.Exists(globalSettingsProvider.UserSettings.NodeJsLocation))
 					{
-						var directory = new DirectoryInfo(this._application.GetVisualStudioInstallationDirectory());
+						var directory = new DirectoryInfo(ZenveVik.Utils.FileHelper.GetVisualStudioInstallationDirectory(this._application));
 						// The path is built two directory levels above the installation directory
 						// reported by DTE.
 						var nodeLocation = directory.Parent.Parent.FullName + @"\MSBuild\Microsoft\VisualStudio\NodeJs\node.exe";

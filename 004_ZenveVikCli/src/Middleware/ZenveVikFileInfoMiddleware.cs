@@ -58,7 +58,7 @@ namespace ZenveVik.Cli.Middleware
 					// command stops with an error.
 					if (!string.IsNullOrWhiteSpace(orgUrl))
 					{
-						var organization = zenveVikSolutionFileProvider.ZenveVikFile.FindOrganization(orgUrl);
+						var organization = zenveVikSolutionFileProvider.ZenveVikFile?.FindOrganization(orgUrl);
 
 						if (organization == null)
 							throw new Exception($"Unable to find an organization in the ZenveVik file with url: {orgUrl}");

@@ -89,6 +89,28 @@ namespace ZenveVik.Core.Models
             this.OnPropertyValueChanged(change);
         }
 
+        /// <summary>
+        /// Like OnAttributePropertyChanged, for a property backed by the element's own text.
+        /// </summary>
+        protected void OnValuePropertyChanged<T>(T oldValue, T newValue, Func<T, string> convertToElementValue, [CallerMemberName] string propertyName = null)
+        {
+            if (EqualityComparer<T>.Default.Equals(oldValue, newValue))
+            {
+                return;
+            }
+
+            this.Element.Value = newValue == null ? string.Empty : convertToElementValue(newValue) ?? string.Empty;
+
+            var change = new PropertyValueChangedArgs(propertyName, oldValue, newValue);
+            if (!this.NotifyPropertyChanged)
+            {
+                this._heldBackChanges.Add(change);
+                return;
+            }
+
+            this.OnPropertyValueChanged(change);
+        }
+
         private void OnPropertyValueChanged(PropertyValueChangedArgs change)
         {
             base.OnPropertyChanged(change.PropertyName);

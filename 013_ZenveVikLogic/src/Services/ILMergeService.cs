@@ -21,8 +21,9 @@ namespace ZenveVik.Logic.Services
     /// </summary>
     internal class ILMergeService : IILMergeService
     {
+        // CodeBase keeps the assembly's own folder where the host runs a shadow copy of it.
         private static string ILRepackFilePath =>
-            Path.Combine(Path.GetDirectoryName(typeof(ILMergeService).Assembly.Location)!, "ILRepack.exe");
+            Path.Combine(Path.GetDirectoryName(new Uri(typeof(ILMergeService).Assembly.CodeBase).LocalPath)!, "ILRepack.exe");
 
         public async Task<BuildResult> MergeAssembliesAsync(ProgressOperation progressOperation, ILMergeProjectProperties iLMergeProjectProperties, IVsProject vsProject)
         {

@@ -452,11 +452,7 @@ namespace ZenveVik.UI.Wpf.Controls
 						// The role is added to the solution even when some of its requests
 						// faulted.
 						await mediator
-							.Send(new AddItemToSolutionRequest(progress, new SolutionComponentReference
-							{
-								ComponentType = ComponentType.Role,
-								Id = role.Role.RoleId
-							}));
+							.Send(new AddItemToSolutionRequest(progress, new EntityReference("role", role.Role.RoleId)));
 					}
 
 					if (errors.Any())

@@ -49,6 +49,11 @@ public class ControlWithOverlay : UserControl, IHasOverlay, IProvidesServiceProv
 
     public IOrganizationServiceProvider ServiceProvider { get; private set; }
 
+    /// <summary>
+    /// Gets whether the control's services are resolved and its loaded logic has run.
+    /// </summary>
+    public bool IsLoadedAndInitialized { get; private set; }
+
     public event EventHandler<IOrganizationServiceProvider> ServiceProviderInitialized;
 
     public event PropertyChangedEventHandler PropertyChanged;
@@ -143,6 +148,17 @@ public class ControlWithOverlay : UserControl, IHasOverlay, IProvidesServiceProv
         {
             ApplicationNotificationService?.NotifyOfError("There was an error", ex);
         }
+
+        IsLoadedAndInitialized = true;
+    }
+
+    /// <summary>
+    /// Stops this control from handling log-on and log-off, such as when its host closes.
+    /// </summary>
+    public void UnRegisterNotificationHandlers()
+    {
+        _loggedOnNotificationRegistrar?.UnRegisterHandler(this);
+        _loggedOffNotificationRegistrar?.UnRegisterHandler(this);
     }
 
     private void InitializeServicesInternal()

@@ -209,7 +209,7 @@ namespace ZenveVik.UI.Wpf.Controls
                     var guid = await ServiceProvider.GetRequiredService<IMediator>().Send(new CreateEntityRequest(progress, entity));
                     // Re-reads the endpoint after creation so the tree item holds the stored
                     // record rather than the local instance.
-                    var createdEntity = (await _pluginRepository.GetServiceEntpointsAsync(new[] { guid })).First();
+                    var createdEntity = (await _pluginRepository.GetServiceEndpointsAsync(new[] { guid })).First();
                     _parentTreelistItems.Add(new ServiceEndpointTreelistItem(createdEntity, TreeListPluginItems));
                     TreeListPluginItems_SelectionChanged(null, null);
                     TreeListPluginItems.RefreshData();

@@ -74,7 +74,7 @@ namespace ZenveVik.UI.Wpf.Controls
                     var fullPluginAssembly = await _pluginRepository.GetPluginAssemblyAsync(plugInAssembly.PluginAssemblyId);
 
                     await _pluginAssemblyCache.CachePluginAssemblyToDiskAsync(cachedAssemblyFileName,
-                        fullPluginAssembly);
+                        fullPluginAssembly.Content);
                 }
             }
 

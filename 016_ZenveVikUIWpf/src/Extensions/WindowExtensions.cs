@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using System.Windows.Interop;
 using ZenveVik.UI.Wpf.Forms;
 
 namespace ZenveVik.UI.Wpf.Extensions;
@@ -13,6 +14,16 @@ public static class WindowExtensions
     {
         window.WindowStartupLocation = WindowStartupLocation.CenterOwner;
         return window.ShowDialog();
+    }
+
+    /// <summary>
+    /// Shows the window (not as a dialog) centred on the window with the given handle.
+    /// </summary>
+    public static void ShowCenteredInParent(this Window window, IntPtr ownerHandle)
+    {
+        new WindowInteropHelper(window).Owner = ownerHandle;
+        window.WindowStartupLocation = WindowStartupLocation.CenterOwner;
+        window.Show();
     }
 
     /// <summary>

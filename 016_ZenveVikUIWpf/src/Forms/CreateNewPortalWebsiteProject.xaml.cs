@@ -129,9 +129,7 @@ namespace ZenveVik.UI.Wpf.Forms
                     new AddNewCodeProjectRequest(
                         progress,
                         NewProjectControl.FileName,
-                        sdkProjectType: Core.Models.SdkProjectType.ProxyClasses,
-                        findSatelliteFolders: false,
-                        isApplication: false));
+                        sdkProjectType: Core.Models.SdkProjectType.Core));
 
                 VsProject = project;
 

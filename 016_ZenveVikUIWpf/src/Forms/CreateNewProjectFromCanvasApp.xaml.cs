@@ -123,9 +123,7 @@ namespace ZenveVik.UI.Wpf.Forms
                     new AddNewCodeProjectRequest(
                         progress,
                         NewProjectControl.FileName,
-                        sdkProjectType: Core.Models.SdkProjectType.ProxyClasses,
-                        findSatelliteFolders: false,
-                        isApplication: false));
+                        sdkProjectType: Core.Models.SdkProjectType.Core));
 
                 // The project record is keyed by file name only, so "C:\src\App\App.csproj" gives
                 // "App.csproj".

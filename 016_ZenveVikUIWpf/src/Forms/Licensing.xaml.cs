@@ -88,7 +88,7 @@ namespace ZenveVik.UI.Wpf.Forms
                     var licenseResponse = await _httpClient.RequestTrialLicense(EmailAddress.Text);
                     // The server reports failure through a Result of -1. Throwing here routes it
                     // into the same offline request-file fallback as a network error.
-                    if (licenseResponse.Result == -1)
+                    if (licenseResponse.Result == Common.Models.Http.ResponseResult.Error)
                     {
                         throw new Exception(licenseResponse.Error);
                     }

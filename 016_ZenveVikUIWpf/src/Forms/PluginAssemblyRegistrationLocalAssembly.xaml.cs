@@ -120,7 +120,7 @@ namespace ZenveVik.UI.Wpf.Forms
                         // persists even if the dialog is later cancelled.
                         if (pluginAssembly.Package is not null)
                         {
-                            _pluginAssemblyProjectProperties.PluginAssemblyPackageId = pluginAssembly.Package.Id;
+                            _pluginAssemblyProjectProperties.Config.PluginPackageId = pluginAssembly.Package.Id;
                             _project.Properties.FindOrAddPropertyGroup<PluginAssemblyPackageProjectProperties>();
                             await _zenveVikFileProvider.SaveFileAsync();
                         }

@@ -636,7 +636,7 @@ public class PluginRegistrationTreelistItemHelper
                     var sdkMessage = await _organizationSdkMessageProvider.GetSdkMessageAsync(pluginStepImageTreelistItem.Parent.Entity.SDKMessage.Id, false);
                     // The property name for the image is chosen from the SDK message name together
                     // with the step's logical name.
-                    image.MessagePropertyName = PluginHelper.GetMessagePropertyName(sdkMessage.Name, pluginStepImageTreelistItem.Parent.Entity?.LogicalName);
+                    image.MessagePropertyName = PluginHelper.GetMessagePropertyName(sdkMessage.Name, ((Microsoft.Xrm.Sdk.Entity)pluginStepImageTreelistItem.Parent.Entity)?.LogicalName);
 
                     await progressOperation.ReportProgressAsync("Registering the image: " + image.Name, null, true);
                     var imageId = await _mediator.Send(new CreateEntityRequest(progressOperation, image));

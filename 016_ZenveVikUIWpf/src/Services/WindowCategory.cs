@@ -6,5 +6,9 @@ namespace ZenveVik.UI.Wpf.Services;
 public enum WindowCategory
 {
     Organization,
-    Global
+    Global,
+    Dialog,
+    DataExploring,
+    EditData,
+    Nested
 }

@@ -2,6 +2,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using EnvDTE80;
 using MediatR;
+using Microsoft.Extensions.DependencyInjection;
 using ZenveVik.Common.Services;
 using ZenveVik.Pipeline.Requests;
 using ZenveVik.UI.Wpf.Forms;
@@ -33,8 +34,10 @@ namespace ZenveVik.Pipeline.Handlers
             // projects.
             _application.Solution.SaveAs(_application.Solution.FileName);
 
-            var addItemsToProject = new AddItemsToProject(_organizationServiceProvider, request.Project);
-            _windowService.ShowDialogCentered(addItemsToProject);
+            // The dialog works on the toolkit's record of the project in the active organization.
+            var project = _organizationServiceProvider.GetRequiredService<IZenveVikFileProvider>().ActiveOrganization.FindProject(request.Project);
+            var addItemsToProject = new AddItemsToProject(_organizationServiceProvider, project);
+            _windowService.ShowDialogCentered(addItemsToProject, WindowCategory.Organization);
             return Unit.Value;
         }
     }

@@ -46,9 +46,9 @@ namespace ZenveVik.Pipeline.Handlers
 
                 await Microsoft.VisualStudio.Shell.ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
 
-                // Reloads the DTE project so the property writes apply to the project state after
-                // the item was added.
-                var dteProject = await _application.Solution.FindProjectAsync(request.VsProject, reload: true);
+                // Looks the DTE project up again so the property writes apply to the project state
+                // after the item was added.
+                var dteProject = await _application.Solution.FindProjectAsync(request.VsProject);
                 dteProject.Properties.TrySetValue("AssemblyOriginatorKeyFile", Path.GetFileName(targetKeyFile));
                 // Type 1 marks the key as a plain file rather than a container.
                 dteProject.Properties.TrySetValue("AssemblyOriginatorKeyFileType", 1);

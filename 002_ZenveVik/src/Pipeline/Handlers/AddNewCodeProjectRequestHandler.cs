@@ -15,6 +15,7 @@ using ZenveVik.Logic.Requests;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Models;
 using IMediator = ZenveVik.Core.Mediator.IMediator;
+using FileHelper = ZenveVik.Utils.FileHelper;
 
 namespace ZenveVik.Pipeline.Handlers
 {

@@ -114,7 +114,7 @@ namespace ZenveVik.Pipeline.Handlers
                     newPluginForm.FileName, primarySdkMessage.Name, primaryEntityLogicalName, stepConfig.Stage));
                 // Asynchronous steps are not stored in the project settings; only their class file
                 // is created.
-                if (stepConfig.Stage != SdkMessageProcessingStep_Stage.Asynchronous_after_the_main_operation)
+                if (stepConfig.Stage != SdkMessageProcessingStep_Stage.PostOperation_Deprecated)
                 {
                     var config = request.Project.Properties.FindOrAddPluginAssemblyProperties(vsProject).Config;
                     // Links the step to the plugin type just created, so it must be set after the

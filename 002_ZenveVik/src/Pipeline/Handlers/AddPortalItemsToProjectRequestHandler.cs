@@ -29,7 +29,7 @@ namespace ZenveVik.Pipeline.Handlers
         public async Task<Unit> Handle(AddPortalAssetsToProjectRequest request, CancellationToken cancellationToken)
         {
             _addPortalAssetsToProject.SetupForm(request.Project, request.VsProject);
-            _windowService.ShowDialogCentered(_addPortalAssetsToProject);
+            _windowService.ShowDialogCentered(_addPortalAssetsToProject, WindowCategory.Organization);
             return Unit.Value;
         }
     }

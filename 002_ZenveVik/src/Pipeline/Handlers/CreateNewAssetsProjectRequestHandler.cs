@@ -2,6 +2,7 @@ using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
+using ZenveVik.Common.Models;
 using ZenveVik.Common.Services;
 using ZenveVik.Core.Mediator;
 using ZenveVik.Core.Models;
@@ -55,7 +56,7 @@ namespace ZenveVik.Pipeline.Handlers
             _addNewProjectForm.SetupForm(ProjectType.WebResources, vsSolution);
             // ShowDialogCentered returns a nullable bool; only an explicit true (confirmed)
             // creates the project, and cancel or close does nothing.
-            if (_windowService.ShowDialogCentered(_addNewProjectForm) == true)
+            if (_windowService.ShowDialogCentered(_addNewProjectForm, WindowCategory.Organization) == true)
             {
                 // An existing file is reported instead of overwritten, and no project is
                 // registered.

@@ -53,7 +53,7 @@ namespace ZenveVik.Pipeline.Handlers
         {
             IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
             _addNewProjectForm.SetupForm(ProjectType.Plugin, vsSolution);
-            bool? dialogResult = _windowService.ShowDialogCentered(_addNewProjectForm);
+            bool? dialogResult = _windowService.ShowDialogCentered(_addNewProjectForm, WindowCategory.Organization);
             // A nullable result is compared with true so that both false and null (dialog closed)
             // count as cancel.
             if (dialogResult == true)
@@ -73,7 +73,7 @@ namespace ZenveVik.Pipeline.Handlers
                     Project project = await _mediator.Send(new CreateProjectRequest(Path.GetFileName(_addNewProjectForm.FileName)));
                     var programmingLanguage = FileHelper.GetProgrammingLanguageFromFileExtension(_addNewProjectForm.FileName);
                     var newPluginForm = new AddNewPluginOrWorkflow(_organizationServiceProvider, Path.GetDirectoryName(_addNewProjectForm.FileName), Path.GetDirectoryName(_addNewProjectForm.FileName), programmingLanguage, project);
-                    dialogResult = _windowService.ShowDialogCentered(newPluginForm);
+                    dialogResult = _windowService.ShowDialogCentered(newPluginForm, WindowCategory.Organization);
                     // If the second dialog is cancelled, the Project created above is never added
                     // to the organization or saved.
                     if (dialogResult == true)

@@ -38,7 +38,7 @@ namespace ZenveVik.Pipeline.Handlers
         {
             IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
             _createNewPortalWebsiteProject.SetupForm(vsSolution);
-            bool? dialogResult = _windowService.ShowDialogCentered(_createNewPortalWebsiteProject);
+            bool? dialogResult = _windowService.ShowDialogCentered(_createNewPortalWebsiteProject, WindowCategory.Organization);
             if (dialogResult == true)
             {
                 // The Project and VsProject values are read from the form after it closes, so they

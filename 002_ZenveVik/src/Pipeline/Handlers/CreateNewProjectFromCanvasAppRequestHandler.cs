@@ -32,7 +32,7 @@ namespace ZenveVik.Pipeline.Handlers
         {
             var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
             _createNewProjectFromCanvasApp.SetupForm(vsSolution);
-            _windowService.ShowDialogCentered(_createNewProjectFromCanvasApp);
+            _windowService.ShowDialogCentered(_createNewProjectFromCanvasApp, WindowCategory.Organization);
             return Unit.Value;
         }
     }

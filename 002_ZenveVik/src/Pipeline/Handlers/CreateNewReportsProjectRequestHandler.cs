@@ -51,7 +51,7 @@ namespace ZenveVik.Pipeline.Handlers
         {
             IVsSolution vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(true);
             _addNewProjectForm.SetupForm(ProjectType.Report, vsSolution);
-            bool? dialogResult = _windowService.ShowDialogCentered(_addNewProjectForm);
+            bool? dialogResult = _windowService.ShowDialogCentered(_addNewProjectForm, WindowCategory.Organization);
             if (dialogResult == true)
             {
                 // Stops early when the project file already exists, so the template is never

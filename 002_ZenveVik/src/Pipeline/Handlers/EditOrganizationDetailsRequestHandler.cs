@@ -36,7 +36,7 @@ namespace ZenveVik.Pipeline.Handlers
             // when no organization is active.
             var organization = request.Organization ?? _zenveVikFileProvider.ActiveOrganization;
             var globalSettings = new OrganizationSettings(_serviceProvider, organization, request.DefaultTab);
-            bool? dialogResult = _windowService.ShowDialogCentered(globalSettings, parentWindow: request.ParentWindow);
+            bool? dialogResult = _windowService.ShowDialogCentered(globalSettings, WindowCategory.Organization, request.ParentWindow);
             if (dialogResult == true)
             {
                 // The menu caption shows the active organization's friendly name, so it is

@@ -32,7 +32,7 @@ internal class RequiresLicenseNotificationHandler : INotificationHandler<Require
     {
         // The expired-trial dialog appears only when a license exists and its trial has expired;
         // with no active license, the licensing dialog opens instead.
-        if (_licenseProvider.ActiveLicense is not null && _licenseProvider.TrialHasExpired)
+        if (_licenseProvider.ActiveLicense is not null && _licenseProvider.IsTrialLicense && _licenseProvider.RegistrationHasExpired)
         {
             TrialLicenseExpired trialLicenceExpired = new();
             _windowService.ShowDialogCentered(

@@ -47,7 +47,7 @@ internal class SolutionOpenedNotificationHandler : INotificationHandler<Solution
 
         using ProgressOperation progress = await _organizationScopeProvider.ServiceProvider
             .GetRequiredService<IProgressReporter>()
-            .BeginReportProgressAsync();
+            .BeginReportProgressAsync(null);
 
         // The progress operation is disposed at the end of the method, so the prompt for a
         // connection also runs under it.
@@ -60,7 +60,7 @@ internal class SolutionOpenedNotificationHandler : INotificationHandler<Solution
         if (_organizationScopeProvider.ServiceProvider.GetRequiredService<IZenveVikFileProvider>().ZenveVikFile is not null &&
             notification.IgnorePromptToLogon == false &&
             ((_globalSettingsProvider.UserSettings?.PromptToLogonToOrganizationWhenOpeningALinkedSolution ?? false) ||
-            _zenveVikInfoProvider.ExecutingApplication is ApplicationType.Standard))
+            _zenveVikInfoProvider.ExecutingApplication is ApplicationType.Cli))
         {
             // Prompts only when a settings file was loaded, the notification does not suppress it,
             // and either the user setting asks for it or the application is Standard. A missing

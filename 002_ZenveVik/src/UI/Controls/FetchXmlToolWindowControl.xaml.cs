@@ -24,6 +24,7 @@ namespace ZenveVik.UI.Controls
     using Common.Models.Persistent;
     using Core.Mediator;
     using ZenveVik.Common.Services;
+    using MoreLinq;
 
     /// <summary>
     /// The tool window control used for executing FetchXml statements and viewing their results.
@@ -36,9 +37,8 @@ namespace ZenveVik.UI.Controls
         /// </summary>
         private static List<string> _validFileExtensions = new List<string>()
         {
-            CrmFileType.ZenveVikFetchXmlFile.ToFileExtension(),
-            CrmFileType.FetchXmlFile.ToFileExtension(),
-            CrmFileType.SavedViewLayoutXmlFile.ToFileExtension()
+            CrmFileType.XML.ToFileExtension(),
+            CrmFileType.SystemView.ToFileExtension()
         };
 
         private string _errorText;
@@ -117,7 +117,7 @@ namespace ZenveVik.UI.Controls
                 // hide it here.
                 if (this._errorText != value && !string.IsNullOrEmpty(value) && this.Overlay != null)
                 {
-                    this.Overlay.OverlayMode = OverlayMode.Show;
+                    this.Overlay.OverlayMode = OverlayMode.StaticText;
                 }
 
                 this.OnPropertyChanged(ref this._errorText, value, nameof(this.ErrorText));

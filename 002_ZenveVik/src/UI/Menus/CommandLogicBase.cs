@@ -18,6 +18,7 @@ using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.UI.Wpf.Services;
 using Project = EnvDTE.Project;
+using VsSolution = ZenveVik.Models.VsSolution;
 
 namespace ZenveVik.UI.Menus
 {

@@ -13,6 +13,7 @@ using ZenveVik.Common.Utils;
 using ZenveVik.Extensions;
 using ZenveVik.Logic.Notifications;
 using ZenveVik.Logic.Requests;
+using ZenveVik.UI.Wpf.Services;
 using ZenveVik.UI.ToolWindow;
 using ZenveVik.UI.Wpf.Controls;
 using ZenveVik.UI.Wpf.Forms;
@@ -93,7 +94,7 @@ namespace ZenveVik.UI.Menus
                     var form = ServiceProvider.GetRequiredService<PluginRegistration>();
                     form.InitializeWindow(project);
 
-                    WindowService.ShowDialogCentered(form);
+                    WindowService.ShowDialogCentered(form, WindowCategory.Organization);
                 }
             });
         }
@@ -213,28 +214,28 @@ namespace ZenveVik.UI.Menus
                             {
                                 switch (crmFiles.Single().FileType)
                                 {
-                                    case CrmFileType.ProxyClass:
+                                    case CrmFileType.ProxyEntityClass:
                                         menuCommand.Text = $"Regenerate '{projectItems.First().Name}' proxy class from D365";
                                         break;
-                                    case CrmFileType.EnumProxyClass:
+                                    case CrmFileType.ProxyEnumClass:
                                         menuCommand.Text = $"Regenerate '{projectItems.First().Name}' enum from D365";
                                         break;
-                                    case CrmFileType.ProxyCsharpFile:
-                                    case CrmFileType.OptionSetEnumCsharpFile:
-                                    case CrmFileType.DataCsharpFile:
-                                    case CrmFileType.DataVbFile:
+                                    case CrmFileType.ProxyServiceContext:
+                                    case CrmFileType.ProxyEnumsClasses:
+                                    case CrmFileType.ProxyBaseClass:
+                                    case CrmFileType.ProxyMessageClass:
                                         menuCommand.Text = $"Regenerate '{projectItems.First().Name}'";
                                         break;
-                                    case CrmFileType.EarlyBoundCsharpFile:
-                                    case CrmFileType.EarlyBoundVbFile:
-                                    case CrmFileType.OptionSetEnumVbFile:
+                                    case CrmFileType.JavaScriptIntellisense:
+                                    case CrmFileType.TypeScriptIntellisenseForm:
+                                    case CrmFileType.TypeScriptIntellisenseEnum:
                                         menuCommand.Text = $"Regenerate '{projectItems.First().Name}' intellisense file from D365";
                                         break;
-                                    case CrmFileType.TypeScriptXrmIntellisenseFile:
-                                    case CrmFileType.TypeScriptWebApiIntellisenseFile:
+                                    case CrmFileType.TypeScriptIntellisenseCommon:
+                                    case CrmFileType.JavaScriptIntellisenseCommon:
                                         menuCommand.Text = $"Refresh '{projectItems.First().Name}'";
                                         break;
-                                    case CrmFileType.PluginConfigJsonFile:
+                                    case CrmFileType.PluginAssemblyConfiguration:
                                         menuCommand.Text = $"Download '{projectItems.First().Name}' from D365";
                                         break;
                                     default:
@@ -246,32 +247,32 @@ namespace ZenveVik.UI.Menus
                             {
                                 switch (fileTypes.Single())
                                 {
-                                    case CrmFileType.ProxyClass:
+                                    case CrmFileType.ProxyEntityClass:
                                         menuCommand.Text = "Regenerate proxy classes from D365";
                                         break;
-                                    case CrmFileType.EnumProxyClass:
+                                    case CrmFileType.ProxyEnumClass:
                                         menuCommand.Text = "Regenerate enum files from D365";
                                         break;
-                                    case CrmFileType.DataCsharpFile:
-                                    case CrmFileType.DataVbFile:
+                                    case CrmFileType.ProxyBaseClass:
+                                    case CrmFileType.ProxyMessageClass:
                                         menuCommand.Text = "Regenerate base class files";
                                         break;
-                                    case CrmFileType.ProxyCsharpFile:
+                                    case CrmFileType.ProxyServiceContext:
                                         menuCommand.Text = "Regenerate service context files";
                                         break;
-                                    case CrmFileType.OptionSetEnumCsharpFile:
+                                    case CrmFileType.ProxyEnumsClasses:
                                         menuCommand.Text = "Regenerate option set enum files";
                                         break;
-                                    case CrmFileType.EarlyBoundCsharpFile:
-                                    case CrmFileType.EarlyBoundVbFile:
-                                    case CrmFileType.OptionSetEnumVbFile:
+                                    case CrmFileType.JavaScriptIntellisense:
+                                    case CrmFileType.TypeScriptIntellisenseForm:
+                                    case CrmFileType.TypeScriptIntellisenseEnum:
                                         menuCommand.Text = "Regenerate intellisense files from D365";
                                         break;
-                                    case CrmFileType.TypeScriptWebApiIntellisenseFile:
-                                    case CrmFileType.TypeScriptXrmIntellisenseFile:
+                                    case CrmFileType.JavaScriptIntellisenseCommon:
+                                    case CrmFileType.TypeScriptIntellisenseCommon:
                                         menuCommand.Text = "Refresh files from D365";
                                         break;
-                                    case CrmFileType.PluginConfigJsonFile:
+                                    case CrmFileType.PluginAssemblyConfiguration:
                                         menuCommand.Text = "Download plugin config files from D365";
                                         break;
                                     default:
@@ -433,21 +434,21 @@ namespace ZenveVik.UI.Menus
             {
                 var selectedItems = Application.GetSelectedItems();
 
-                if (selectedItems.IsContextSolutionNode)
+                if (selectedItems.isSolution)
                 {
                     var linkToCrmForm = ServiceProvider.GetRequiredService<LinkItemsFromSolution>();
 
-                    WindowService.ShowDialogCentered(linkToCrmForm);
+                    WindowService.ShowDialogCentered(linkToCrmForm, WindowCategory.Organization);
                 }
-                else if (selectedItems.SelectedProjects.Count == 1)
+                else if (selectedItems.projects.Count == 1)
                 {
                     // The toolkit project is looked up in the loaded solution so the dialog is
                     // limited to that one project's items.
                     var vs = await VsSolutionProvider.GetVsSolutionAsync(true);
                     var linkToCrmForm = ServiceProvider.GetRequiredService<LinkItemsFromSolution>();
-                    linkToCrmForm.SetVsProject(vs.FindProject(selectedItems.SelectedProjects.Single()));
+                    linkToCrmForm.SetVsProject(vs.FindProject(selectedItems.projects.Single()));
 
-                    WindowService.ShowDialogCentered(linkToCrmForm);
+                    WindowService.ShowDialogCentered(linkToCrmForm, WindowCategory.Organization);
                 }
             });
         }

@@ -81,7 +81,7 @@ namespace ZenveVik.UI.Menus
 
             // Only an explicit true result counts as confirmation; false or null (dialog closed)
             // skips creating every project.
-            var result = this.WindowService.ShowDialogCentered(linkSolutionToOrganizationForm, Services.WindowCategory.EditData);
+            var result = this.WindowService.ShowDialogCentered(linkSolutionToOrganizationForm, WindowCategory.EditData);
 
             if (result == true)
             {
@@ -149,7 +149,7 @@ namespace ZenveVik.UI.Menus
             // Licence dialogs are created directly with the service provider rather than resolved
             // from it.
             var activateLicenseForm = new Licensing(ServiceProvider);
-            this.WindowService.ShowDialogCentered(activateLicenseForm, Services.WindowCategory.DataExploring);
+            this.WindowService.ShowDialogCentered(activateLicenseForm, WindowCategory.DataExploring);
         }
 
         public void DeactivateLicense_BeforeQueryStatus(OleMenuCommand menuCommand, EventArgs e)
@@ -162,7 +162,7 @@ namespace ZenveVik.UI.Menus
         public async Task DeactivateLicense_Clicked(object sender, EventArgs e)
         {
             var deActivateLicenseForm = new DeactivateLicense(ServiceProvider);
-            this.WindowService.ShowDialogCentered(deActivateLicenseForm, Services.WindowCategory.DataExploring);
+            this.WindowService.ShowDialogCentered(deActivateLicenseForm, WindowCategory.DataExploring);
         }
 
         public void About_BeforeQueryStatus(OleMenuCommand menuCommand, EventArgs e)
@@ -172,7 +172,7 @@ namespace ZenveVik.UI.Menus
         public async Task About_Clicked(object sender, EventArgs e)
         {
             var inspectDataForm = new About(ServiceProvider);
-            this.WindowService.ShowDialogCentered(inspectDataForm, Services.WindowCategory.DataExploring);
+            this.WindowService.ShowDialogCentered(inspectDataForm, WindowCategory.DataExploring);
         }
 
         public void Help_BeforeQueryStatus(OleMenuCommand menuCommand, EventArgs e)

@@ -22,6 +22,7 @@ using ZenveVik.Extensions;
 using ZenveVik.Logic.Requests;
 using ZenveVik.UI.ToolWindow;
 using ZenveVik.UI.Wpf.Forms;
+using ZenveVik.UI.Wpf.Services;
 
 using System;
 using System.Collections.Generic;
@@ -159,7 +160,7 @@ namespace ZenveVik.UI.Menus
                     #endregion
 
                     var window = new LinkFileToD365(ServiceProvider, vsProject, fileName);
-                    WindowService.ShowDialogCentered(window);
+                    WindowService.ShowDialogCentered(window, WindowCategory.Organization);
                 }
             });
         }
@@ -302,7 +303,7 @@ namespace ZenveVik.UI.Menus
 
                 // Unlike the status check, publishing always uses the active organization, because
                 // it needs a connection.
-                IEnumerable<CrmFile> customFiles = await ZenveVikFileProvider.ActiveOrganization.FindFilesAsync(vsSolution, selectedItems.selectedFiles);
+                IEnumerable<CrmFile> customFiles = await ZenveVikFileProvider.ActiveOrganization.FindFilesAsync(vsSolution, selectedItems.projectItems);
 
                 // Only pushable types are sent. The progress total is the count after filtering,
                 // so it matches the number of items pushed.
@@ -503,7 +504,7 @@ namespace ZenveVik.UI.Menus
                     if (FileHelper.ValidFileTypesForEditing.Contains(linkedItemInfo.CrmFile.FileType))
                     {
                         var formWindow = new LinkedFileProperties(ServiceProvider, linkedItemInfo.CrmFile, linkedItemInfo.VsProject);
-                        WindowService.ShowDialogCentered(formWindow);
+                        WindowService.ShowDialogCentered(formWindow, WindowCategory.Organization);
                     }
                 }
             });
@@ -531,11 +532,11 @@ namespace ZenveVik.UI.Menus
 
                 // The entry is available only when the selection is exactly one file, with no
                 // projects and no unsupported nodes.
-                if (selectedItems.containsNonSupportedItems == false
-                    && selectedItems.selectedProjects.Any() == false
-                    && selectedItems.selectedFiles.Count == 1)
+                if (selectedItems.isSolution == false && selectedItems.folderItems.Any() == false
+                    && selectedItems.projects.Any() == false
+                    && selectedItems.projectItems.Count == 1)
                 {
-                    ProjectItem selectedProjectItem = selectedItems.selectedFiles.Single();
+                    ProjectItem selectedProjectItem = selectedItems.projectItems.Single();
 
                     IVsProject vsProject = vsSolution.FindProject(selectedProjectItem.ContainingProject);
 
@@ -570,11 +571,11 @@ namespace ZenveVik.UI.Menus
 
                 // The same selection rules as the status check apply here, so the command does
                 // nothing if the selection changed in between.
-                if (selectedItems.containsNonSupportedItems == false 
-                    && selectedItems.selectedProjects.Any() == false
-                    && selectedItems.selectedFiles.Count == 1)
+                if (selectedItems.isSolution == false && selectedItems.folderItems.Any() == false 
+                    && selectedItems.projects.Any() == false
+                    && selectedItems.projectItems.Count == 1)
                 {
-                    ProjectItem selectedProjectItem = selectedItems.selectedFiles.Single();
+                    ProjectItem selectedProjectItem = selectedItems.projectItems.Single();
 
                     IVsProject vsProject = vsSolution.FindProject(selectedProjectItem.ContainingProject);
 

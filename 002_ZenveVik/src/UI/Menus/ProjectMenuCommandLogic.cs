@@ -30,6 +30,7 @@ using ZenveVik.Pipeline.Requests;
 using ZenveVik.UI.Wpf.Forms;
 using ZenveVik.UI.Wpf.Services;
 using Project = ZenveVik.Common.Models.Persistent.Project;
+using VsProject = ZenveVik.Models.VsProject;
 
 namespace ZenveVik.UI.Menus
 {
@@ -39,7 +40,7 @@ namespace ZenveVik.UI.Menus
     /// Only these project types can have items added; any other type hides the command.
     /// </summary>
     private readonly List<VsProjectType> _validProjectTypesToAddItemsTo =
-        new List<VsProjectType> { VsProjectType.StandardProject, VsProjectType.ClassLibrary };
+        new List<VsProjectType> { VsProjectType.CodeProject, VsProjectType.ReportProject };
 
     public ProjectMenuCommandLogic(IOrganizationServiceProvider serviceProvider) : base(serviceProvider)
     { }
@@ -59,9 +60,9 @@ namespace ZenveVik.UI.Menus
           enabled = true;
           // A class library shows the same command under a label about reports; the click handler
           // sends the same request for both project types.
-          if (projectType == VsProjectType.StandardProject)
+          if (projectType == VsProjectType.CodeProject)
             menuCommand.Text = "Add items to project";
-          else if (projectType == VsProjectType.ClassLibrary)
+          else if (projectType == VsProjectType.ReportProject)
             menuCommand.Text = "Add reports to project";
 
           if (IsLoggedOntoOrganization)
@@ -128,7 +129,7 @@ namespace ZenveVik.UI.Menus
         if (!IsSolutionLinked
             || (IsLoggedOntoOrganization && crmProject?.Properties.FindPropertyGroup<PluginAssemblyProjectProperties>()?.Config.IsRegisteredInCrm != true))
         {
-          visible = vsProject.ProjectType == VsProjectType.StandardProject && vsProject.ProjectOutputType == ProjectOutputType.Library;
+          visible = vsProject.ProjectType == VsProjectType.CodeProject && vsProject.ProjectOutputType == ProjectOutputType.ClassLibrary;
 
           if (IsLoggedOntoOrganization)
           {
@@ -166,7 +167,7 @@ namespace ZenveVik.UI.Menus
           }
 
           PluginAssemblyRegistrationLocalAssembly form = new(ServiceProvider, project, vsProject);
-          WindowService.ShowDialogCentered(form);
+          WindowService.ShowDialogCentered(form, WindowCategory.Organization);
         });
       }
     }
@@ -255,7 +256,7 @@ namespace ZenveVik.UI.Menus
         if (project != null)
         {
           var window = new ProjectPropertiesAndSettings(ServiceProvider, project);
-          WindowService.ShowDialogCentered(window);
+          WindowService.ShowDialogCentered(window, WindowCategory.Organization);
         }
       });
     }
@@ -274,7 +275,7 @@ namespace ZenveVik.UI.Menus
           // selection still shows it and the click handler filters per project.
           var selectedCrmPluginProjectProps = selectedCrmProjects.Select(x => x.Properties.FindPropertyGroup<PluginAssemblyProjectProperties>())
               .Where(x => x != null
-                          && x.Config.SourceType.IsOneOf(PlugInAssembly_SourceType.Database, PlugInAssembly_SourceType.AzureOnly)
+                          && x.Config.SourceType.IsOneOf(PlugInAssembly_SourceType.Database, PlugInAssembly_SourceType.AzureWebApp)
                           && x.Config.IsRegisteredInCrm).ToList();
           menuCommand.Visible = selectedCrmPluginProjectProps.Any();
         }
@@ -309,7 +310,7 @@ namespace ZenveVik.UI.Menus
           // uses to decide visibility, so projects that fail it are skipped rather than stopping
           // the loop.
           if (pluginAssemblyProperties?.Config.IsRegisteredInCrm != true ||
-              pluginAssemblyProperties?.Config.SourceType.IsOneOf(PlugInAssembly_SourceType.Database, PlugInAssembly_SourceType.AzureOnly) != true)
+              pluginAssemblyProperties?.Config.SourceType.IsOneOf(PlugInAssembly_SourceType.Database, PlugInAssembly_SourceType.AzureWebApp) != true)
             continue;
 
           await mediator.Send(
@@ -341,7 +342,7 @@ namespace ZenveVik.UI.Menus
 
       // If nothing suitable is selected, project stays null, the comparison is false and the
       // command is hidden.
-      visible = project?.GetProjectType() == VsProjectType.StandardProject;
+      visible = project?.GetProjectType() == VsProjectType.CodeProject;
       if(IsLoggedOntoOrganization)
       {
         var crmProject = ZenveVikFileProvider.ActiveOrganization.FindProject(project);
@@ -419,7 +420,7 @@ namespace ZenveVik.UI.Menus
 
         AddNewPluginOrWorkflow pluginOrWorkflowForm = new(_logic.ServiceProvider, projectPath,
             outputFolder, project.GetProgrammingLanguage(), crmProject);
-        var result = _logic.WindowService.ShowDialogCentered(pluginOrWorkflowForm);
+        var result = _logic.WindowService.ShowDialogCentered(pluginOrWorkflowForm, WindowCategory.Organization);
         if (result == true)
         {
           using var progressOperation = await _logic.ProgressReporter.BeginReportProgressAsync("", 1);

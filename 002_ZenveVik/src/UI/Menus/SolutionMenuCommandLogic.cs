@@ -114,7 +114,7 @@ namespace ZenveVik.UI.Menus
 
                     mediator = ServiceProvider.GetRequiredService<IMediator>();
 
-                    using ProgressOperation progress = await ProgressReporter.BeginReportProgressAsync();
+                    using ProgressOperation progress = await ProgressReporter.BeginReportProgressAsync(null);
                     // The progress scope is disposed when this block exits, after the load request
                     // has completed.
                     await mediator.Send(new LoadZenveVikSolutionFileRequest(progress, Application.Solution.FullName));
@@ -266,7 +266,7 @@ namespace ZenveVik.UI.Menus
             await EnsureLinkedAndConnected(async () =>
             {
                 // The dialog runs only if EnsureLinkedAndConnected invokes the callback.
-                WindowService.ShowDialogCentered<CopyLinksFromAnotherOrganization>();
+                WindowService.ShowDialogCentered<CopyLinksFromAnotherOrganization>(WindowCategory.Organization);
             });
         }
     }

@@ -13,8 +13,8 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
 {
     /// <summary>
     /// Saves content into a project file: an existing linked file is overwritten in place, else a
-    /// new file record is built by the derived handler, linked to the project and added to the
-    /// Visual Studio project. Returns the full path of the written file.
+    /// new file record is built by the derived handler, linked to the project (and the link saved)
+    /// and added to the Visual Studio project. Returns the full path of the written file.
     /// </summary>
     internal abstract class SaveCrmContentHandlerBase<TRequest> : MediatR.IRequestHandler<TRequest, SaveCrmContentResponse>
         where TRequest : SaveCrmContentRequest
@@ -64,6 +64,7 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
             if (isNewFile)
             {
                 request.Project.Files.Add(crmFile);
+                await ZenveVikFileProvider.SaveFileAsync();
 
                 // SDK-style projects take in every file of their folder, so only the others need
                 // the item added.
