@@ -17,35 +17,55 @@ namespace ZenveVik.ProxyGeneration.Tests
     public class ProxyGenerationTests
     {
         /// <summary>
-        /// A proxy class for account that the project already has, named Customer.
+        /// What an earlier generation left in the project: the base proxy class and a proxy class
+        /// for account, named Customer.
         /// </summary>
-        private static (string, string, CrmFile) ExistingAccountProxy(ProgrammingLanguage language)
+        private static (string, string, CrmFile)[] ExistingProxies(ProgrammingLanguage language)
         {
-            var file = new ProxyEntityFile { EntityLogicalName = "account" };
             if (language == ProgrammingLanguage.VB)
             {
-                return ("ProxyClasses/Customer.vb", string.Join(Environment.NewLine,
-                    "Imports Microsoft.Xrm.Sdk",
-                    "Imports Microsoft.Xrm.Sdk.Client",
-                    "Namespace ProxyClasses",
-                    "    <EntityLogicalName(\"account\")>",
-                    "    Partial Public Class Customer",
-                    "        Inherits Entity",
-                    "    End Class",
-                    "End Namespace"), file);
+                return new (string, string, CrmFile)[]
+                {
+                    ("ProxyClasses/BaseProxyClass.vb", string.Join(Environment.NewLine,
+                        "Imports Microsoft.Xrm.Sdk",
+                        "Namespace ProxyClasses",
+                        "    Public MustInherit Class BaseProxyClass",
+                        "        Inherits Entity",
+                        "    End Class",
+                        "End Namespace"), null),
+                    ("ProxyClasses/Customer.vb", string.Join(Environment.NewLine,
+                        "Imports Microsoft.Xrm.Sdk.Client",
+                        "Namespace ProxyClasses",
+                        "    <EntityLogicalName(\"account\")>",
+                        "    Partial Public Class Customer",
+                        "        Inherits BaseProxyClass",
+                        "    End Class",
+                        "End Namespace"), new ProxyEntityFile { EntityLogicalName = "account" })
+                };
             }
 
-            return ("ProxyClasses/Customer.cs", string.Join(Environment.NewLine,
-                "using Microsoft.Xrm.Sdk;",
-                "using Microsoft.Xrm.Sdk.Client;",
-                "namespace TestProxies.ProxyClasses",
-                "{",
-                "    [EntityLogicalName(\"account\")]",
-                "    public partial class Customer : Entity",
-                "    {",
-                "        public Customer() : base(\"account\") { }",
-                "    }",
-                "}"), file);
+            return new (string, string, CrmFile)[]
+            {
+                ("ProxyClasses/BaseProxyClass.cs", string.Join(Environment.NewLine,
+                    "using Microsoft.Xrm.Sdk;",
+                    "namespace TestProxies.ProxyClasses",
+                    "{",
+                    "    public abstract class BaseProxyClass : Entity",
+                    "    {",
+                    "        protected BaseProxyClass(string entityLogicalName) : base(entityLogicalName) { }",
+                    "    }",
+                    "}"), null),
+                ("ProxyClasses/Customer.cs", string.Join(Environment.NewLine,
+                    "using Microsoft.Xrm.Sdk.Client;",
+                    "namespace TestProxies.ProxyClasses",
+                    "{",
+                    "    [EntityLogicalName(\"account\")]",
+                    "    public partial class Customer : BaseProxyClass",
+                    "    {",
+                    "        public Customer() : base(\"account\") { }",
+                    "    }",
+                    "}"), new ProxyEntityFile { EntityLogicalName = "account" })
+            };
         }
 
         [Theory]
@@ -53,7 +73,7 @@ namespace ZenveVik.ProxyGeneration.Tests
         [InlineData(ProgrammingLanguage.VB)]
         public async Task OwnGenerator_WritesCompilingProxiesNamedByTheNamingService(ProgrammingLanguage language)
         {
-            using (var host = new TestHost(new TestMetadata(), language, ProxyGenerationMethodType.ZenveVik, ExistingAccountProxy(language)))
+            using (var host = new TestHost(new TestMetadata(), language, ProxyGenerationMethodType.ZenveVik, ExistingProxies(language)))
             {
                 var info = new ProxyGenerationInfo(ProxyTargetType.Entity | ProxyTargetType.Enum | ProxyTargetType.SdkMessage)
                 {
@@ -90,7 +110,7 @@ namespace ZenveVik.ProxyGeneration.Tests
         [Fact]
         public async Task CrmSvcUtilPath_RunsTheProgramAndSplitsItsOutputIntoOneResultPerClass()
         {
-            using (var host = new TestHost(new TestMetadata(), ProgrammingLanguage.CSharp, ProxyGenerationMethodType.CrmServiceUtil, ExistingAccountProxy(ProgrammingLanguage.CSharp)))
+            using (var host = new TestHost(new TestMetadata(), ProgrammingLanguage.CSharp, ProxyGenerationMethodType.CrmServiceUtil, ExistingProxies(ProgrammingLanguage.CSharp)))
             {
                 var info = new ProxyGenerationInfo(ProxyTargetType.Entity) { EntitiesToGenerate = { "account", "contact" } };
 

@@ -63,6 +63,9 @@ namespace ZenveVik.ProxyGeneration.Tests
             var workspaceProject = workspace.AddProject(ProjectInfo.Create(ProjectId.CreateNewId(), VersionStamp.Default, "TestProxies", "TestProxies",
                 language == ProgrammingLanguage.VB ? LanguageNames.VisualBasic : LanguageNames.CSharp,
                 filePath: projectFile,
+                compilationOptions: language == ProgrammingLanguage.VB
+                    ? new Microsoft.CodeAnalysis.VisualBasic.VisualBasicCompilationOptions(OutputKind.DynamicallyLinkedLibrary, rootNamespace: "TestProxies")
+                    : null,
                 metadataReferences: Compiler.References));
             foreach (var (relativePath, content, file) in existingFiles)
             {
@@ -71,8 +74,11 @@ namespace ZenveVik.ProxyGeneration.Tests
                 File.WriteAllText(path, content);
                 workspace.AddDocument(DocumentInfo.Create(DocumentId.CreateNewId(workspaceProject.Id), Path.GetFileName(path),
                     loader: TextLoader.From(TextAndVersion.Create(Microsoft.CodeAnalysis.Text.SourceText.From(content), VersionStamp.Default)), filePath: path));
-                file.RelativeFilePath = relativePath;
-                Project.Files.Add(file);
+                if (file != null)
+                {
+                    file.RelativeFilePath = relativePath;
+                    Project.Files.Add(file);
+                }
             }
 
             new FileService(FileJsonSerializerSettingsFactory.CreateSettings()).SaveToFile(FileHelper.GetZenveVikFileName(solutionFile), zenveVikFile);

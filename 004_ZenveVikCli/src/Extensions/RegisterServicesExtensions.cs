@@ -43,7 +43,7 @@ namespace ZenveVik.Cli.Extensions
 
             services.AddSingleton<IApplicationNotificationService, ApplicationNotificationService>();
             services.AddSingleton<IZenveVikInfoProvider, ZenveVikInfoProvider>();
-            services.AddSingleton<INuGetPackageInstaller, Services.NuGetPackageInstaller>();
+            services.AddSingleton<INuGetPackageInstaller, NuGetPackageInstaller>();
             services.AddSingleton<IProgressReporter, ProgressReporter>();
             services.AddSingleton<IExecutionContext, ExecutionContext>();
             services.AddSingleton<IMSBuildService, MSBuildService>();

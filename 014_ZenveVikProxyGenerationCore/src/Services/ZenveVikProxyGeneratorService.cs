@@ -384,7 +384,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                             {
                                 entityProxyResult.SourceCode = entityProxyResult.SourceCode.Insert(
                                     entityProxyResult.SourceCode.IndexOf("Imports "),
-                                    $"Imports {enumProxyNamespace}" + Environment.NewLine);
+                                    $"Imports {(enumProxyNamespace.StartsWith("Global.") ? enumProxyNamespace.Substring("Global.".Length) : enumProxyNamespace)}" + Environment.NewLine);
                             }
                         }
                     }

@@ -97,7 +97,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services.CSharp
                                             .WithModifiers(SyntaxFactory.TokenList(SyntaxFactory.Token(SyntaxKind.PublicKeyword)))
                                             .WithBody(SyntaxFactory.Block(defaultConstructorAssignments))
                                     )
-                                    .WithFields(propertiesToGenerate.Select(x => GetFieldConst(x.PropertyName, x.ParameterName)).ToArray())
+                                    .WithFields(propertiesToGenerate.Select(x => GetFieldConst(x.PropertyName + "ParameterName", x.ParameterName)).ToArray())
                                     .WithProperties(() => GetProperties(propertiesToGenerate, "Parameters"));
 
                                 if (_xrmSdkMessagePair.SdkMessageRequest.IsActionRequest
