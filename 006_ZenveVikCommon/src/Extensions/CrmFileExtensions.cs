@@ -1,5 +1,7 @@
+using Newtonsoft.Json;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
+using ZenveVik.Common.Serialization;
 
 namespace ZenveVik.Common.Extensions
 {
@@ -12,6 +14,16 @@ namespace ZenveVik.Common.Extensions
         public static string GetFilePath(this CrmFile crmFile, IVsProject vsProject)
         {
             return vsProject.GetPathOfFile(crmFile.RelativeFilePath);
+        }
+
+        /// <summary>
+        /// Copies the file through the settings file's serializer, so the copy shares no objects
+        /// with the original and belongs to no project until it is added to one.
+        /// </summary>
+        public static CrmFile Clone(this CrmFile crmFile)
+        {
+            var settings = FileJsonSerializerSettingsFactory.CreateSettings();
+            return (CrmFile)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(crmFile, settings), crmFile.GetType(), settings);
         }
     }
 }

@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
+using Newtonsoft.Json;
 using ZenveVik.Common.Models.DTE;
 using ZenveVik.Common.Models.Persistent;
+using ZenveVik.Common.Serialization;
 
 namespace ZenveVik.Common.Extensions;
 
@@ -64,5 +66,15 @@ public static class ProjectPropertiesExtensions
         {
             projectProperties.Remove(properties);
         }
+    }
+
+    /// <summary>
+    /// Copies the group through the settings file's serializer, so the copy shares no objects with
+    /// the original.
+    /// </summary>
+    public static IProjectProperties Clone(this IProjectProperties properties)
+    {
+        var settings = FileJsonSerializerSettingsFactory.CreateSettings();
+        return (IProjectProperties)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(properties, settings), properties.GetType(), settings);
     }
 }

@@ -723,10 +723,10 @@ namespace ZenveVik.Common.Utils
             switch (programmingLanguage)
             {
                 case ProgrammingLanguage.CSharp:
-                    templateName = "\\" + templateName + ".cs";
+                    templateName = Path.DirectorySeparatorChar + templateName + ".cs";
                     break;
                 case ProgrammingLanguage.VB:
-                    templateName = "\\" + templateName + ".vb";
+                    templateName = Path.DirectorySeparatorChar + templateName + ".vb";
                     break;
                 default:
                     throw new System.NotSupportedException($"The language type '{programmingLanguage}' is not supported.");

@@ -112,9 +112,6 @@ namespace ZenveVik.UI.Wpf.Controls
                 if ((ZenveVikFileProvider.ActiveOrganizationTreeListState == null || ZenveVikFileProvider.ActiveOrganizationTreeListState.ExpandedPluginSteps == false) && ZenveVikFileProvider.ActiveOrganization != null)
                 {
                     TreeListPluginItems.ItemsSource = null;
-                    // Cached entities are cleared before the full load so items from an earlier
-                    // load or another organization do not mix with the new tree.
-                    _pluginRegistrationTreelistItemHelper.ClearAllEntities();
                     _windowService.ShowMessageBox("Refreshing Plugin Steps all the way down to the Image Level, this may take some time depending on how many steps/images exist in this environment.");
                     Overlay.OverlayMode = OverlayMode.StaticText;
                     Overlay.OverlayText = $"Loading Plugin Steps... This may take some time depending on how many steps and images exist in this environment.";

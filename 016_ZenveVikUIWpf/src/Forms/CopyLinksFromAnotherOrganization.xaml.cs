@@ -361,8 +361,8 @@ public partial class CopyLinksFromAnotherOrganization : WindowWithOverlay
 
             return new(LinkAction.UnableToLink, file.FileType);
         }
-        else if (file.FileType == CrmFileType.OptionSetMetadata || file.FileType == CrmFileType.TypeScriptIntellisenseBooleanMetadata ||
-                   file.FileType == CrmFileType.TypeScriptIntellisenseEnumMetadata ||
+        else if (file.FileType == CrmFileType.ProxyEnumClass || file.FileType == CrmFileType.TypeScriptIntellisenseBooleanMetadata ||
+                   file.FileType == CrmFileType.TypeScriptIntellisenseEnum ||
                    file.FileType == CrmFileType.TypeScriptIntellisenseUnknownTypeMetadata)
         {
             var metadataRepository = ServiceProvider.GetRequiredService<IOrganizationMetadataProvider>();

@@ -153,7 +153,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 _entity = await _emailTemplateRepository.GetEmailTemplateAsync(_crmFile.CrmId);
                 await LinkedItemProperties.SetLinkedItemPropertiesAsync(_crmFile, _entity, _vsProject, entityMetadata);
             }
-            else if (_crmFile.FileType == CrmFileType.ClassicWorkflowXaml || _crmFile.FileType == CrmFileType.ClassicWorkflowXml || _crmFile.FileType == CrmFileType.ClassicWorkflowJson)
+            else if (_crmFile.FileType == CrmFileType.WorkflowXaml || _crmFile.FileType == CrmFileType.CustomActionXaml || _crmFile.FileType == CrmFileType.PowerFlow)
             {
                 _entity = await _workflowRepository.GetProcessAsync(_crmFile.CrmId);
                 await LinkedItemProperties.SetLinkedItemPropertiesAsync(_crmFile, _entity, _vsProject, entityMetadata);

@@ -8,7 +8,8 @@ namespace ZenveVik.Common.Models.DTE
         Unknown = 0,
         ProjectReference = 1,
         ExternalAssembly = 2,
-        SharedProject = 3
+        SharedProject = 3,
+        COM = 4
     }
 
     public interface IVsReference

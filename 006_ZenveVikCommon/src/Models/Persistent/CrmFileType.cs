@@ -141,4 +141,34 @@ public enum CrmFileType
     PortalWebTemplate = 55,
     [Display(Name = "Portal Web Form Step Script", Description = "JavaScript.svg")]
     PortalWebFormStep = 56,
+    [Display(Name = "Crm Metadata File", Description = "Database_Enabled.svg")]
+    CrmMetadataFile = 57,
+    [Display(Name = "Crm Data File", Description = "Database_Enabled.svg")]
+    CrmDataFile = 58,
+    [Display(Name = "Solution", Description = "XmlFile.svg")]
+    Solution = 59,
+    [Display(Name = "Solution Package", Description = "XmlFile.svg")]
+    SolutionPackage = 60,
+    [Display(Name = "Patch Package", Description = "XmlFile.svg")]
+    PatchPackage = 61,
+    [Display(Name = "Solution Components", Description = "XmlFile.svg")]
+    SolutionComponents = 62,
+    [Display(Name = "System Form", Description = "XmlFile.svg")]
+    SystemForm = 63,
+    [Display(Name = "System Form Without Events", Description = "XmlFile.svg")]
+    SystemFormWithoutEvents = 64,
+    [Display(Name = "Option Set Metadata", Description = "Options.svg")]
+    OptionSetMetadata = 65,
+    [Display(Name = "TypeScript Intellisense Boolean Metadata", Description = "TypeScript.svg")]
+    TypeScriptIntellisenseBooleanMetadata = 66,
+    [Display(Name = "TypeScript Intellisense Enum Metadata", Description = "TypeScript.svg")]
+    TypeScriptIntellisenseEnumMetadata = 67,
+    [Display(Name = "TypeScript Intellisense Unknown Type Metadata", Description = "TypeScript.svg")]
+    TypeScriptIntellisenseUnknownTypeMetadata = 68,
+    [Display(Name = "Classic Workflow Xaml", Description = "Workflow_Enabled.svg")]
+    ClassicWorkflowXaml = 69,
+    [Display(Name = "Classic Workflow Xml", Description = "Workflow_Enabled.svg")]
+    ClassicWorkflowXml = 70,
+    [Display(Name = "Classic Workflow Json", Description = "Workflow_Enabled.svg")]
+    ClassicWorkflowJson = 71,
 }
