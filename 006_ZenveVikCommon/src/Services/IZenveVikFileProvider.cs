@@ -19,5 +19,6 @@ public interface IZenveVikFileProvider
     /// </summary>
     Task SaveFileAsync(bool saveImmediately = false);
     Organization ActiveOrganization { get; set; }
+    Models.OrganizationTreeListState ActiveOrganizationTreeListState { get; set; }
     DateTime LastIntentionalSaveTime { get; }
 }

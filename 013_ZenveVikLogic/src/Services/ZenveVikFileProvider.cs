@@ -58,6 +58,11 @@ namespace ZenveVik.Logic.Services
         /// </summary>
         public Organization ActiveOrganization { get; set; }
 
+        /// <summary>
+        /// How far the active organization's plug-in tree was loaded.
+        /// </summary>
+        public Common.Models.OrganizationTreeListState ActiveOrganizationTreeListState { get; set; }
+
         public string FileName { get; private set; }
         public DateTime LastIntentionalSaveTime { get; private set; }
 
@@ -86,6 +91,7 @@ namespace ZenveVik.Logic.Services
             ZenveVikFile = null;
             FileName = null;
             ActiveOrganization = null;
+            ActiveOrganizationTreeListState = null;
         }
 
         /// <summary>

@@ -118,6 +118,7 @@ namespace ZenveVik.UI.Wpf.Controls
                     // The full load is followed by a second, normal refresh below, so on first use
                     // the data is requested twice.
                     await LoadAssemblyAsync();
+                    ZenveVikFileProvider.ActiveOrganizationTreeListState = new() { ExpandedPluginSteps = true };
                 }
 
                 await LoadAssemblyAsync();
