@@ -14,7 +14,7 @@ namespace System.CommandLine.Hosting
         public static CommandLineBuilder UseHost(this CommandLineBuilder builder, Action<IHostBuilder> configureHost = null)
             => builder.UseMiddleware(async (context, next) =>
             {
-                var hostBuilder = Host.CreateDefaultBuilder(Array.Empty<string>());
+                var hostBuilder = new HostBuilder();
                 hostBuilder.ConfigureServices(services =>
                 {
                     services.AddSingleton(context);

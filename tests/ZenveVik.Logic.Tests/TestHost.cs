@@ -52,7 +52,7 @@ namespace ZenveVik.Logic.Tests
             var zenveVikFile = new ZenveVikFile();
             zenveVikFile.Organizations.Add(Organization);
 
-            var connectionInfo = new ConnectionInfo { AuthenticationType = AuthenticationType.ActiveDirectory, OrganizationUrl = OrganizationUrl };
+            var connectionInfo = new ConnectionInfo { AuthenticationType = AuthenticationType.ActiveDirectory, OrganizationUrl = OrganizationUrl, UserName = "tester" };
             var services = new ServiceCollection();
             services.AddCore(Path.Combine(Directory, "appdata"));
             services.AddCommonServices();

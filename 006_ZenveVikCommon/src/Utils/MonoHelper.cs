@@ -176,7 +176,7 @@ namespace ZenveVik.Common.Utils
                     {
                         foundType = PluginClassType.Plugin;
                     }
-                    else if (typeDef.IsSubclassOf("System.Workflow.ComponentModel.Activity") || typeDef.IsSubclassOf(typeof(System.Activities.Activity).FullName))
+                    else if (typeDef.IsSubclassOf("System.Workflow.ComponentModel.Activity") || typeDef.IsSubclassOf("System.Activities.Activity"))
                     {
                         foundType = PluginClassType.Workflow;
                         if (typeDef.IsSubclassOf("System.Workflow.ComponentModel.Activity"))

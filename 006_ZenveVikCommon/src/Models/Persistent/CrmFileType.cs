@@ -157,18 +157,8 @@ public enum CrmFileType
     SystemForm = 63,
     [Display(Name = "System Form Without Events", Description = "XmlFile.svg")]
     SystemFormWithoutEvents = 64,
-    [Display(Name = "Option Set Metadata", Description = "Options.svg")]
-    OptionSetMetadata = 65,
     [Display(Name = "TypeScript Intellisense Boolean Metadata", Description = "TypeScript.svg")]
-    TypeScriptIntellisenseBooleanMetadata = 66,
-    [Display(Name = "TypeScript Intellisense Enum Metadata", Description = "TypeScript.svg")]
-    TypeScriptIntellisenseEnumMetadata = 67,
+    TypeScriptIntellisenseBooleanMetadata = 65,
     [Display(Name = "TypeScript Intellisense Unknown Type Metadata", Description = "TypeScript.svg")]
-    TypeScriptIntellisenseUnknownTypeMetadata = 68,
-    [Display(Name = "Classic Workflow Xaml", Description = "Workflow_Enabled.svg")]
-    ClassicWorkflowXaml = 69,
-    [Display(Name = "Classic Workflow Xml", Description = "Workflow_Enabled.svg")]
-    ClassicWorkflowXml = 70,
-    [Display(Name = "Classic Workflow Json", Description = "Workflow_Enabled.svg")]
-    ClassicWorkflowJson = 71,
+    TypeScriptIntellisenseUnknownTypeMetadata = 66,
 }
