@@ -47,6 +47,7 @@ namespace CrmServer
                 ["fullname"] = userName,
                 ["businessunitid"] = businessUnit.ToEntityReference()
             }));
+            _user.Name = userName;
         }
 
         public Entity Organization => _data.Records("organization").FirstOrDefault();
