@@ -11,6 +11,7 @@ namespace ZenveVik.IntellisenseGeneration
         public static IServiceCollection AddZenveVikIntellisenseGeneration(this IServiceCollection services)
         {
             services.AddTransient<TypeScriptFormIntellisenseService>();
+            services.AddTransient<TypeScriptCommonFileIntellisenseService>();
 
             return services;
         }
