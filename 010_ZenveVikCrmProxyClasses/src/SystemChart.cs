@@ -9,7 +9,6 @@ namespace ZenveVik.Crm.ProxyClasses
 	public class SystemChart : BaseProxyClass
 	{
 		public const string LogicalName = "savedqueryvisualization";
-		public const string EntityLogicalName = LogicalName;
 		public const int ObjectTypeCode = 1111;
 		public const string PrimaryIdAttribute = "savedqueryvisualizationid";
 		public const string PrimaryNameAttribute = "name";

@@ -1,5 +1,5 @@
-// Stand-in for the CRM server's query engine: answers FetchXml (and QueryExpression / QueryByAttribute,
-// turned into FetchXml first) from the stored records: conditions, link-entities, orders, paging, top,
+// Stand-in for the CRM server's query engine: answers FetchXml (and QueryExpression, turned into
+// FetchXml first) from the stored records: conditions, link-entities, orders, paging, top,
 // distinct and the aggregates count, countcolumn, sum, avg, min and max with group-by.
 using System;
 using System.Collections;
@@ -41,13 +41,6 @@ namespace CrmServer
         public static XElement ToFetch(QueryBase query)
         {
             if (query is FetchExpression fetchExpression) return XElement.Parse(fetchExpression.Query);
-            if (query is QueryByAttribute byAttribute)
-            {
-                var expression = new QueryExpression(byAttribute.EntityName) { ColumnSet = byAttribute.ColumnSet, TopCount = byAttribute.TopCount, PageInfo = byAttribute.PageInfo };
-                for (var i = 0; i < byAttribute.Attributes.Count; i++) expression.Criteria.AddCondition(byAttribute.Attributes[i], ConditionOperator.Equal, byAttribute.Values[i]);
-                expression.Orders.AddRange(byAttribute.Orders);
-                query = expression;
-            }
             if (!(query is QueryExpression q)) throw new NotSupportedException($"The query type '{query?.GetType().Name}' is not supported.");
 
             var fetch = new XElement("fetch", new XElement("entity", new XAttribute("name", q.EntityName),
@@ -139,7 +132,6 @@ namespace CrmServer
                 collection.MoreRecords = total > page * count;
                 collection.PagingCookie = collection.MoreRecords ? $"<cookie page=\"{page}\" />" : null;
             }
-            if ((bool?)fetch.Attribute("returntotalrecordcount") == true) collection.TotalRecordCount = total;
             return collection;
         }
 
@@ -149,7 +141,7 @@ namespace CrmServer
         public string ExecuteToXml(XElement fetch)
         {
             var collection = Execute(fetch);
-            return new XElement("resultset", new XAttribute("morerecords", collection.MoreRecords ? 1 : 0),
+            return new XElement("resultset",
                 collection.Entities.Select(e => new XElement("result", e.Attributes.Where(a => a.Value != null)
                     .Select(a => new XElement(a.Key, Text(a.Value)))))).ToString();
         }

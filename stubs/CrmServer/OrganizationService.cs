@@ -47,12 +47,10 @@ namespace CrmServer
                 ["fullname"] = userName,
                 ["businessunitid"] = businessUnit.ToEntityReference()
             }));
-            _user.Name = userName;
+            _user.Name = user?.GetAttributeValue<string>("fullname") ?? userName;
         }
 
         public Entity Organization => _data.Records("organization").FirstOrDefault();
-
-        public DataFolder Data => _data;
 
         #region Records
 
@@ -139,13 +137,8 @@ namespace CrmServer
             {
                 case "Create":
                     return Respond(new CreateResponse(), "id", Create(Get<Entity>("Target")));
-                case "Retrieve":
-                    return Respond(new RetrieveResponse(), "Entity", Retrieve(Get<EntityReference>("Target").LogicalName, Get<EntityReference>("Target").Id, Get<ColumnSet>("ColumnSet")));
                 case "RetrieveUnpublished":
                     return Respond(new RetrieveUnpublishedResponse(), "Entity", Retrieve(Get<EntityReference>("Target").LogicalName, Get<EntityReference>("Target").Id, Get<ColumnSet>("ColumnSet")));
-                case "Update":
-                    Update(Get<Entity>("Target"));
-                    return new UpdateResponse();
                 case "Delete":
                     Delete(Get<EntityReference>("Target").LogicalName, Get<EntityReference>("Target").Id);
                     return new DeleteResponse();
@@ -173,9 +166,6 @@ namespace CrmServer
                     return Respond(new RetrieveTimestampResponse(), "Timestamp", _data.MetadataStamp().ToString());
                 case "RetrieveMetadataChanges":
                     return RetrieveMetadataChanges(Get<EntityQueryExpression>("Query"), Get<string>("ClientVersionStamp"));
-                case "RetrieveEntity":
-                    return Respond(new RetrieveEntityResponse(), "EntityMetadata", _data.EntityMetadata().FirstOrDefault(x => x.LogicalName == Get<string>("LogicalName"))
-                        ?? throw Fault($"Could not find an entity with the name '{Get<string>("LogicalName")}'."));
                 case "RetrieveAllOptionSets":
                     return Respond(new RetrieveAllOptionSetsResponse(), "OptionSetMetadata", _data.OptionSets().ToArray());
                 case "RetrieveDependenciesForDelete":
@@ -242,7 +232,7 @@ namespace CrmServer
         /// </summary>
         private Guid ExecuteAsync(OrganizationRequest request)
         {
-            var job = new Entity("asyncoperation") { ["name"] = request.RequestName, ["statecode"] = new OptionSetValue(3) };
+            var job = new Entity("asyncoperation");
             try
             {
                 Execute(request);
@@ -251,26 +241,16 @@ namespace CrmServer
             catch (FaultException<OrganizationServiceFault> fault)
             {
                 job["statuscode"] = new OptionSetValue(31);
-                job["message"] = job["friendlymessage"] = fault.Detail.Message;
+                job["friendlymessage"] = fault.Detail.Message;
             }
             return Create(job);
         }
 
         private OrganizationDetail CurrentOrganization()
         {
-            var organization = Organization;
-            var url = _url.GetLeftPart(UriPartial.Authority) + "/" + organization.GetAttributeValue<string>("name");
-            var detail = new OrganizationDetail
-            {
-                OrganizationId = organization.Id,
-                FriendlyName = organization.GetAttributeValue<string>("name"),
-                UniqueName = organization.GetAttributeValue<string>("name"),
-                UrlName = organization.GetAttributeValue<string>("name"),
-                OrganizationVersion = organization.GetAttributeValue<string>("version"),
-                Endpoints = new EndpointCollection()
-            };
+            var url = _url.GetLeftPart(UriPartial.Authority) + "/" + Organization.GetAttributeValue<string>("name");
+            var detail = new OrganizationDetail { Endpoints = new EndpointCollection() };
             detail.Endpoints.Add(EndpointType.WebApplication, url + "/");
-            detail.Endpoints.Add(EndpointType.OrganizationService, url + "/XRMServices/2011/Organization.svc");
             detail.Endpoints.Add(EndpointType.OrganizationDataService, url + "/XRMServices/2011/OrganizationData.svc");
             return detail;
         }
@@ -306,9 +286,21 @@ namespace CrmServer
                         Array.Copy(kept, array, kept.Length);
                         property.SetValue(entity, array);
                     }
-                entities.Add(entity);
+                entities.Add(Project(entity, query?.Properties));
             }
             return Respond(new RetrieveMetadataChangesResponse(), "EntityMetadata", entities, "ServerVersionStamp", _data.MetadataStamp().ToString(), "DeletedMetadata", new DeletedMetadataCollection());
+        }
+
+        /// <summary>
+        /// Only the properties the query names, unless it asks for all.
+        /// </summary>
+        private static EntityMetadata Project(EntityMetadata entity, MetadataPropertiesExpression properties)
+        {
+            if (properties == null || properties.AllProperties) return entity;
+            var projected = new EntityMetadata();
+            foreach (var property in properties.PropertyNames.Select(x => typeof(EntityMetadata).GetProperty(x)).Where(x => x != null))
+                property.SetValue(projected, property.GetValue(entity));
+            return projected;
         }
 
         private static bool Matches(MetadataFilterExpression filter, object item)
@@ -383,7 +375,7 @@ namespace CrmServer
             else Update(values);
             foreach (var component in manifest.Descendants("RootComponent").Where(x => (string)x.Attribute("id") != null))
                 AddSolutionComponent(uniqueName, Guid.Parse((string)component.Attribute("id")), int.TryParse((string)component.Attribute("type"), out var type) ? type : (int?)null);
-            Create(new Entity("importjob", importJobId) { ["solutionname"] = uniqueName, ["progress"] = 100d, ["completedon"] = DateTime.UtcNow });
+            Create(new Entity("importjob", importJobId) { ["progress"] = 100d });
         }
 
         private static FaultException<OrganizationServiceFault> Fault(string message)

@@ -137,7 +137,6 @@ namespace DevExpress.Xpf.Editors
 
     public class PasswordBoxEdit : TextEdit
     {
-        public string Password { get; set; }
     }
 
     public class CheckEdit : BaseEdit

@@ -100,9 +100,6 @@ namespace DevExpress.Xpf.Grid
     {
         public int ListSourceRowIndex1 { get; set; }
         public int ListSourceRowIndex2 { get; set; }
-        public ColumnBase Column { get; set; }
-        public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public int Result { get; set; }
         public bool Handled { get; set; }
     }

@@ -3,7 +3,6 @@
 // command handlers (and the program's own GetHost) receive it as their IHost parameter and middleware finds it in the context's services.
 using System.CommandLine.Builder;
 using System.CommandLine.Invocation;
-using System.CommandLine.Parsing;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 
@@ -18,9 +17,6 @@ namespace System.CommandLine.Hosting
                 hostBuilder.ConfigureServices(services =>
                 {
                     services.AddSingleton(context);
-                    services.AddSingleton(context.BindingContext);
-                    services.AddSingleton(context.Console);
-                    services.AddTransient(_ => context.ParseResult);
                 });
                 configureHost?.Invoke(hostBuilder);
 

@@ -9,7 +9,7 @@ using Microsoft.Xrm.Sdk.Query;
 
 namespace ZenveVik.Linq.Tests
 {
-    // Small early-bound entities in the shape of the proxy classes, so the tests do not wait on 010.
+    // Small early-bound entities in the shape of the proxy classes.
     [EntityLogicalName("account")]
     public class Account : Entity
     {

@@ -17,14 +17,11 @@ namespace ZenveVik.Core.Progress
         public ProgressOperation(IProgressReporter progressReporter, string title, uint? totalItems = null)
         {
             this.ProgressReporter = progressReporter;
-            this.Title = title;
             this.TotalItems = totalItems;
             this.CurrentStatus = title;
         }
 
         public IProgressReporter ProgressReporter { get; }
-
-        public string Title { get; }
 
         public uint? TotalItems { get; }
 

@@ -143,7 +143,7 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
         }
 
         // Messages become a target only when message pairs were picked; with nothing selected,
-        // proxy target types stay None.
+        // proxy target types stay Unknown.
         if (proxyGenerationInfo.MessagePairsToGenerate.Any())
         {
             proxyGenerationInfo.ProxyTargetTypes |= ProxyTargetType.SdkMessage;

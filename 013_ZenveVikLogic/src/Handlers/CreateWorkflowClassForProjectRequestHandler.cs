@@ -79,7 +79,7 @@ namespace ZenveVik.Logic.Handlers
             var projectRelativeFolder = relativeFilePath.Replace(Path.GetFileName(request.FileName), string.Empty);
             var nameSpace = NamingHelper.GetValidNameSpace(vsProject.DefaultNamespace + projectRelativeFolder);
 
-            // Only the first base class file marked as CodeActivity is used; if none exists the
+            // Only the first base class file marked as Workflow is used; if none exists the
             // generated class derives from "BaseWorkflow".
             var baseClassFile = request.Project.Files.OfType<PluginTypeBaseClassFile>()
                 .FirstOrDefault(x => x.PluginClassType == PluginClassType.Workflow);

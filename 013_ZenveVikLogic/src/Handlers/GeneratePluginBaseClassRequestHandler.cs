@@ -55,7 +55,7 @@ namespace ZenveVik.Logic.Handlers
             }
             else
             {
-                // Only Plugin, CustomApiPlugin and CodeActivity have base class templates.
+                // Only Plugin, CustomAPI and Workflow have base class templates.
                 throw new System.NotSupportedException($"Unable to create the base class for plugin type: {request.PluginClassType}");
             }
 

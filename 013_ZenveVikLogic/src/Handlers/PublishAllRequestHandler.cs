@@ -1,8 +1,8 @@
 using MediatR;
-using Microsoft.Crm.Sdk.Messages;
 using System.Threading;
 using System.Threading.Tasks;
 using ZenveVik.Common.Services;
+using ZenveVik.Crm.Extensions;
 using ZenveVik.Logic.Requests;
 
 namespace ZenveVik.Logic.Handlers
@@ -23,7 +23,7 @@ namespace ZenveVik.Logic.Handlers
         {
             await request.Progress.ReportProgressAsync("Publishing all customizations...");
 
-            await _organizationServiceExecutor.ExecuteAsync<PublishAllXmlResponse>(new PublishAllXmlRequest());
+            await _organizationServiceExecutor.PublishAllAsync();
 
             return Unit.Value;
         }

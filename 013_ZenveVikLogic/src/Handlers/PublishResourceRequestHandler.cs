@@ -1,10 +1,10 @@
 using MediatR;
-using Microsoft.Crm.Sdk.Messages;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
+using ZenveVik.Crm.Extensions;
 using ZenveVik.Logic.Requests;
 
 namespace ZenveVik.Logic.Handlers
@@ -26,11 +26,14 @@ namespace ZenveVik.Logic.Handlers
         {
             await request.Progress.ReportProgressAsync($"Publishing '{request.File.Name}'...");
 
-            var parameterXml = request.File.FileType == CrmFileType.Sitemap
-                ? $"<importexportxml><sitemaps><sitemap>{request.File.CrmId:B}</sitemap></sitemaps></importexportxml>"
-                : $"<importexportxml><webresources><webresource>{request.File.CrmId:B}</webresource></webresources></importexportxml>";
-
-            await _organizationServiceExecutor.ExecuteAsync<PublishXmlResponse>(new PublishXmlRequest { ParameterXml = parameterXml });
+            if (request.File.FileType == CrmFileType.Sitemap)
+            {
+                await _organizationServiceExecutor.PublishSitemapAsync(request.File.CrmId);
+            }
+            else
+            {
+                await _organizationServiceExecutor.PublishWebResourceAsync(request.File.CrmId);
+            }
 
             return Unit.Value;
         }

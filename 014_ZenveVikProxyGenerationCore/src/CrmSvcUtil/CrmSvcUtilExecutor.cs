@@ -105,7 +105,7 @@ namespace ZenveVik.ProxyGeneration.Core.CrmSvcUtil
                 Directory.CreateDirectory(directory);
 
             arguments.Add((CrmSvcUtilCommandLineConstants.OutputFile, OutputFile));
-            // Any language other than VisualBasic is sent as "CS".
+            // Any language other than VB is sent as "CS".
             arguments.Add((CrmSvcUtilCommandLineConstants.ProgrammingLanguage, ProgrammingLanguage == ProgrammingLanguage.VB ? "VB" : "CS"));
             arguments.Add((CrmSvcUtilCommandLineConstants.Namespace, OutputNamespace));
 

@@ -188,7 +188,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
 
             // An empty path means the default naming is used. It stays empty for any naming method
-            // other than CustomDll or VsProject.
+            // other than ExternalDll or ProjectInSolution.
             string proxyNamingPath = string.Empty;
             if (proxyGenerationSettings.ProxyNamingMethod != ProxyNamingMethod.Default)
             {

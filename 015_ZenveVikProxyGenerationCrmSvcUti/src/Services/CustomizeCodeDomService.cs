@@ -393,7 +393,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services
                                 if (optionsetPropertyGen == OptionSetPropertyGenerationOptions.OptionSetAndEnum || optionsetPropertyGen == OptionSetPropertyGenerationOptions.OptionSetOnly)
                                 {
                                     // This runs when the column has only the nullable variant.
-                                    // With RemoveNullableDataType, that nullable property was just
+                                    // With OptionSetOnly, that nullable property was just
                                     // removed from the class. It is still renamed here, and the
                                     // new property takes its original place.
                                     if (nullableProperty != null && optionSetProperty == null)

@@ -239,7 +239,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
             }
             else if (crmFileType == CrmFileType.PowerFlow)
             {
-                // Parsing then re-serialising without formatting checks that the dashboard is
+                // Parsing then re-serialising without formatting checks that the flow definition is
                 // valid JSON and strips whitespace, so {"a": 1} is stored as {"a":1}.
                 var json = JToken.Parse(stringContent);
 
