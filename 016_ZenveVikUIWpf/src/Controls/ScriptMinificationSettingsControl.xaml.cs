@@ -17,7 +17,7 @@ namespace ZenveVik.UI.Wpf.Controls
         {
             InitializeComponent();
 
-            // Both lists offer only Auto, Always and No, in that order.
+            // Both lists offer only ReleaseOnly, Always and Never, in that order.
             MinifyJavaScriptDropdown.PopulateFromEnum<MinificationMode>(new[] { MinificationMode.ReleaseOnly, MinificationMode.Always, MinificationMode.Never });
             MinifyCSSDropdown.PopulateFromEnum<MinificationMode>(new[] { MinificationMode.ReleaseOnly, MinificationMode.Always, MinificationMode.Never });
         }

@@ -286,8 +286,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 var userSolutionInfo = ServiceProvider.GetRequiredService<IUserSolutionConnectionInfoProvider>();
                 var userSolutionFileName = FileHelper.GetUserSolutionConnectionInfoFileName(solutionName);
 
-                // The per-user connection file is prepared before SaveFileAsync, which is called
-                // with useUserSettings and so writes user settings as well.
+                // The per-user connection file is prepared before SaveFileAsync.
                 await userSolutionInfo.LoadOrInitializeFileAsync(userSolutionFileName);
 
                 await zenveVikFileProvider.LoadFileAsync(zenveVikFileName);

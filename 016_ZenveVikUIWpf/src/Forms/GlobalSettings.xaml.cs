@@ -125,7 +125,7 @@ namespace ZenveVik.UI.Wpf.Forms
                 userSettings.PromptToLogonToOrganizationWhenOpeningALinkedSolution = this.PromptToLogonAfterOpeningLinkedSolutionCheckbox.IsChecked ?? false;
                 userSettings.PromptToRemoveLinkedProjectWhenProjectIsRemovedFromSolution = this.PromptToRemoveLinkedProjectWhenProjectIsRemovedFromSolutionCheckbox.IsChecked ?? false;
 
-                // If no language is selected, JavaScript is stored.
+                // If no language is selected, C# is stored.
                 userSettings.PreferredProgrammingLanguage = this.LanguageDropdown.EnumEditValue<ProgrammingLanguage>() ?? ProgrammingLanguage.CSharp;             
                 // If no level is selected, Debug is stored, and the same value is applied to the
                 // live switch below.

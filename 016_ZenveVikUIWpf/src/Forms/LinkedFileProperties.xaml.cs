@@ -128,8 +128,6 @@ namespace ZenveVik.UI.Wpf.Forms
             }
             else if (_crmFile.FileType == CrmFileType.SystemChart)
             {
-                // System charts and system views leave out system columns when they are loaded, so
-                // only editable attributes are on _entity when it is sent back.
                 _entity = await _chartRepository.GetSystemChartAsync(_crmFile.CrmId);
                 await LinkedItemProperties.SetLinkedItemPropertiesAsync(_crmFile, _entity, _vsProject, entityMetadata);
             }
@@ -195,8 +193,6 @@ namespace ZenveVik.UI.Wpf.Forms
                 // publish have completed, so a failure in either leaves the saved project file
                 // unchanged.
                 LinkedItemProperties.UpdateFile();
-                // Saved without committing to git, so the user's working tree is changed but
-                // nothing is committed for them.
                 await _zenveVikFileProvider.SaveFileAsync();
 
                 // Only reports carry related records, and UpdateReportRelatedEntities relies on

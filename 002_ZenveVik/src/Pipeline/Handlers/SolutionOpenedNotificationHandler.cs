@@ -63,7 +63,7 @@ internal class SolutionOpenedNotificationHandler : INotificationHandler<Solution
             _zenveVikInfoProvider.ExecutingApplication is ApplicationType.Cli))
         {
             // Prompts only when a settings file was loaded, the notification does not suppress it,
-            // and either the user setting asks for it or the application is Standard. A missing
+            // and either the user setting asks for it or the application is the Cli. A missing
             // user settings object counts as false.
             await _organizationScopeProvider.ServiceProvider
                 .GetRequiredService<IConnectionProvider>()
