@@ -58,7 +58,8 @@ namespace CrmServer
         {
             var records = _data.Records(entity.LogicalName);
             var idAttribute = PrimaryIdAttribute(entity.LogicalName);
-            var id = entity.Id != Guid.Empty ? entity.Id : entity.GetAttributeValue<Guid?>(idAttribute) ?? Guid.NewGuid();
+            var given = entity.Id != Guid.Empty ? entity.Id : entity.GetAttributeValue<Guid?>(idAttribute) ?? Guid.Empty;
+            var id = given != Guid.Empty ? given : Guid.NewGuid();
             if (records.Any(x => x.Id == id))
                 throw Fault($"A record of type '{entity.LogicalName}' with the id '{id}' already exists.");
 

@@ -110,6 +110,9 @@ namespace Contoso.Plugins
             Assert.False(string.IsNullOrEmpty(assembly.Content));
             var types = await pluginRepository.GetPluginTypeHeadersAsync(deployed.PluginAssemblyId);
             Assert.Equal(new[] { "Contoso.Plugins.AccountCreate" }, types.Select(t => t.TypeName));
+            // The new id is in the settings file at once, so that the next publish updates this assembly.
+            Assert.NotEqual(Guid.Empty, deployed.PluginAssemblyId);
+            Assert.Contains(deployed.PluginAssemblyId.ToString(), File.ReadAllText(Path.Combine(_host.Directory, "Contoso.xrm2")));
         }
 
         [Fact]

@@ -97,7 +97,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
                 request.Project.Organization.Projects.Add(request.Project);
             }
 
-            await _zenveVikFileProvider.SaveFileAsync();
+            await _zenveVikFileProvider.SaveFileAsync(true);
 
             return header;
         }
