@@ -17,6 +17,12 @@ namespace ZenveVik.UI.Wpf.Controls
     /// </summary>
     public partial class ConnectionControl
     {
+        public ConnectionControl()
+        {
+            InitializeComponent();
+            DataContext = new ConnectionControlViewModel();
+        }
+
         protected override void OnUnloaded()
         {
             base.OnUnloaded();
