@@ -103,15 +103,34 @@ namespace DevExpress.Xpf.Core.Native
 
 namespace DevExpress.Xpf.Ribbon
 {
+    public class RibbonControl : Control
+    {
+        public System.Collections.ObjectModel.ObservableCollection<RibbonPageCategoryBase> Categories { get; } = new System.Collections.ObjectModel.ObservableCollection<RibbonPageCategoryBase>();
+    }
+
     public class RibbonPage : ContentControl
     {
         public bool IsSelected { get; set; }
+        public object Caption { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<RibbonPageGroup> Groups { get; } = new System.Collections.ObjectModel.ObservableCollection<RibbonPageGroup>();
     }
 
-    public class RibbonPageCategory : ItemsControl
+    public class RibbonPageGroup : ItemsControl
+    {
+    }
+
+    public class RibbonPageCategoryBase : ItemsControl
     {
         public bool IsVisible { get; set; }
         public System.Collections.ObjectModel.ObservableCollection<RibbonPage> Pages { get; } = new System.Collections.ObjectModel.ObservableCollection<RibbonPage>();
+    }
+
+    public class RibbonPageCategory : RibbonPageCategoryBase
+    {
+    }
+
+    public class RibbonDefaultPageCategory : RibbonPageCategoryBase
+    {
     }
 }
 

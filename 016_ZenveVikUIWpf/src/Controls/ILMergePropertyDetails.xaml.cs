@@ -7,6 +7,7 @@ namespace ZenveVik.UI.Wpf.Controls
     using System.Windows;
     using Common.Models.DTE;
     using Common.Models.Persistent;
+    using Common.Services;
     using ZenveVik.Common.Utils;
     using ZenveVik.Core.Extensions;
     using Microsoft.Win32;
@@ -246,7 +247,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private void AddDuplicateTypeButton_ItemClick(object sender, DevExpress.Xpf.Bars.ItemClickEventArgs e)
         {
-            var duplicateTypeForm = new DuplicateType();
+            var duplicateTypeForm = new DuplicateType(this.FindAncestorOfType<IProvidesServiceProvider>().ServiceProvider);
 
             duplicateTypeForm.Owner = Window.GetWindow(this);
             if (duplicateTypeForm.ShowDialogCentered() == true)

@@ -3,6 +3,7 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Ribbon;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Controls;
 using ZenveVik.Crm.ProxyClasses;
 using ZenveVik.UI.Wpf.Models;
 
@@ -282,6 +283,63 @@ namespace ZenveVik.UI.Wpf.Controls
             var treeListView = new TreeListView();
             treeListView.RowDoubleClick += TreeListView_RowDoubleClick;
             TreeListPluginItems.View = treeListView;
+            TreeListPluginItems.SelectionMode = MultiSelectMode.Row;
+            TreeListPluginItems.Columns.Add(new TreeListColumn { FieldName = "Name" });
+            treeListView.ChildNodesPath = "Children";
+
+            var ribbon = new RibbonControl();
+            AddRibbonPage(ribbon, new RibbonDefaultPageCategory(), "Plugin Registration",
+                (RefreshButton, "Refresh"), (RegisterNewWebHook, "Register New Web Hook"));
+            AddRibbonPage(ribbon, PluginAssemblyRibbonCategory, "Plugin Assembly",
+                (AssemblyRegisterItemAndDescendantsButton, "Register with Descendants"), (RegisterAssemblyButton, "Register"),
+                (EditAssemblyButton, "Edit"), (EditAssemblyConfigButton, "Edit Config"), (UpdateAssemblyFromConfig, "Update from Config"),
+                (UpdateAssemblyAndChildrenFromConfig, "Update with Descendants from Config"), (UnregisterPluginAssembly, "Unregister"),
+                (ViewPluginAssemblyRegistration_Database, "View Registration (Database)"), (ViewPluginAssemblyRegistration_Azure, "View Registration (Azure)"),
+                (ViewPluginAssemblyRegistration_Disk, "View Registration (Disk)"), (RefreshPluginAssemblyConfig, "Refresh Config"),
+                (BuildAndPublish, "Build and Publish"), (Download, "Download"), (AssemblyShowDependencies, "Show Dependencies"));
+            AddRibbonPage(ribbon, WebHookRibbonCategory, "Web Hook",
+                (EditWebHook, "Edit"), (UnregisterWebHook, "Unregister"),
+                (webHookRegisterNewStep, "Register New Step"), (webHookRegisterMultipleNewStep, "Register Multiple New Steps"));
+            AddRibbonPage(ribbon, PluginTypeRibbonCategory, "Plugin Type",
+                (PluginTypeRegisterItemAndDescendantsButton, "Register with Descendants"), (RegisterPlugin, "Register"),
+                (RegisterPluginWithDefaults, "Register with Defaults"), (EditPlugin, "Edit"), (EditPluginConfig, "Edit Config"),
+                (CreatePluginConfig, "Create Config"), (UpdatePluginTypeFromConfig, "Update from Config"),
+                (UpdatePluinTypeAndChildrenFromConfig, "Update with Descendants from Config"), (DeletePluginConfig, "Delete Config"),
+                (UnregisterPluginType, "Unregister"), (RegisterWorkflow, "Register Workflow"), (EditWorkflow, "Edit Workflow"),
+                (EditWorkflowConfig, "Edit Workflow Config"), (CreateWorkflowConfig, "Create Workflow Config"),
+                (DeleteWorkflowConfig, "Delete Workflow Config"), (ViewPluginConfig, "View Config"), (ViewWorkflowConfig, "View Workflow Config"),
+                (RegisterNewStep, "Register New Step"), (RegisterMultipleNewStep, "Register Multiple New Steps"), (PluginTypeShowDependencies, "Show Dependencies"));
+            AddRibbonPage(ribbon, PluginStepRibbonCategory, "Plugin Step",
+                (StepRegisterItemAndDescendantsButton, "Register with Descendants"), (RegisterStepButton, "Register"), (EditStepButton, "Edit"),
+                (EditStepConfigButton, "Edit Config"), (UpdateStepFromConfig, "Update from Config"),
+                (UpdateStepAndChildrenFromConfig, "Update with Descendants from Config"), (EnableStepButton, "Enable"), (DisableStepButton, "Disable"),
+                (UnRegisterStepButton, "Unregister"), (DeleteStepConfig, "Delete Config"), (ViewStepConfig, "View Config"),
+                (RegisterNewImageButton, "Register New Image"), (ShowSimilarStepsButton, "Show Similar Steps"));
+            AddRibbonPage(ribbon, PluginImageRibbonCategory, "Plugin Image",
+                (RegisterImageButton, "Register"), (EditImageButton, "Edit"), (EditImageConfigButton, "Edit Config"),
+                (UpdateImageFromConfig, "Update from Config"), (UnRegisterImageButton, "Unregister"), (DeleteImageConfig, "Delete Config"),
+                (ViewImageConfig, "View Config"));
+
+            DockPanel.SetDock(ribbon, Dock.Top);
+            Content = new DockPanel { Children = { ribbon, TreeListPluginItems } };
+        }
+
+        /// <summary>
+        /// Puts the items, captioned, in one group on a page of the category, and the category on the ribbon.
+        /// </summary>
+        private static void AddRibbonPage(RibbonControl ribbon, RibbonPageCategoryBase category, string caption, params (BarButtonItem Item, string Caption)[] items)
+        {
+            var group = new RibbonPageGroup();
+            foreach (var (item, itemCaption) in items)
+            {
+                item.Content = itemCaption;
+                group.Items.Add(item);
+            }
+
+            var page = new RibbonPage { Caption = caption };
+            page.Groups.Add(group);
+            category.Pages.Add(page);
+            ribbon.Categories.Add(category);
         }
         #endregion
 

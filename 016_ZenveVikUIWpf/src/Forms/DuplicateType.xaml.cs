@@ -1,5 +1,7 @@
 namespace ZenveVik.UI.Wpf.Forms
 {
+    using Common.Services;
+
     /// <summary>
     /// Interaction logic for DuplicateType.xaml
     /// </summary>
@@ -9,6 +11,11 @@ namespace ZenveVik.UI.Wpf.Forms
         /// Only loads the XAML, which holds the DuplicateTypeName box.
         /// </summary>
         public DuplicateType()
+        {
+            InitializeComponent();
+        }
+
+        public DuplicateType(IOrganizationServiceProvider serviceProvider) : base(serviceProvider)
         {
             InitializeComponent();
         }
