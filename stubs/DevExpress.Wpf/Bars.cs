@@ -1,5 +1,5 @@
 // Compile stand-in for DevExpress's WPF bars (DevExpress.Xpf.Bars; commercial, not served): a plain WPF tool bar
-// and button, with only the members 016 uses. It computes nothing.
+// and button (its click raises ItemClick), with only the members 016 uses.
 // Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
 #if DEVEXPRESS_WPF_STUB
 using System;
@@ -18,6 +18,12 @@ namespace DevExpress.Xpf.Bars
         public bool IsVisible { get; set; }
 
         public event ItemClickEventHandler ItemClick;
+
+        protected override void OnClick()
+        {
+            base.OnClick();
+            ItemClick?.Invoke(this, new ItemClickEventArgs());
+        }
     }
 
     public class ToolBarControl : ToolBar
