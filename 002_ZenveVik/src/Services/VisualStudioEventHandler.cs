@@ -337,7 +337,7 @@ namespace ZenveVik.Services
                             foreach (var organization in zenveVikFileProvider.ZenveVikFile.Organizations)
                             {
                                 
-                                    var zenveVikProject = organization.FindProject(Project.Name);
+                                    var zenveVikProject = organization.FindProject(Project);
                                     if (zenveVikProject != null)
                                     {
                                         // The user is asked once per removal, even when several

@@ -105,6 +105,17 @@ namespace ZenveVik.UI.Wpf.Forms
             await ExecuteClosingLogicSafelyAsync(async progress =>
             {
                 var mediator = ServiceProvider.GetRequiredService<IMediator>();
+                var viewRepository = ServiceProvider.GetRequiredService<IViewRepository>();
+                var chartRepository = ServiceProvider.GetRequiredService<IChartRepository>();
+
+                // The tree holds headers only, so each record is loaded in full by its id first.
+                async Task SaveAsync<T>(Task<List<T>> records) => await mediator.Send(new SaveCrmContentRequest<T>(progress, _project, _vsProject, (await records).Single()));
+
+                // A project not linked yet is linked with its first items.
+                if (!ZenveVikFileProvider.ActiveOrganization.Projects.Contains(_project))
+                {
+                    ZenveVikFileProvider.ActiveOrganization.Projects.Add(_project);
+                }
 
                 // Only enabled, ticked leaves are saved, in name order.
                 var selectedItems = _treeListItemSource.Cast<TreelistItem>().Traverse(x => x.Children)
@@ -118,15 +129,15 @@ namespace ZenveVik.UI.Wpf.Forms
 
                     switch (treelistItem)
                     {
-                        case WebResourceTreelistItem x: await mediator.Send(new SaveCrmContentRequest<WebResource>(progress, _project, _vsProject, x.Data)); break;
-                        case ReportTreelistItem x: await mediator.Send(new SaveCrmContentRequest<Report>(progress, _project, _vsProject, x.Data)); break;
-                        case SitemapTreeListItem x: await mediator.Send(new SaveCrmContentRequest<SiteMap>(progress, _project, _vsProject, x.Data)); break;
-                        case SystemViewTreelistItem x: await mediator.Send(new SaveCrmContentRequest<SystemView>(progress, _project, _vsProject, x.Data)); break;
-                        case UserViewTreelistItem x: await mediator.Send(new SaveCrmContentRequest<UserView>(progress, _project, _vsProject, x.Data)); break;
-                        case SystemChartTreelistItem x: await mediator.Send(new SaveCrmContentRequest<SystemChart>(progress, _project, _vsProject, x.Data)); break;
-                        case UserChartTreelistItem x: await mediator.Send(new SaveCrmContentRequest<UserChart>(progress, _project, _vsProject, x.Data)); break;
-                        case ProcessTreelistItem x: await mediator.Send(new SaveCrmContentRequest<Process>(progress, _project, _vsProject, x.Data)); break;
-                        case EmailTemplateTreelistItem x: await mediator.Send(new SaveCrmContentRequest<EmailTemplate>(progress, _project, _vsProject, x.Data)); break;
+                        case WebResourceTreelistItem x: await SaveAsync(ServiceProvider.GetRequiredService<IWebResourceRepository>().GetWebResourcesByIdAsync(new() { x.Data.Id })); break;
+                        case ReportTreelistItem x: await SaveAsync(ServiceProvider.GetRequiredService<IReportRepository>().GetReportsAsync(new[] { x.Data.Id })); break;
+                        case SitemapTreeListItem x: await SaveAsync(ServiceProvider.GetRequiredService<ISitemapRepository>().GetSitemapsAsync(new[] { x.Data.Id })); break;
+                        case SystemViewTreelistItem x: await SaveAsync(viewRepository.GetSystemViewsAsync(new[] { x.Data.Id })); break;
+                        case UserViewTreelistItem x: await SaveAsync(viewRepository.GetUserViewsAsync(new[] { x.Data.Id })); break;
+                        case SystemChartTreelistItem x: await SaveAsync(chartRepository.GetSystemChartsAsync(new[] { x.Data.Id })); break;
+                        case UserChartTreelistItem x: await SaveAsync(chartRepository.GetUserChartsAsync(new[] { x.Data.Id })); break;
+                        case ProcessTreelistItem x: await SaveAsync(ServiceProvider.GetRequiredService<IWorkflowRepository>().GetProcessesAsync(new[] { x.Data.Id })); break;
+                        case EmailTemplateTreelistItem x: await SaveAsync(ServiceProvider.GetRequiredService<IEmailTemplateRepository>().GetEmailTemplatesAsync(new[] { x.Data.Id })); break;
                     }
                 }
 

@@ -4,6 +4,7 @@ using EnvDTE80;
 using MediatR;
 using Microsoft.Extensions.DependencyInjection;
 using ZenveVik.Common.Services;
+using ZenveVik.Logic.Requests;
 using ZenveVik.Pipeline.Requests;
 using ZenveVik.UI.Wpf.Forms;
 using ZenveVik.UI.Wpf.Services;
@@ -34,8 +35,10 @@ namespace ZenveVik.Pipeline.Handlers
             // projects.
             _application.Solution.SaveAs(_application.Solution.FileName);
 
-            // The dialog works on the toolkit's record of the project in the active organization.
-            var project = _organizationServiceProvider.GetRequiredService<IZenveVikFileProvider>().ActiveOrganization.FindProject(request.Project);
+            // The dialog works on the toolkit's record of the project in the active organization; a
+            // project not linked yet gets a new link, which the dialog adds when items are added.
+            var project = _organizationServiceProvider.GetRequiredService<IZenveVikFileProvider>().ActiveOrganization.FindProject(request.Project)
+                          ?? await _organizationServiceProvider.GetRequiredService<ZenveVik.Core.Mediator.IMediator>().Send(new CreateProjectRequest(request.Project));
             var addItemsToProject = new AddItemsToProject(_organizationServiceProvider, project);
             _windowService.ShowDialogCentered(addItemsToProject, WindowCategory.Organization);
             return Unit.Value;

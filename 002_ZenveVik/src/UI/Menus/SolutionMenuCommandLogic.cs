@@ -105,7 +105,7 @@ namespace ZenveVik.UI.Menus
                     // The active organization is cleared before saving, so the saved file has no
                     // active entry and the later reload has to choose one.
                     ZenveVikFileProvider.ActiveOrganization = null;
-                    await ZenveVikFileProvider.SaveFileAsync();
+                    await ZenveVikFileProvider.SaveFileAsync(true);
 
                     // Publishing before the reload lets listeners drop their connection state
                     // first. The reload that follows then loads the saved file for the current
