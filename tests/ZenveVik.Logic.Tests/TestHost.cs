@@ -25,6 +25,9 @@ using ZenveVik.Logic;
 using ZenveVik.ProxyGeneration.Core;
 using Project = ZenveVik.Common.Models.Persistent.Project;
 
+// Each host points the CRM stand-in at its own folder through a process-wide variable: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZenveVik.Logic.Tests
 {
     /// <summary>
