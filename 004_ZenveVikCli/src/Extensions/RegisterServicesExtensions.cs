@@ -54,6 +54,7 @@ namespace ZenveVik.Cli.Extensions
             services.AddScoped<IVsSolutionProvider, VsSolutionProvider>();
             services.AddScoped<IWorkspaceProvider, WorkspaceProvider>();
             services.AddScoped<IProjectBuilder, ProjectBuilder>();
+            services.AddScoped<IVsProjectBuilder, ProjectBuilder>();
 
             // Swaps in the CLI's own pipeline behaviour for every MediatR request type, so each
             // request sent by a command goes through RequestPipeline.
