@@ -134,9 +134,12 @@ namespace ZenveVik.Extensions
         {
             ThreadHelper.ThrowIfNotOnUIThread("GetActivePlatformName");
             if (solution == null) { return null; }
-            // This returns the active configuration's Name, the same value as
-            // GetActiveConfigurationName.
-            return ((EnvDTE._Solution)solution).SolutionBuild?.ActiveConfiguration?.Name;
+            // This returns the platform of the solution context that matches the active
+            // configuration's Name.
+            var activeConfiguration = ((EnvDTE._Solution)solution).SolutionBuild?.ActiveConfiguration;
+            return activeConfiguration?.SolutionContexts.Cast<EnvDTE.SolutionContext>()
+                                      .FirstOrDefault(x => x.ConfigurationName == activeConfiguration.Name)
+                                      ?.PlatformName;
         }
 
         /// <summary>
@@ -147,7 +150,7 @@ namespace ZenveVik.Extensions
         public static PlatformType GetActivePlatformType(this EnvDTE.Solution solution)
         {
             ThreadHelper.ThrowIfNotOnUIThread("GetActivePlatformType");
-            var configurationName = solution.GetActivePlatformName();
+            var configurationName = solution.GetActiveConfigurationName();
             // The solution context is looked up by the value above, and its platform is mapped. A
             // missing context falls back to AnyCpu.
             var platformName = ((EnvDTE._Solution)solution).SolutionBuild?.ActiveConfiguration
