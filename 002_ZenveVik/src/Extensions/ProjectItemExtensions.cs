@@ -52,13 +52,12 @@ namespace ZenveVik.Extensions
 
             if (targetProject != null)
             {
-                // The lookup and relative path below use ContainingProject rather than
-                // targetProject, so the search above only decides whether to continue at all.
-                var project = organization.FindProject(projectItem.ContainingProject);
+                // The lookup and relative path below use targetProject, the project found above.
+                var project = organization.FindProject(targetProject);
                 if (project == null)
                     return null;
 
-                var dteProjectFilePath = projectItem.ContainingProject.GetProjectFilePath();
+                var dteProjectFilePath = targetProject.GetProjectFilePath();
                 // The trailing backslash marks the base as a directory for the relative path. For
                 // example, base C:\Src\Proj\ and item C:\Src\Proj\Web\a.js give Web\a.js.
                 var relativeFilePath = FileHelper.GetRelativePath(new FileInfo(dteProjectFilePath).Directory.FullName + @"\", projectItem.GetFilePath());
