@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
@@ -31,29 +32,36 @@ namespace ZenveVik.Pipeline.Handlers
             var solutionCreatedAndOpened = new TaskCompletionSource<Unit>();
             Task.Run(async () =>
             {
-                // SolutionName is a full file path. For example, C:\src\Org\Org.sln gives the
-                // folder C:\src\Org and the name Org.sln.
-                var directoryPath = Path.GetDirectoryName(request.SolutionName);
-                await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
-                if (!Directory.Exists(directoryPath))
+                try
                 {
-                    Directory.CreateDirectory(directoryPath);
-                }
+                    // SolutionName is a full file path. For example, C:\src\Org\Org.sln gives the
+                    // folder C:\src\Org and the name Org.sln.
+                    var directoryPath = Path.GetDirectoryName(request.SolutionName);
+                    await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
+                    if (!Directory.Exists(directoryPath))
+                    {
+                        Directory.CreateDirectory(directoryPath);
+                    }
 
-                _dispSolutionEvents_OpenedEventHandler solutionOpenedAction = null;
-                // The handler removes itself on the first Opened event so that later solution
-                // opens do not try to set the completed result again.
-                solutionOpenedAction = () =>
+                    _dispSolutionEvents_OpenedEventHandler solutionOpenedAction = null;
+                    // The handler removes itself on the first Opened event so that later solution
+                    // opens do not try to set the completed result again.
+                    solutionOpenedAction = () =>
+                    {
+                        ThreadHelper.ThrowIfNotOnUIThread();
+                        _application.Events.SolutionEvents.Opened -= solutionOpenedAction;
+                        solutionCreatedAndOpened.TrySetResult(Unit.Value);
+                    };
+                    // Subscribes before Create so that an Opened event raised during Create is not
+                    // missed.
+                    _application.Events.SolutionEvents.Opened += solutionOpenedAction;
+                    _application.Solution.Create(directoryPath, Path.GetFileName(request.SolutionName));
+                    _application.Solution.SaveAs(request.SolutionName);
+                }
+                catch (Exception ex)
                 {
-                    ThreadHelper.ThrowIfNotOnUIThread();
-                    _application.Events.SolutionEvents.Opened -= solutionOpenedAction;
-                    solutionCreatedAndOpened.SetResult(Unit.Value);
-                };
-                // Subscribes before Create so that an Opened event raised during Create is not
-                // missed.
-                _application.Events.SolutionEvents.Opened += solutionOpenedAction;
-                _application.Solution.Create(directoryPath, Path.GetFileName(request.SolutionName));
-                _application.Solution.SaveAs(request.SolutionName);
+                    solutionCreatedAndOpened.TrySetException(ex);
+                }
             });
             return solutionCreatedAndOpened.Task;
         }
