@@ -261,13 +261,13 @@ namespace ZenveVik.Services
         {
             var dteProject = await _application.Solution.FindProjectAsync(project);
 
-            // A null version throws here from ToString, unlike the string overload, which passes
-            // null through to the installer.
+            // A null version is passed through as null, like the string overload, so the
+            // installer picks the latest version.
             this._vsPackageInstaller.InstallPackage(
                 source,
                 dteProject,
                 packageId,
-                version.ToString(),
+                version?.ToString(),
                 ignoreDependencies);
 
             // DTE project objects must be used on the UI thread, so the switch has to come before
