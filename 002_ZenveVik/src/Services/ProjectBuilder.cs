@@ -97,14 +97,14 @@ namespace ZenveVik.Services
             {
                 // Both before-build targets always run, even when the first fails; errorText keeps
                 // the last failure.
-                if (!(await msBuildProject?.BuildAsync("XRMTK_BeforeBuild") ?? true))
+                if (!(await (msBuildProject?.BuildAsync("XRMTK_BeforeBuild") ?? Task.FromResult<bool?>(null)) ?? true))
                 {
                     msBuildResult = false;
                     errorText =
                         "There was an error in the 'XRMTK_BeforeBuild' target. See output window for details.";
                 }
 
-                if (!(await msBuildProject?.BuildAsync("CRMSM_BeforeBuild") ?? true))
+                if (!(await (msBuildProject?.BuildAsync("CRMSM_BeforeBuild") ?? Task.FromResult<bool?>(null)) ?? true))
                 {
                     msBuildResult = false;
                     errorText =
@@ -128,7 +128,7 @@ namespace ZenveVik.Services
                 // After-build targets run only if everything before succeeded, and the second is
                 // skipped once the first fails.
                 if (msBuildResult
-                    && !(await msBuildProject?.BuildAsync("XRMTK_AfterBuild") ?? true))
+                    && !(await (msBuildProject?.BuildAsync("XRMTK_AfterBuild") ?? Task.FromResult<bool?>(null)) ?? true))
                 {
                     msBuildResult = false;
                     errorText =
@@ -136,7 +136,7 @@ namespace ZenveVik.Services
                 }
 
                 if (msBuildResult
-                    && !(await msBuildProject?.BuildAsync("CRMSM_AfterBuild") ?? true))
+                    && !(await (msBuildProject?.BuildAsync("CRMSM_AfterBuild") ?? Task.FromResult<bool?>(null)) ?? true))
                 {
                     msBuildResult = false;
                     errorText =
@@ -148,7 +148,7 @@ namespace ZenveVik.Services
                 var ilMergeSettings = project.Properties.FindPropertyGroup<ILMergeProjectProperties>();
                 if (msBuildResult && ilMergeSettings != null)
                 {
-                    if (!(await msBuildProject?.BuildAsync("XRMTK_BeforeILMerge") ?? true))
+                    if (!(await (msBuildProject?.BuildAsync("XRMTK_BeforeILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
                     {
                         msBuildResult = false;
                         errorText =
@@ -157,7 +157,7 @@ namespace ZenveVik.Services
 
                     // This runs even if XRMTK_BeforeILMerge failed, and the merge below also
                     // proceeds regardless of either result.
-                    if (!(await msBuildProject?.BuildAsync("CRMSM_BeforeILMerge") ?? true))
+                    if (!(await (msBuildProject?.BuildAsync("CRMSM_BeforeILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
                     {
                         msBuildResult = false;
                         errorText =
@@ -172,7 +172,7 @@ namespace ZenveVik.Services
                         await _ilMergeService.MergeAssembliesAsync(progress, ilMergeSettings, vsProject);
 
                     if (ilMergeBuildResult.IsSuccess
-                        && !(await msBuildProject?.BuildAsync("XRMTK_AfterILMerge") ?? true))
+                        && !(await (msBuildProject?.BuildAsync("XRMTK_AfterILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
                     {
                         msBuildResult = false;
                         ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false,
@@ -180,7 +180,7 @@ namespace ZenveVik.Services
                     }
 
                     if (ilMergeBuildResult.IsSuccess
-                        && !(await msBuildProject?.BuildAsync("CRMSM_AfterILMerge") ?? true))
+                        && !(await (msBuildProject?.BuildAsync("CRMSM_AfterILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
                     {
                         msBuildResult = false;
                         ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false,
