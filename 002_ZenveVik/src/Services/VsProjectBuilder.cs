@@ -18,6 +18,7 @@ namespace ZenveVik.Services
     class VsProjectBuilder : IVsProjectBuilder
     {
         private readonly DTE2 _application;
+        private BuildEvents _buildEvents;
 
         public VsProjectBuilder(DTE2 application)
         {
@@ -53,7 +54,8 @@ namespace ZenveVik.Services
 
             // The handler is attached before BuildProject is called, so a build that finishes
             // quickly still completes the wait. Any build finishing in between also completes it.
-            _application.Events.BuildEvents.OnBuildDone += BuildEvents_OnBuildDone;
+            _buildEvents = _application.Events.BuildEvents;
+            _buildEvents.OnBuildDone += BuildEvents_OnBuildDone;
             // The final false makes this call not wait for the build to finish, which is why
             // completion is taken from the event.
             solution.SolutionBuild.BuildProject(configuration, fileName, false);
