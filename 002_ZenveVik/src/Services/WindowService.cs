@@ -65,7 +65,11 @@ namespace ZenveVik.Services
         {
             // Fire-and-forget: Dispose returns before the windows are closed, and any exception
             // from closing is not observed here.
-            Task.Run(async () => await CloseAllWindowsAsync()).ConfigureAwait(false);
+            _ = ThreadHelper.JoinableTaskFactory.RunAsync(async () =>
+            {
+                await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
+                await CloseAllWindowsAsync();
+            });
         }
 
         #region ShowCentered
@@ -294,8 +298,8 @@ namespace ZenveVik.Services
                     try
                     {
                         windowsToRemove.Add(kvp.Key);
-                        // The handler is detached before Close, so these windows' completion tasks
-                        // are never completed and their parent overlays are not cleared.
+                        // The handler is detached before Close; these windows' completion tasks
+                        // are completed and their parent overlays cleared when they are removed below.
                         kvp.Key.Closed -= WindowClosedAsync;
                         kvp.Key.Close();
                     }
@@ -307,7 +311,7 @@ namespace ZenveVik.Services
 
             foreach (var windowToRemove in windowsToRemove)
             {
-                _openedWindows.TryRemove(windowToRemove, out _);
+                await RemoveWindowFromCollectionAsync(windowToRemove);
             }
         }
 
