@@ -127,7 +127,7 @@ namespace ZenveVik.UI.ToolWindow
                 {
                     // Showing a frame again replaces its item. For example, a renamed file's frame
                     // maps to the new item.
-                    _openWindows.AddOrUpdate(frame, projectItem, (f, i) => i);
+                    _openWindows.AddOrUpdate(frame, projectItem, (f, i) => projectItem);
                     await OnActiveDocumentChangedAsync(projectItem);
                 }
             });
