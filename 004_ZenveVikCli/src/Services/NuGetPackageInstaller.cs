@@ -67,11 +67,10 @@ internal class NuGetPackageInstaller : INuGetPackageInstaller
         {
             var packageConfigFilePath = Path.Combine(Path.GetDirectoryName(vsProject.FilePath), "packages.config");
 
-            // Unlike the SDK branch, a project with no packages.config throws instead of returning
-            // an empty list.
+            // A project with no packages.config has no packages, so an empty list is returned.
             if (!File.Exists(packageConfigFilePath))
             {
-                throw new Exception($"The packages.config file does not exist for the project: {vsProject.Name}");
+                return Task.FromResult(new List<IVsPackageReference>());
             }
 
             // packages.config restores go to a packages folder beside the solution, one folder per
