@@ -170,9 +170,11 @@ namespace ZenveVik.CodeAnalysis.Extensions
             {
                 var enumValue = new EnumValueInfo { Enum = result, FullName = symbol.Name };
 
-                // Only int constants are kept; enums with another underlying type, such as long or
-                // byte, record every value as 0.
-                enumValue.Value = symbol.ConstantValue is int intValue ? intValue : 0;
+                // Constants of any integral underlying type are converted to int; values outside
+                // the int range wrap.
+                enumValue.Value = symbol.ConstantValue is int intValue ? intValue
+                    : symbol.ConstantValue is ulong ulongValue ? unchecked((int)ulongValue)
+                    : symbol.ConstantValue != null ? unchecked((int)System.Convert.ToInt64(symbol.ConstantValue)) : 0;
 
                 var valueAttributes = symbol.GetAttributes();
                 foreach (var valueAttribute in valueAttributes)
@@ -319,7 +321,8 @@ namespace ZenveVik.CodeAnalysis.Extensions
                                 }
                             }
                         }
-                        else if (field.Code is Microsoft.CodeAnalysis.VisualBasic.Syntax.VariableDeclaratorSyntax
+                        else if ((field.Code as Microsoft.CodeAnalysis.VisualBasic.Syntax.ModifiedIdentifierSyntax)?.Parent
+                                 is Microsoft.CodeAnalysis.VisualBasic.Syntax.VariableDeclaratorSyntax
                                      vbvariableDeclaratorSyntax)
                         {
                             if (vbvariableDeclaratorSyntax.Initializer?.Value is
