@@ -124,6 +124,7 @@ namespace ZenveVik.CodeAnalysis.Services
 
             var members = (await project.GetCompilationAsync())
                 .GetSymbolsWithName(name => name.EndsWith(className), SymbolFilter.Type)
+                .OrderBy(x => x.Name != className)
                 .ToList();
 
             if (members?.Any() != true)
@@ -148,16 +149,16 @@ namespace ZenveVik.CodeAnalysis.Services
                 if (document is CSharpSyntaxNode csharpSyntaxNode)
                 {
                     var list = csharpSyntaxNode.DescendantNodes().OfType<ClassDeclarationSyntax>().ToList();
-                    // First throws if the file declares no class, for example when the match was a
-                    // struct or interface.
-                    fileClassName = list.First().Identifier.ValueText.Replace("@", "");
+                    // A file that declares no class, for example when the match was a struct or
+                    // interface, gives an empty name and so no match.
+                    fileClassName = list.FirstOrDefault()?.Identifier.ValueText.Replace("@", "") ?? string.Empty;
                 }
                 else if (document is VisualBasicSyntaxNode visualBasicSyntaxNode)
                 {
                     var list = visualBasicSyntaxNode.DescendantNodes().OfType<ClassStatementSyntax>().ToList();
                     // The brackets of an escaped VB identifier such as [Class] are removed before
                     // comparing.
-                    fileClassName = list.First().Identifier.ValueText.Replace("[", "").Replace("]", "");
+                    fileClassName = list.FirstOrDefault()?.Identifier.ValueText.Replace("[", "").Replace("]", "") ?? string.Empty;
                 }
 
                 if (!fileClassName.EndsWith(className))
