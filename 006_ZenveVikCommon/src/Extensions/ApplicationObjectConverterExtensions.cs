@@ -40,8 +40,8 @@ namespace ZenveVik.Common.Extensions
 
             // The defaults have no parent, so every section except the proxy settings is always
             // produced. The proxy settings still need the Custom option.
-            var settings = old.DefaultCrmPreferences.ToNewType();
-            if (settings.Any())
+            var settings = old.DefaultCrmPreferences?.ToNewType();
+            if (settings?.Any() == true)
             {
                 result.DefaultOrganizationSettings.AddRange(settings);
             }
