@@ -201,8 +201,14 @@ public class FileSystemWatcher : IDisposable {
                 _ = _recentlyCreatedFiles.GetOrCreateAsync(Path.GetFileName(e.FullPath.ToUpperInvariant()), async () => e.FullPath).ConfigureAwait(false);
                 UpdateHashForFile(e.FullPath);
                 // A delete of the same name shortly before this create means the file was
-                // replaced, for example by an editor saving, so it is reported as a change.
-                if (!_recentlyDeletedFiles.TryGetValue(Path.GetFileName(e.FullPath.ToUpperInvariant()), out _)) {
+                // replaced, for example by an editor saving, so it is reported as a change; a
+                // delete of the same name and content in another folder means the file was moved.
+                if (_recentlyDeletedFiles.TryGetValue(Path.GetFileName(e.FullPath.ToUpperInvariant()), out var deletedPath) && !string.Equals(deletedPath, e.FullPath, StringComparison.OrdinalIgnoreCase) &&
+                    _fileHashes.TryGetValue(deletedPath.ToUpperInvariant(), out var oldHash) && _fileHashes.TryGetValue(e.FullPath.ToUpperInvariant(), out var newHash) &&
+                    FileHelper.CompareByteArrays(oldHash, newHash) && _fileHashes.TryRemove(deletedPath.ToUpperInvariant(), out _)) {
+                    Log.Verbose("Watched file moved: {0}", e.FullPath);
+                    FileRenamed?.Invoke(this, new RenamedEventArgs(WatcherChangeTypes.FileMoved, e.FullPath, Path.GetFileName(e.FullPath), deletedPath, Path.GetFileName(deletedPath)));
+                } else if (deletedPath == null || !string.Equals(deletedPath, e.FullPath, StringComparison.OrdinalIgnoreCase)) {
                     Log.Verbose("Watched file created: {0}", e.FullPath);
                     FileCreated?.Invoke(this, new FileSystemEventArgs(WatcherChangeTypes.FileCreated, e.FullPath, e.Name));
                 } else {
@@ -263,21 +269,21 @@ public class FileSystemWatcher : IDisposable {
                     // location current.
                     UpdateHashForFile(originalPath);
                     FileRenamed?.Invoke(this, new RenamedEventArgs(WatcherChangeTypes.FileMoved, originalPath, Path.GetFileName(originalPath), e.FullPath, Path.GetFileName(e.FullPath)));
+                    RemoveHashForFile(e.FullPath);
                 } else {
                     _ = _recentlyDeletedFiles.GetOrCreateAsync(Path.GetFileName(e.FullPath.ToUpperInvariant()), async () => e.FullPath).ConfigureAwait(false);
+                    var hadHash = _fileHashes.ContainsKey(path);
                     // The delete is reported only after five seconds, and only if the path is
                     // still gone, so a delete followed by a recreate becomes a change instead.
+                    // The hash is kept until then so a later create elsewhere can claim it as a move.
                     _ = Task.Run(async () => {
                         await Task.Delay(5000);
-                        if (!File.Exists(e.FullPath)) {
+                        if (!File.Exists(e.FullPath) && (!hadHash || _fileHashes.TryRemove(path, out _))) {
                             Log.Verbose("Watched file deleted: {0}", e.FullPath);
                             FileDeleted?.Invoke(this, new FileSystemEventArgs(WatcherChangeTypes.FileDeleted, e.FullPath, e.Name));
                         }
                     }).ConfigureAwait(false);
                 }
-                // This runs before the delayed check above, so the hash is dropped even when the
-                // file later reappears.
-                RemoveHashForFile(e.FullPath);
             }
         });
     }
