@@ -15,6 +15,7 @@ namespace ZenveVik.Common.Models.CodeAnalysis
         /// <summary>
         /// Roslyn syntax node of the member, if one was captured.
         /// </summary>
+        [JsonIgnore]
         public SyntaxNode Code { get; set; }
 
         public string MemberType { get; set; }
