@@ -198,12 +198,16 @@ namespace ZenveVik.Common.Models.DTE
                 if (File.Exists(OutputFileName))
                 {
                     var fileVersion = FileVersionInfo.GetVersionInfo(OutputFileName);
-                    // ProductVersion is preferred and FileVersion is the fallback. Version.Parse
-                    // throws on text like "1.0.0-beta", which some product versions contain.
+                    // ProductVersion is preferred and FileVersion is the fallback. A suffix such as
+                    // "-beta" or "+abc" is dropped before parsing, and unparsable text gives null.
                     var assemblyVersionString = fileVersion?.ProductVersion??fileVersion?.FileVersion;
                     if (!string.IsNullOrWhiteSpace(assemblyVersionString))
                     {
-                        return Version.Parse(assemblyVersionString);
+                        var suffixIndex = assemblyVersionString.IndexOfAny(new[] { '-', '+' });
+                        if (suffixIndex >= 0)
+                            assemblyVersionString = assemblyVersionString.Substring(0, suffixIndex);
+                        if (Version.TryParse(assemblyVersionString, out var version))
+                            return version;
                     }
                 }
                 return null;
