@@ -20,6 +20,7 @@ namespace ZenveVik.Common.Models
             : this(pcfManifestWrapper, new XElement("property"))
         {
             this.Usage = PcfPropertyUsage.Input;
+            this.Type = 0;
             this.PropertyType = PcfPropertyType.Text;
         }
 
