@@ -74,7 +74,8 @@ namespace ZenveVik.Common.Models.Persistent
                 AddExcludeFromCodeCoverageAttribute = AddExcludeFromCodeCoverageAttribute,
                 AddDebuggerNonUserCodeAttribute = AddDebuggerNonUserCodeAttribute,
                 GeneratedCodeAttributeVersionPrecision = GeneratedCodeAttributeVersionPrecision,
-                AddStringLengthAttribute = AddStringLengthAttribute
+                AddStringLengthAttribute = AddStringLengthAttribute,
+                ProxyTypesThatShouldUseExistingNamesWhenRegenerating = ProxyTypesThatShouldUseExistingNamesWhenRegenerating
             };
 
 
