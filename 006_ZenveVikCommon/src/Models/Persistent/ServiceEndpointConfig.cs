@@ -75,16 +75,10 @@ namespace ZenveVik.Common.Models.Persistent
             unchecked  // Allow arithmetic overflow, numbers will just "wrap around".
             {
                 int hashCode = -1516996788;
-                // Adds base.GetHashCode, which this class does not compare in Equals.
-                hashCode = (hashCode * -1521134295) + base.GetHashCode();
                 hashCode = (hashCode * -1521134295) + EqualityComparer<string>.Default.GetHashCode(Description);
                 hashCode = (hashCode * -1521134295) + Id.GetHashCode();
                 hashCode = (hashCode * -1521134295) + EqualityComparer<string>.Default.GetHashCode(Name);
-                hashCode = (hashCode * -1521134295) + CustomizationLevel.GetHashCode();
-                hashCode = (hashCode * -1521134295)
-                           + EqualityComparer<PluginAssemblyRegistrationConfig>.Default.GetHashCode(PluginAssemblyRegistrationConfig);
                 hashCode = (hashCode * -1521134295) + AuthenticationType.GetHashCode();
-                hashCode = (hashCode * -1521134295) + EqualityComparer<string>.Default.GetHashCode(AuthenticationValue);
                 hashCode = (hashCode * -1521134295) + ConnectionMode.GetHashCode();
                 hashCode = (hashCode * -1521134295) + ContentTypeOfTheMessage.GetHashCode();
                 hashCode = (hashCode * -1521134295) + Contract.GetHashCode();
