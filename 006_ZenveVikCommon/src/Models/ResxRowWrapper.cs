@@ -191,7 +191,7 @@ namespace ZenveVik.Common.Models
                     }
                 }
 
-                foreach (var pcfWrapper in this.PcfWrappers)
+                foreach (var pcfWrapper in this.PcfWrappers.ToList())
                 {
                     pcfWrapper.ResumeNotifyPropertyChanged();
                 }
