@@ -400,16 +400,17 @@ namespace ZenveVik.Common.Utils
                 writer.Indent -= _tabIndent;
                 // The closing keyword is guessed by substring from the start text, and the order
                 // of checks matters: "Public ReadOnly Property X As Y" must match "Property "
-                // before "Get" or "Set" can match. "Class " also matches inside a start text that
-                // contains "Class " somewhere else. A null start text throws here, after the body
+                // before "Get" or "Set" can match. The word "Class" also matches a start text that
+                // contains that word somewhere else. A null start text throws here, after the body
                 // has been written.
-                var blockType = codeBlockStart.Contains("Namespace ") ? "Namespace" :
-                    codeBlockStart.Contains("Class ") ? "Class" :
-                    codeBlockStart.Contains("Function ") ? "Function" :
-                    codeBlockStart.Contains("Sub ") ? "Sub" :
-                    codeBlockStart.Contains("Property ") ? "Property" :
-                    codeBlockStart.Contains("Enum ") ? "Enum" :
-                    codeBlockStart.Contains("Structure ") ? "Structure" :
+                var words = codeBlockStart.Split(' ');
+                var blockType = words.Contains("Namespace") ? "Namespace" :
+                    words.Contains("Class") ? "Class" :
+                    words.Contains("Function") ? "Function" :
+                    words.Contains("Sub") ? "Sub" :
+                    words.Contains("Property") ? "Property" :
+                    words.Contains("Enum") ? "Enum" :
+                    words.Contains("Structure") ? "Structure" :
                     codeBlockStart.Contains("Get") ? "Get" :
                     codeBlockStart.Contains("Set") ? "Set" :
                     "Unknown";
@@ -449,13 +450,14 @@ namespace ZenveVik.Common.Utils
                 await action();
                 writer.Indent -= _tabIndent;
                 // Same closing-keyword lookup as WriteCodeBlock; keep the two lists the same.
-                var blockType = codeBlockStart.Contains("Namespace ") ? "Namespace" :
-                    codeBlockStart.Contains("Class ") ? "Class" :
-                    codeBlockStart.Contains("Function ") ? "Function" :
-                    codeBlockStart.Contains("Sub ") ? "Sub" :
-                    codeBlockStart.Contains("Property ") ? "Property" :
-                    codeBlockStart.Contains("Enum ") ? "Enum" :
-                    codeBlockStart.Contains("Structure ") ? "Structure" :
+                var words = codeBlockStart.Split(' ');
+                var blockType = words.Contains("Namespace") ? "Namespace" :
+                    words.Contains("Class") ? "Class" :
+                    words.Contains("Function") ? "Function" :
+                    words.Contains("Sub") ? "Sub" :
+                    words.Contains("Property") ? "Property" :
+                    words.Contains("Enum") ? "Enum" :
+                    words.Contains("Structure") ? "Structure" :
                     codeBlockStart.Contains("Get") ? "Get" :
                     codeBlockStart.Contains("Set") ? "Set" :
                     "Unknown";
