@@ -121,6 +121,7 @@ namespace ZenveVik.Common.Utils
         {
             DefaultAssemblyResolver assemblyResolver = new DefaultAssemblyResolver();
             assemblyResolver.ResolveFailure += ResolveAssemblyFailure;
+            AssemblyDefinition assembly = null;
 
             try
             {
@@ -144,7 +145,7 @@ namespace ZenveVik.Common.Utils
                 assemblyResolver.AddSearchDirectory(ZenveVik.Core.Utils.DefaultFileLocations.AssemblyDirectory);
 
                 Log.Debug("Reading the assembly...");
-                AssemblyDefinition assembly = AssemblyDefinition.ReadAssembly(assemblyFilePath, new ReaderParameters { AssemblyResolver = assemblyResolver });
+                assembly = AssemblyDefinition.ReadAssembly(assemblyFilePath, new ReaderParameters { AssemblyResolver = assemblyResolver });
                 Log.Debug($"Creating the new 'CustomizationAssembly'");
                 PluginAssemblyRegistrationConfig plugAssemblyConfig = new PluginAssemblyRegistrationConfig();
 
@@ -187,9 +188,9 @@ namespace ZenveVik.Common.Utils
                             typeValidationMessage = $"The Custom Workflow Activity {typeDef.FullName} class must have the CrmWorkflowActivity attribute set";
                             foreach (CustomAttribute attribute in typeDef.CustomAttributes)
                             {
-                                if (attribute != null && attribute.AttributeType.Name == "Microsoft.Crm.Workflow.CrmWorkflowActivityAttribute")
+                                if (attribute != null && attribute.AttributeType.FullName == "Microsoft.Crm.Workflow.CrmWorkflowActivityAttribute")
                                 {
-                                    if (string.IsNullOrEmpty((string)(((dynamic)attribute).Name)))
+                                    if (string.IsNullOrEmpty(attribute.ConstructorArguments.Select(x => x.Value).FirstOrDefault() as string))
                                     {
                                         typeValidationMessage = $"The Custom Workflow Activity {typeDef.FullName} class's CrmWorkflowActivity attribute must have the Name property set";
                                         break;
@@ -248,6 +249,11 @@ namespace ZenveVik.Common.Utils
             finally
             {
                 assemblyResolver.ResolveFailure -= ResolveAssemblyFailure;
+                if (assembly != null)
+                {
+                    assembly.Dispose();
+                }
+                assemblyResolver.Dispose();
             }
         }
 
