@@ -27,7 +27,7 @@ namespace ZenveVik.Common.Utils
             var nameSpace = name.Replace('\\', '.').Replace('/', '.');
 
             // Remove all invalid characters in the namespace.
-            nameSpace = EnsureNumberOrDigitOrValidCharactersInName(nameSpace, new[] { '_', '.' });
+            nameSpace = EnsureNumberOrDigitOrValidCharactersInName(nameSpace, new[] { '_', '.' }) ?? string.Empty;
 
             // Remove leading and trailing periods in the namespace.
             nameSpace = nameSpace.Trim('.');
@@ -37,7 +37,7 @@ namespace ZenveVik.Common.Utils
                 nameSpace = nameSpace.Replace("..", ".");
 
             // Add an underscore if the namespace begins with a number.
-            if (Char.IsDigit(nameSpace[0]))
+            if (nameSpace.Length > 0 && Char.IsDigit(nameSpace[0]))
             {
                 nameSpace = "_" + nameSpace;
             }
