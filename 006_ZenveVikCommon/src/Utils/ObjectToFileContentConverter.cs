@@ -66,7 +66,7 @@ namespace ZenveVik.Common.Utils
                         }
 
                     }
-                    else if (entity is WebPage || entity.LogicalName == "adx_webpage"
+                    else if ((entity is WebPage || entity.LogicalName == "adx_webpage")
                         && targetFileType == CrmFileType.PortalWebPageScript)
                     {
                         fileContent = GetPrettifiedJavaScript(jsString);
