@@ -28,21 +28,30 @@ public static class XmlHelper
 
         // A null resolver stops external entities and DTDs from being fetched while loading.
         var document = new XmlDocument {XmlResolver = null};
+        var fragment = document.CreateDocumentFragment();
         using (var xmlReader = XmlReader.Create(stringReader, xmlReaderSettings))
         {
-            document.Load(xmlReader);
+            XmlNode node;
+            while ((node = document.ReadNode(xmlReader)) != null)
+            {
+                if (node.NodeType != XmlNodeType.XmlDeclaration)
+                {
+                    fragment.AppendChild(node);
+                }
+            }
         }
 
         var xmlWriterSettings = new XmlWriterSettings
         {
             Indent = true,
-            OmitXmlDeclaration = true
+            OmitXmlDeclaration = true,
+            ConformanceLevel = ConformanceLevel.Fragment
         };
 
         using var stringWriter = new StringWriter(CultureInfo.InvariantCulture);
         using (var xmlTextWriter = XmlWriter.Create(stringWriter, xmlWriterSettings))
         {
-            document.Save(xmlTextWriter);
+            fragment.WriteTo(xmlTextWriter);
         }
 
         return stringWriter.ToString();
