@@ -54,6 +54,10 @@ namespace PRINETOR.ZenveVik.Common.ApplicationObjects
             preferences.ProcessesPath = ProcessesPath;
             preferences.EntityMetadataPath = EntityMetadataPath;
             preferences.ResourcesPath = ResourcesPath;
+            preferences.ViewPath = ViewPath;
+            preferences.EnumsFileName = EnumsFileName;
+            preferences.GenerateProxyEnumsInSeparateClasses = GenerateProxyEnumsInSeparateClasses;
+            preferences.UseStronglyTypeNameForProxyClassRelatedEntities = UseStronglyTypeNameForProxyClassRelatedEntities;
             return preferences;
         }
 
