@@ -50,12 +50,12 @@ namespace PRINETOR.ZenveVik.Common.ApplicationObjects
         public override void CopyTo(FileBase item)
         {
             // Runs the base copy first so the shared intellisense settings are carried over, then
-            // adds the enum-specific values. EntityLogicalName is not copied here, so the target
-            // keeps its own value unless the base copy sets it.
+            // adds the enum-specific values, including EntityLogicalName.
             base.CopyTo(item);
 
             ((TypeScriptEnumIntellisenseFile)item).IsGlobal = IsGlobal;
             ((TypeScriptEnumIntellisenseFile)item).OptionSetName = OptionSetName;
+            ((TypeScriptEnumIntellisenseFile)item).EntityLogicalName = EntityLogicalName;
         }
 
         #endregion
