@@ -84,6 +84,8 @@ namespace ZenveVik.Common.Legacy.Utils
 
             if (type == PRINETOR.ZenveVik.Common.ApplicationObjects.eZenveVikFileType.Resx) return typeof(ResxFile);
 
+            if (type == PRINETOR.ZenveVik.Common.ApplicationObjects.eZenveVikFileType.OptionSetEnums) return typeof(OptionSetEnumsFile);
+
             throw new Exception($"Please add the new file type '{type.ToString()}' to the 'GetObjectType' method");
         }
 
