@@ -104,9 +104,12 @@ namespace ZenveVik.Core.Caching
         {
             if (key != null && item != null)
             {
-                // This only adds when the key is missing, so an entry that already exists keeps
-                // its old value and is not replaced.
-                GetOrCreate(key, () => item);
+                // This adds the entry or replaces an existing one, applying the policy's expiration.
+                _cache.Set(key, item, new MemoryCacheEntryOptions
+                {
+                    AbsoluteExpirationRelativeToNow = _cachePolicy.AbsoluteExpirationRelativeToNow,
+                    SlidingExpiration = _cachePolicy.SlidingExpiration
+                });
                 return;
             }
 
