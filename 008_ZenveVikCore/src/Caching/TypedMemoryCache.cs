@@ -58,7 +58,7 @@ namespace ZenveVik.Core.Caching
                 {
                     var cachePolicy = new CacheItemPolicy()
                     {
-                        SlidingExpiration = _slidingExpiration ?? ObjectCache.NoSlidingExpiration,
+                        SlidingExpiration = _absoluteExpiration.HasValue ? ObjectCache.NoSlidingExpiration : _slidingExpiration ?? ObjectCache.NoSlidingExpiration,
                         AbsoluteExpiration = !_absoluteExpiration.HasValue ? ObjectCache.InfiniteAbsoluteExpiration : DateTimeOffset.Now.Add(_absoluteExpiration.Value),
                         RemovedCallback = _cacheEntryRemovedCallback ?? OnItemRemoved
                     };
