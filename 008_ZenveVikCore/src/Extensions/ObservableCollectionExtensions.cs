@@ -25,7 +25,7 @@ namespace ZenveVik.Core.Extensions
 			sortedList.Sort(comparison);
 			for (int i = 0; i < sortedList.Count; i++)
 			{
-				collection.Move(collection.IndexOf(sortedList[i]), i);
+				collection.Move(IndexFrom(collection, sortedList[i], i), i);
 			};
 		}
 
@@ -42,8 +42,20 @@ namespace ZenveVik.Core.Extensions
 			List<TSource> sortedList = ((IEnumerable<TSource>)collection).OrderBy(keySelector).ToList();
 			for (int i = 0; i < sortedList.Count; i++)
 			{
-				collection.Move(collection.IndexOf(sortedList[i]), i);
+				collection.Move(IndexFrom(collection, sortedList[i], i), i);
 			}
+		}
+
+		private static int IndexFrom<T>(ObservableCollection<T> collection, T item, int start)
+		{
+			for (int j = start; j < collection.Count; j++)
+			{
+				if (EqualityComparer<T>.Default.Equals(collection[j], item))
+				{
+					return j;
+				}
+			}
+			return -1;
 		}
 
 		/// <summary>
