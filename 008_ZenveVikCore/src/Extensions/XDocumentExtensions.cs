@@ -93,9 +93,9 @@ namespace ZenveVik.Core.Extensions
 
         public static XAttribute FindOrAddAttribute(this XElement element, string name, object defaultValue = null)
         {
-            // The lookup uses the name as given with no namespace, while adding puts the parent's
-            // namespace on it, so a namespaced element may end up with a duplicate.
-            var attribute = element.Attribute(name);
+            // The lookup tries the parent's namespace first, as adding uses it, then the name as
+            // given with no namespace.
+            var attribute = element.Attribute(element.Name.Namespace + name) ?? element.Attribute(name);
             if (attribute == null)
                 attribute = element.AddAttribute(name, defaultValue);
 
