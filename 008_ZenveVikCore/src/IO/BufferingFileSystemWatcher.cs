@@ -204,8 +204,11 @@ namespace ZenveVik.Core.IO
             }
             remove
             {
-                this._fileSystemWatcher.Created -= new FileSystemEventHandler(this.BufferEvent);
                 this._onCreatedHandler -= value;
+                if (this._onCreatedHandler == null)
+                {
+                    this._fileSystemWatcher.Created -= new FileSystemEventHandler(this.BufferEvent);
+                }
             }
         }
 
@@ -221,8 +224,11 @@ namespace ZenveVik.Core.IO
             }
             remove
             {
-                this._fileSystemWatcher.Changed -= new FileSystemEventHandler(this.BufferEvent);
                 this._onChangedHandler -= value;
+                if (this._onChangedHandler == null)
+                {
+                    this._fileSystemWatcher.Changed -= new FileSystemEventHandler(this.BufferEvent);
+                }
             }
         }
 
@@ -238,8 +244,11 @@ namespace ZenveVik.Core.IO
             }
             remove
             {
-                this._fileSystemWatcher.Deleted -= new FileSystemEventHandler(this.BufferEvent);
                 this._onDeletedHandler -= value;
+                if (this._onDeletedHandler == null)
+                {
+                    this._fileSystemWatcher.Deleted -= new FileSystemEventHandler(this.BufferEvent);
+                }
             }
         }
 
@@ -255,8 +264,11 @@ namespace ZenveVik.Core.IO
             }
             remove
             {
-                this._fileSystemWatcher.Renamed -= new RenamedEventHandler(this.BufferEvent);
                 this._onRenamedHandler -= value;
+                if (this._onRenamedHandler == null)
+                {
+                    this._fileSystemWatcher.Renamed -= new RenamedEventHandler(this.BufferEvent);
+                }
             }
         }
 
