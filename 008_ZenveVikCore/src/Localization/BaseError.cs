@@ -43,6 +43,8 @@ namespace ZenveVik.Core.Localization
                 throw new Exception($"The {this.GetType().Name} error class already contains an int value for '{errorId}'. Only distinct values are allowed.");
             }
 
+            _intValues.Add(errorId);
+
             this.ErrorId = errorId;
         }
 
