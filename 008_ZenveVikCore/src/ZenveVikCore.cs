@@ -50,13 +50,14 @@ namespace ZenveVik.Core
                 {
                     try
                     {
-                        // If reading or parsing fails, the error is logged and keys keeps the
-                        // instance created above.
+                        // If reading or parsing fails, the error is logged and rethrown so no
+                        // encrypter is built without a key and IV.
                         keys = JsonConvert.DeserializeObject<EncryptionKeys>(File.ReadAllText(keyFile.FullName));
                     }
                     catch (Exception ex)
                     {
                         Serilog.Log.Error(ex, "There was an error deserializing the encryption keys file: '{path}'", keyFile.FullName);
+                        throw;
                     }
                 }
                 else
