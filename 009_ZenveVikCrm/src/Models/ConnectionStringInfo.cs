@@ -259,7 +259,17 @@ namespace ZenveVik.Crm.Models
 
             connectionParameters.Add("RequireNewInstance", RequireNewInstance.ToString().ToLowerInvariant());
 
-            return string.Join(";", connectionParameters.Select(x => x.Key + "=" + x.Value));
+            return string.Join(";", connectionParameters.Select(x => x.Key + "=" + QuoteValue(x.Value)));
+        }
+
+        private static string QuoteValue(string value)
+        {
+            if (value.IndexOfAny(new[] { ';', '=', '\'', '"' }) < 0)
+            {
+                return value;
+            }
+
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
     }
 }
