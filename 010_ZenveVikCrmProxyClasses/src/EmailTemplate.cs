@@ -80,10 +80,14 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		/// <summary>
 		/// Takes the label from metadata the caller already holds, with no service call. It reads
-		/// ComponentState_OptionSetValue.Value directly.
+		/// ComponentState_OptionSetValue.Value when the option set is present, else returns null.
 		/// </summary>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
+			if (ComponentState_OptionSetValue == null)
+			{
+				return null;
+			}
 			return ExtensionMethods.GetOptionSetText(attributeMetadata, ComponentState_OptionSetValue.Value);
 		}
 
