@@ -469,7 +469,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string ChooseSharePointDeploymentType_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(ChooseSharePointDeploymentType_OptionSetValue.Value);
+			return ChooseSharePointDeploymentType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ChooseSharePointDeploymentType_OptionSetValue.Value);
 		}
 		[AttributeLogicalName("clientfeatureset")]
 		public string ClientFeatureSet
