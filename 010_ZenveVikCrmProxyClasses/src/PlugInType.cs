@@ -156,6 +156,8 @@ namespace ZenveVik.Crm.ProxyClasses
 		[System.Runtime.Serialization.OnDeserialized()]
 		internal void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
 		{
+			if (this._steps == null)
+				this._steps = new System.Collections.Generic.List<SdkMessageProcessingStep>();
 			System.Collections.Generic.List<SdkMessageProcessingStep> steps = this._steps;
 			foreach (var step in steps)
 			{
