@@ -209,7 +209,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Category_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(Category_OptionSetValue.Value);
+			return Category_OptionSetValue == null ? string.Empty : attributeMetadata.GetOptionSetText(Category_OptionSetValue.Value);
 		}
 		
 		/// <summary>
