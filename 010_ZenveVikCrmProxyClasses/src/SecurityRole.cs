@@ -933,7 +933,7 @@ namespace ZenveVik.Crm.ProxyClasses
 			{
                 Microsoft.Crm.Sdk.Messages.AddPrivilegesRoleRequest RoleRequest = new Microsoft.Crm.Sdk.Messages.AddPrivilegesRoleRequest();
                 RoleRequest.RoleId = this.Id;
-                RoleRequest.Privileges = new Microsoft.Crm.Sdk.Messages.RolePrivilege[] {new Microsoft.Crm.Sdk.Messages.RolePrivilege {BusinessUnitId = GetAttributeValue<System.Guid>("businessunitid"), PrivilegeId = privilege.PrivilegeId, Depth = Depth}};
+                RoleRequest.Privileges = new Microsoft.Crm.Sdk.Messages.RolePrivilege[] {new Microsoft.Crm.Sdk.Messages.RolePrivilege {BusinessUnitId = GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("businessunitid")?.Id ?? System.Guid.Empty, PrivilegeId = privilege.PrivilegeId, Depth = Depth}};
                 Service.Execute(RoleRequest);
             }
         }
