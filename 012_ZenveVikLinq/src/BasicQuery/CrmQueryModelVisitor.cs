@@ -209,9 +209,9 @@ namespace ZenveVik.Linq.BasicQuery
 
                     var newEntity = new Entity(entityInfo.LogicalName) { Attributes = entityAttributes };
                     newEntity.FormattedValues.AddRange(entityFormattedValues);
-                    // The record's Id is copied only when the logical names match, since a linked
-                    // entity of another type has no Id of its own in the row.
-                    if (entityInfo.LogicalName == entity.LogicalName)
+                    // The record's Id is copied only to the main entity, since a linked
+                    // entity has no Id of its own in the row.
+                    if (entityInfo == entityInfos.First())
                     {
                         newEntity.Id = entity.Id;
                     }
