@@ -261,10 +261,14 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
 
                 var conditionOperator = GetConditionOperatorFromNodeType(expression.NodeType);
 
+                // When the column is on the right, the operator is mirrored so it reads column-first.
+                if (leftMemberInfo == null && rightMemberInfo != null)
+                    conditionOperator = GetMirroredConditionOperator(conditionOperator);
+
                 // A comparison on a string's Length becomes a LIKE pattern, where each "_" matches
                 // exactly one character and "%" matches any run. For a length of 3: == gives LIKE
                 // "___", > gives LIKE "____%", >= gives LIKE "___%", < gives NOT LIKE "___%", and
-                // <= gives NOT LIKE "____%". NotEqual keeps its operator with the pattern "___".
+                // <= gives NOT LIKE "____%". != gives NOT LIKE "___".
                 if (leftMemberInfo?.QueryMemberProperty == QueryMemberProperty.Length || rightMemberInfo?.QueryMemberProperty == QueryMemberProperty.Length)
                 {
                     var memberInfo = leftMemberInfo ?? rightMemberInfo;
@@ -282,6 +286,10 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
                     if (conditionOperator == ConditionOperator.Equal)
                     {
                         conditionOperator = ConditionOperator.Like;
+                    }
+                    else if (conditionOperator == ConditionOperator.NotEqual)
+                    {
+                        conditionOperator = ConditionOperator.NotLike;
                     }
                     else if (conditionOperator == ConditionOperator.GreaterThan)
                     {
@@ -1058,6 +1066,23 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
                     return ConditionOperator.NotEqual;
                 default:
                     throw new Exception($"Unable to determine the condition operator for expression type: {expressionType}");
+            }
+        }
+
+        private static ConditionOperator GetMirroredConditionOperator(ConditionOperator conditionOperator)
+        {
+            switch (conditionOperator)
+            {
+                case ConditionOperator.GreaterThan:
+                    return ConditionOperator.LessThan;
+                case ConditionOperator.GreaterEqual:
+                    return ConditionOperator.LessEqual;
+                case ConditionOperator.LessThan:
+                    return ConditionOperator.GreaterThan;
+                case ConditionOperator.LessEqual:
+                    return ConditionOperator.GreaterEqual;
+                default:
+                    return conditionOperator;
             }
         }
 
