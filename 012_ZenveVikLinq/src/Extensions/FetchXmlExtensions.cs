@@ -22,6 +22,7 @@ namespace ZenveVik.Linq.Extensions
                 // BeginsWith, Like and Contains all become like; the value must carry the
                 // wildcards that tell them apart.
                 case ConditionOperator.BeginsWith:
+                case ConditionOperator.EndsWith:
                 case ConditionOperator.Like:
                 case ConditionOperator.Contains:
                     return "like";
