@@ -159,7 +159,7 @@ namespace ZenveVik.Linq.GroupByQuery
 
                 if (value is OptionSetValue optionSetValue)
                 {
-                    if (resultType == typeof(int))
+                    if (valueType == typeof(int))
                     {
                         return optionSetValue.Value;
                     }
