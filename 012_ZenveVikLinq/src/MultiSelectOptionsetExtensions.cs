@@ -15,7 +15,7 @@ namespace ZenveVik.Linq
         {
             // Unboxes each int option value to T, so T must be int or int?. Any other T, even
             // long, throws InvalidCastException.
-            return collection.Select(x => (T)(object)x.Value).ContainsValues(values);
+            return (collection?.Select(x => (T)(object)x.Value)).ContainsValues(values);
         }
 
         public static bool ContainsValues<T>(this IEnumerable<T> collection, params T[] values)
