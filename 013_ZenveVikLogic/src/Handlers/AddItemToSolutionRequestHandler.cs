@@ -73,6 +73,8 @@ namespace ZenveVik.Logic.Handlers {
 				if (string.IsNullOrWhiteSpace(solutionUniqueName)) {
 					var d365sol = await _organizationSolutionProvider.GetSolutionAsync(solutionId);
 					solutionUniqueName = d365sol.Name;
+					foreach (var ascr in requests.OfType<AddSolutionComponentRequest>()) ascr.SolutionUniqueName = solutionUniqueName;
+					foreach (var actsr in requests.OfType<AddComponentToSolutionRequest>()) actsr.SolutionUniqueName = solutionUniqueName;
 				}
 
 				await _mediator.Send(new ExecuteMultipleRequest(request.Progress, true, true, true, requests));
