@@ -133,13 +133,13 @@ internal class CreatePluginClassForProjectRequestHandler : IRequestHandler<Creat
         };
         request.Project.Files.Add(item: pluginFile);
 
-        // The type name must match the generated class, so it uses the same namespace, including
+        // The type name must match the generated class, so it uses the same namespace, without
         // the VB Global prefix.
         PluginAssemblyRegistrationConfig pluginAssemblyConfig = request.Project.Properties.FindOrAddPluginAssemblyProperties(vsProject: vsProject).Config;
 
         PluginTypeRegistrationConfig pluginTypeConfig = new()
         {
-            TypeName = $"{nameSpace}.{className}",
+            TypeName = vsProject.ProgrammingLanguage == ProgrammingLanguage.VB ? $"{nameSpace.Substring("Global.".Length)}.{className}" : $"{nameSpace}.{className}",
         };
         pluginAssemblyConfig.PluginTypeConfigs.Add(item: pluginTypeConfig);
 
