@@ -193,36 +193,35 @@ namespace ZenveVik.Logic.Handlers
             var messagePairsToGenerate = new List<Guid>();
             var generateBaseClass = false;
 
-            // These type checks look at proxyFiles across all projects, not only projectGroup. A
-            // proxy kind selected in one project therefore enables that kind for every project
-            // group.
-            if (proxyFiles.OfType<ProxyEntityFile>().Any())
+            // These type checks look only at the files in projectGroup. A proxy kind selected in
+            // one project therefore enables that kind for that project group only.
+            if (projectGroup.OfType<ProxyEntityFile>().Any())
             {
               hasProxyRequests = true;
 
-              entitiesToGenerate.AddRange(proxyFiles.OfType<ProxyEntityFile>().Select(x => x.EntityLogicalName).Distinct());
+              entitiesToGenerate.AddRange(projectGroup.OfType<ProxyEntityFile>().Select(x => x.EntityLogicalName).Distinct());
               // Entities that already have a proxy in the project are passed as existing entities,
               // even when only some of them are being regenerated.
               existingProxies.AddRange(projectGroup.Key.Files.OfType<ProxyEntityFile>().Select(x => x.EntityLogicalName).Distinct());
               proxyTargetTypes |= ProxyTargetType.Entity;
             }
 
-            if (proxyFiles.OfType<ProxyMessageFile>().Any())
+            if (projectGroup.OfType<ProxyMessageFile>().Any())
             {
               hasProxyRequests = true;
 
-              messagePairsToGenerate.AddRange(proxyFiles.OfType<ProxyMessageFile>().Select(x => x.CrmId));
+              messagePairsToGenerate.AddRange(projectGroup.OfType<ProxyMessageFile>().Select(x => x.CrmId));
               proxyTargetTypes |= ProxyTargetType.SdkMessage;
             }
 
 
 
-            if (proxyFiles.OfType<ProxyEnumFile>().Any())
+            if (projectGroup.OfType<ProxyEnumFile>().Any())
             {
               hasProxyRequests = true;
 
 
-              var enumFiles = proxyFiles.OfType<ProxyEnumFile>().ToList();
+              var enumFiles = projectGroup.OfType<ProxyEnumFile>().ToList();
               enumsToGenerate.AddRange(enumFiles.Select(x => x.OptionSetName));
               proxyTargetTypes |= ProxyTargetType.Enum;
 
@@ -232,7 +231,7 @@ namespace ZenveVik.Logic.Handlers
                                                     .Select(y => y.EntityLogicalName));
             }
 
-            if (proxyFiles.OfType<ProxyServiceContextFile>().Any())
+            if (projectGroup.OfType<ProxyServiceContextFile>().Any())
             {
               hasProxyRequests = true;
 
@@ -242,13 +241,13 @@ namespace ZenveVik.Logic.Handlers
               proxyTargetTypes |= ProxyTargetType.ServiceContext;
             }
 
-            if (proxyFiles.OfType<ProxyBaseClassFile>().Any())
+            if (projectGroup.OfType<ProxyBaseClassFile>().Any())
             {
               hasProxyRequests = true;
               generateBaseClass = true;
             }
 
-            if (proxyFiles.OfType<ProxyEnumsFile>().Any())
+            if (projectGroup.OfType<ProxyEnumsFile>().Any())
             {
               hasProxyRequests = true;
               // A combined enums file regenerates every option set used by the entity proxies the
