@@ -141,7 +141,7 @@ namespace ZenveVik.Logic.Handlers
             // set here only when the earlier database branch ran.
             if (record.SourceType == PlugInAssembly_SourceType.Database)
             {
-                record.Content = Convert.ToBase64String(File.ReadAllBytes(buildResult.OutputFilePath));
+                record.Content = Convert.ToBase64String(File.ReadAllBytes(buildResult?.OutputFilePath ?? vsProject.OutputFileName));
             }
 
             // Persists the updated project settings holding the new id.
