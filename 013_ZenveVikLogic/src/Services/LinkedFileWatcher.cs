@@ -155,14 +155,15 @@ namespace ZenveVik.Logic.Services
                             }
                         }
 
-                        // Only reached on success; if a step throws, the flag stays true and later
-                        // changes to the .xrm2 file are not reloaded.
+                        // Cleared here on success, and in the catch below if a step throws, so
+                        // later changes to the .xrm2 file are still reloaded.
                         _isSendingSolutionOpenedNotification = false;
                     }
                 }
             }
             catch (Exception ex)
             {
+                _isSendingSolutionOpenedNotification = false;
                 Log.Error(ex, "There was an error trying to reload the .xrm2 file after being changed outside of Visual Studio.");
             }
         }
