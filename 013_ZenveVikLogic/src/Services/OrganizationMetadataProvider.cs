@@ -160,7 +160,8 @@ internal class OrganizationMetadataProvider : IOrganizationMetadataProvider, ICa
             // Deleted entities are matched by MetadataId, not by logical name, because the deleted
             // metadata collection carries only ids.
             var deletedEntityIds =
-                deletedMetadata?.Where(m => m.Key == DeletedMetadataFilters.Entity).SelectMany(m => m.Value);
+                deletedMetadata?.Where(m => m.Key == DeletedMetadataFilters.Entity).SelectMany(m => m.Value)
+                ?? Enumerable.Empty<Guid>();
 
             deletedEntityIds = deletedEntityIds.Distinct();
 
