@@ -25,6 +25,7 @@ namespace ZenveVik.Logic.Services
         private Dictionary<Guid, SdkMessage> _sdkMessages = new Dictionary<Guid, SdkMessage>();
         private Dictionary<Guid, SdkMessagePair> _sdkMessagePairsById = new Dictionary<Guid, SdkMessagePair>();
         private Dictionary<Guid, List<SdkMessagePair>> _sdkMessagePairsBySdkMessageId = new Dictionary<Guid, List<SdkMessagePair>>();
+        private HashSet<Guid> _sdkMessageIdsWithAllPairs = new HashSet<Guid>();
         /// <summary>
         /// Null means nothing has been loaded yet, which makes the next refresh do a full load
         /// instead of an incremental one.
@@ -154,14 +155,19 @@ namespace ZenveVik.Logic.Services
                 {
                     await UpdateOrResetCachesAsync();
                 }
-                // An SdkMessage id counts as cached once any pair for it is present, so its other
-                // pairs are not requested again.
-                var existingMessagePairIds = _sdkMessagePairsBySdkMessageId.Keys.Where(x => sdkMessageIds.Contains(x)).ToList();
-                var missingMessagePairIds = sdkMessageIds.Except(existingMessagePairIds);
+                // An SdkMessage id counts as cached only once all of its pairs have been loaded by
+                // SdkMessage id, so its pairs are not requested again.
+                var existingMessagePairIds = _sdkMessageIdsWithAllPairs.Where(x => sdkMessageIds.Contains(x)).ToList();
+                var missingMessagePairIds = sdkMessageIds.Except(existingMessagePairIds).ToList();
                 if (missingMessagePairIds.Any())
                 {
                     var missingMessagePairs = await _sdkMessageRepository.GetSdkMessagePairsBySdkMessageIdAsync(missingMessagePairIds);
+                    foreach (var missingId in missingMessagePairIds)
+                    {
+                        _sdkMessagePairsBySdkMessageId.Remove(missingId);
+                    }
                     AddMessagePairsToDictionaries(missingMessagePairs);
+                    _sdkMessageIdsWithAllPairs.UnionWith(missingMessagePairIds);
                 }
             }
 
@@ -169,20 +175,22 @@ namespace ZenveVik.Logic.Services
         }
 
         /// <summary>
-        /// Does not take the lock; the fields are replaced with new instances rather than cleared,
+        /// Takes the lock; the fields are replaced with new instances rather than cleared,
         /// so callers holding the old collections keep them.
         /// </summary>
-        public Task ClearCachedDataAsync()
+        public async Task ClearCachedDataAsync()
         {
-            _sdkMessages = new Dictionary<Guid, SdkMessage>();
-            _sdkMessagePairsById = new Dictionary<Guid, SdkMessagePair>();
-            _sdkMessagePairsBySdkMessageId = new Dictionary<Guid, List<SdkMessagePair>>();
+            using (await _loadSdkDataLock.LockAsync())
+            {
+                _sdkMessages = new Dictionary<Guid, SdkMessage>();
+                _sdkMessagePairsById = new Dictionary<Guid, SdkMessagePair>();
+                _sdkMessagePairsBySdkMessageId = new Dictionary<Guid, List<SdkMessagePair>>();
+                _sdkMessageIdsWithAllPairs = new HashSet<Guid>();
 
-            _lastSdkMessageUpdate = null;
-            _lastSdkMessageFilterUpdate = null;
-            _lastSdkMessageRequestUpdate = null;
-
-            return Task.CompletedTask;
+                _lastSdkMessageUpdate = null;
+                _lastSdkMessageFilterUpdate = null;
+                _lastSdkMessageRequestUpdate = null;
+            }
         }
 
         /// <summary>
@@ -278,15 +286,10 @@ namespace ZenveVik.Logic.Services
                 Log.Debug("Loading updated SdkMessageRequests...");
                 if (_lastSdkMessageRequestUpdate.HasValue)
                 {
-                    var updatedMessages = await _sdkMessageRepository.GetUpdatedSdkMessagesAsync(_lastSdkMessageRequestUpdate.Value);
-                    foreach (var updatedMessage in updatedMessages)
-                    {
-                        if (_sdkMessages.TryGetValue(updatedMessage.SdkMessageId, out var existingMessage))
-                        {
-                            _sdkMessages.Remove(updatedMessage.SdkMessageId);
-                        }
-                        _sdkMessages.Add(updatedMessage.SdkMessageId, updatedMessage);
-                    }
+                    // Cached pairs may be out of date; they are dropped and loaded again on demand.
+                    _sdkMessagePairsById = new Dictionary<Guid, SdkMessagePair>();
+                    _sdkMessagePairsBySdkMessageId = new Dictionary<Guid, List<SdkMessagePair>>();
+                    _sdkMessageIdsWithAllPairs = new HashSet<Guid>();
                 }
                 _lastSdkMessageRequestUpdate = timeStamps.LastSdkMessageRequestUpdate;
             }
