@@ -45,16 +45,18 @@ namespace ZenveVik.Logic.Services
 
         public async Task<List<Crm.ProxyClasses.Solution>> GetSolutionsAsync()
         {
+            List<Crm.ProxyClasses.Solution> solutions;
             using (await _loadSolutionsLock.LockAsync())
             {
                 if (_solutions == null)
                 {
                     _solutions = await _solutionRepository.GetSolutionsAsync();
                 }
+                solutions = _solutions;
             }
 
             // Returns the shared list itself, so callers that change it change the cache.
-            return _solutions;
+            return solutions;
         }
     }
 }
