@@ -54,8 +54,9 @@ namespace ZenveVik.Logic.Services
                 catch (Exception e)
                 {
                     // A load error is logged and swallowed. The in-memory info stays as it was,
-                    // and a later save writes that state back over the unreadable file.
+                    // and FileName is cleared so a later save leaves the unreadable file untouched.
                     Log.Error(e, "Unable to load the '{zenveVikUserSolutionSettingsFile}' from location: '{path}'", nameof(UserSolutionConnectionsFile), path);
+                    FileName = null;
                 }
             }
         }
