@@ -38,12 +38,19 @@ namespace ZenveVik.Logic.Services
         }
 
         /// <summary>
-        /// The handler is async void, so any exception thrown while saving is not caught by this
-        /// class.
+        /// The handler is async void, so any exception thrown while saving is caught and logged
+        /// here.
         /// </summary>
         private async void _saveFileTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            await SaveFileInternalAsync(false, false);
+            try
+            {
+                await SaveFileInternalAsync(false, false);
+            }
+            catch (Exception ex)
+            {
+                Log.Error(ex, "Deferred save of the ZenveVik file failed.");
+            }
         }
 
 
