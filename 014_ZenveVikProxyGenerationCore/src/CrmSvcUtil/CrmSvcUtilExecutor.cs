@@ -99,9 +99,9 @@ namespace ZenveVik.ProxyGeneration.Core.CrmSvcUtil
 
             // Creates the output folder before the generator runs, so the generator can write its
             // file. If OutputFile has no directory part, the directory is empty or null and
-            // Directory.Exists returns false, so CreateDirectory throws.
+            // no folder is created.
             var directory = Path.GetDirectoryName(OutputFile);
-            if (!Directory.Exists(directory))
+            if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory))
                 Directory.CreateDirectory(directory);
 
             arguments.Add((CrmSvcUtilCommandLineConstants.OutputFile, OutputFile));
