@@ -215,7 +215,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 
 			if (propertyInfo.Code is PropertyDeclarationSyntax propertyDeclarationSyntax)
 			{
-				var getAccessor = propertyDeclarationSyntax.AccessorList.Accessors.FirstOrDefault(x => (int)x.Kind() == (int)Microsoft.CodeAnalysis.CSharp.SyntaxKind.GetAccessorDeclaration);
+				var getAccessor = propertyDeclarationSyntax.AccessorList?.Accessors.FirstOrDefault(x => (int)x.Kind() == (int)Microsoft.CodeAnalysis.CSharp.SyntaxKind.GetAccessorDeclaration);
 				// For C#, only the first member access named Contains inside the getter counts,
 				// and its parent must be the invocation itself. Its first argument, stripped of
 				// double quotes, becomes the parameter name, so a getter that reads e.g.
