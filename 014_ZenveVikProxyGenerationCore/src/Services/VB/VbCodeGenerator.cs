@@ -19,7 +19,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services.VB
             // The attribute name is compared as written in source, so "Foo" does not match
             // "FooAttribute" or a qualified name. The first match is returned, or Nothing if none.
             return classDeclarationSyntax.ClassStatement.AttributeLists.SelectMany(x => x.Attributes)
-                .FirstOrDefault(x => x.Name.ToString() == attributeName && x.ArgumentList.Arguments.Any(y =>
+                .FirstOrDefault(x => x.Name.ToString() == attributeName && x.ArgumentList != null && x.ArgumentList.Arguments.Any(y =>
                 {
                     var literalExpression = y.GetExpression() as LiteralExpressionSyntax;
                     // Equals compares the boxed token value with its runtime type, so an Integer
