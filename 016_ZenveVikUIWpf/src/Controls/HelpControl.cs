@@ -84,10 +84,10 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private void HelpControl_Loaded(object sender, RoutedEventArgs e)
         {
-            // Detached so the handlers below are attached once, even if the control is loaded
+            // Detached so the handlers below are attached once per load; Unloaded attaches it
             // again.
             Loaded -= HelpControl_Loaded;
-            if (Window.GetWindow(this) is WindowWithOverlay ParentWindow)
+            if (Window.GetWindow(this) is WindowWithOverlay ParentWindow && ParentWindow != this.ParentWindow)
             {
                 this.ParentWindow = ParentWindow;
                 this.ParentWindow.RegisterHelpControl(this);
@@ -176,11 +176,13 @@ namespace ZenveVik.UI.Wpf.Controls
         private void HelpControl_Unloaded(object sender, RoutedEventArgs e)
         {
             Unloaded -= HelpControl_Unloaded;
+            MouseEnter -= HelpControl_MouseEnter;
+            MouseLeave -= HelpControl_MouseLeave;
+            Loaded += HelpControl_Loaded;
 
+            // The timer is only stopped, so the control can be shown again after it is loaded
+            // again.
             _placementTargetMouseLeaveTimer.Stop();
-            // The timer cannot be restarted after this, so the control is not meant to be shown
-            // again after unloading.
-            _placementTargetMouseLeaveTimer.Dispose();
 
             if (PlacementTarget != null)
             {
