@@ -51,7 +51,7 @@ namespace ZenveVik.UI.Wpf.Controls
                 var isCrmReference = reference.Name?.ToLowerInvariant().StartsWith("microsoft.xrm.client") == true || (reference.Name?.ToLowerInvariant().StartsWith("microsoft.xrm") == false && reference.Name?.ToLowerInvariant().StartsWith("microsoft.crm") == false);
                 // References starting with "microsoft.xrm.client" are listed but never preselected
                 // for merging. Every other new reference starts out following its CopyLocal flag.
-                var shouldCopyLocal = !reference.Name.ToLowerInvariant().StartsWith("microsoft.xrm.client") && reference.CopyLocal;
+                var shouldCopyLocal = reference.Name?.ToLowerInvariant().StartsWith("microsoft.xrm.client") != true && reference.CopyLocal;
 
                 // A stored reference keeps its saved IncludeInILMerge choice. Only references seen
                 // for the first time get the computed default.
@@ -86,8 +86,8 @@ namespace ZenveVik.UI.Wpf.Controls
 
             this.ILMergeOutputFile.EditValue = ilMergePropertyDetails.ILMergeOutputAssemblyFileName ?? this._defaultILMergeOutputFileName;
             this.CopyAttributesCheckbox.IsChecked = ilMergePropertyDetails.CopyAttributes;
-            this.LogCheckbox.IsChecked = !string.IsNullOrWhiteSpace(ilMergePropertyDetails.LogFileName);
             this.LogFileName.EditValue = ilMergePropertyDetails.LogFileName;
+            this.LogCheckbox.IsChecked = !string.IsNullOrWhiteSpace(ilMergePropertyDetails.LogFileName);
             this.ClosedCheckbox.IsChecked = ilMergePropertyDetails.Closed;
             this.DebugInfoCheckbox.IsChecked = ilMergePropertyDetails.ProduceDebugInfo;
             this.AllowDuplicateResourcesCheckbox.IsChecked = ilMergePropertyDetails.AllowDuplicateResources;
@@ -106,9 +106,8 @@ namespace ZenveVik.UI.Wpf.Controls
             }
             this.ReferenceDirectories.ItemsSource = this._referenceDirectories;
 
-            // These calls bring the dependent controls in line with the loaded values. When a log
-            // file is stored, this opens the log save dialog, and cancelling it clears the log
-            // setting.
+            // These calls bring the dependent controls in line with the loaded values. A stored
+            // log file name is kept and shown without opening the log save dialog.
             LogCheckbox_CheckedChanged();
             OnOverrideTargetFramworkCheckedChanged();
             OnDuplicateTypesSelectedIndexChange();
@@ -282,7 +281,10 @@ namespace ZenveVik.UI.Wpf.Controls
             if (this.LogCheckbox.IsChecked == true)
             {
                 this.LogFileName.Visibility = Visibility.Visible;
-                LogFileName_DefaultButtonClick();
+                if (string.IsNullOrWhiteSpace(this.LogFileName.EditValue<string>()))
+                {
+                    LogFileName_DefaultButtonClick();
+                }
             }
             else
             {
