@@ -165,9 +165,14 @@ namespace ZenveVik.UI.Wpf.Controls
             if (_file.FileType == CrmFileType.Report)
             {
                 this.PostProcessSettingsTab.Visibility = Visibility.Collapsed;
+                this.ReportCategoriesTab.Visibility = Visibility.Visible;
+                this.ReportDisplayInTab.Visibility = Visibility.Visible;
+                this.ReportParentTab.Visibility = Visibility.Visible;
+                this.ReportRelatedRecordTypesTab.Visibility = Visibility.Visible;
             }
             else
             {
+                this.PostProcessSettingsTab.Visibility = Visibility.Visible;
                 this.ReportCategoriesTab.Visibility = Visibility.Collapsed;
                 this.ReportDisplayInTab.Visibility = Visibility.Collapsed;
                 this.ReportParentTab.Visibility = Visibility.Collapsed;
@@ -222,6 +227,7 @@ namespace ZenveVik.UI.Wpf.Controls
             this.ReportCategories.SelectedItems.Clear();
             this.ReportRelatedRecordTypes.SelectedItems.Clear();
             this.ReportDisplayIn.SelectedItems.Clear();
+            this.ReportParentReport.SelectedItem = null;
 
             // Existing links are read only for reports already saved, that is, with a non-empty
             // CrmId. A new report starts with empty current lists, so every selection is created
@@ -263,8 +269,8 @@ namespace ZenveVik.UI.Wpf.Controls
                 this.ReportDisplayIn.SelectedItems.AddRange(_reportAreas
                     .Where(x => currentReportAreaValues.Contains(x.Value)));
 
-                // An empty or missing parent leaves the single selection as it was. The parent is
-                // cleared only when no report in the list matches.
+                // An empty or missing parent leaves the selection cleared. The parent also stays
+                // cleared when no report in the list matches.
                 if ((entity.GetAttributeValue<EntityReference>("parentreportid")?.Id ?? Guid.Empty) != Guid.Empty)
                 {
                     this.ReportParentReport.SelectedItem =
@@ -506,6 +512,7 @@ namespace ZenveVik.UI.Wpf.Controls
             // existing one). A null flag counts as false.
             if (_entityMetadata.Attributes.Any(x => x.LogicalName == attributeName))
             {
+                layoutItem.Visibility = Visibility.Visible;
                 var attribute = _entityMetadata.Attributes.First(x => x.LogicalName == attributeName);
                 if (_file.CrmId == Guid.Empty)
                 {
