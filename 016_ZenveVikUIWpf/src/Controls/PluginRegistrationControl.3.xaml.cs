@@ -223,10 +223,21 @@ namespace ZenveVik.UI.Wpf.Controls
             {
                 var treelistItem = TreeListPluginItems.SelectedItem as ServiceEndpointTreelistItem;
                 var form = ServiceProvider.GetRequiredService<WebHookRegistration>();
-                // The form edits the tree item's entity directly, so changes remain on the item
-                // even if the dialog is cancelled.
+                // The form edits the tree item's entity directly, so its attributes are restored
+                // if the dialog is cancelled.
+                var originalAttributes = treelistItem.Entity.Attributes.ToList();
                 form.SetupForm(treelistItem.Entity);
                 var result = ShowDialogCentered(form);
+                if (result != true)
+                {
+                    treelistItem.Entity.Attributes.Clear();
+                    foreach (var attribute in originalAttributes)
+                    {
+                        treelistItem.Entity.Attributes[attribute.Key] = attribute.Value;
+                    }
+
+                    TreeListPluginItems.RefreshData();
+                }
                 if (result == true)
                 {
                     using var progress = await Overlay.BeginReportProgressAsync($"Updating the web hook...");
