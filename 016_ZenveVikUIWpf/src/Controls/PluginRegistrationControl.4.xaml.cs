@@ -256,8 +256,9 @@ namespace ZenveVik.UI.Wpf.Controls
                         selectedItem!.Children.Add(pluginStepTreelistItem);
 
                         var configFileNeedsRefreshed = false;
-                        // Only an item that already has a local config gets the step written to
-                        // the registration file; server-only items are shown but not saved.
+                        // An item that already has a local config gets the step written to the
+                        // registration file here; a type promoted below gets it there; server-only
+                        // items are shown but not saved.
                         if (selectedItem.Config != null)
                         {
                             selectedItem.PluginAssemblyRegistrationConfig!.StepConfigs.Add(config!);
@@ -275,6 +276,7 @@ namespace ZenveVik.UI.Wpf.Controls
                             // runs at most once for the item.
                             plgInType.TypeInfo = null;
                             plgInType.PluginAssemblyRegistrationConfig!.PluginTypeConfigs.Add(plgInType.Config);
+                            plgInType.PluginAssemblyRegistrationConfig!.StepConfigs.Add(config!);
                             plgInType.OnNodeValuesChanged();
                             configFileNeedsRefreshed = true;
                         }
