@@ -182,13 +182,18 @@ public partial class PluginRegistrationControl : ControlWithOverlay
                             _registrationConfigFileName);
                         foreach (var updateAction in toUpdate)
                         {
-                            // This return only leaves the local function for the current item, so
-                            // the loop goes on with the next selected item, unlike the single-item
-                            // handler.
+                            // A false result (nothing to update) only ends this item's actions, so
+                            // its children and the next selected items are still processed, unlike
+                            // the single-item handler.
                             if (!await updateAction())
                             {
-                                return;
+                                break;
                             }
+                        }
+
+                        foreach (PluginTreeListItemBase child in item.Children.OfType<PluginTreeListItemBase>().ToList())
+                        {
+                            await ProcessItemHierarchyAsync(child);
                         }
                     }
                 }
