@@ -61,12 +61,13 @@ namespace ZenveVik.UI.Wpf.Controls
 
                 var plugInAssembly = await _pluginRepository.GetPluginAssemblyHeaderAsync(assemblyId);
 
-                var cachedAssemblyFileName =
-                    await _pluginAssemblyCache.GetPluginCacheFileNameAsync(plugInAssembly);
+                var cachedAssemblyFileName = plugInAssembly is null
+                    ? null
+                    : await _pluginAssemblyCache.GetPluginCacheFileNameAsync(plugInAssembly);
 
                 // The full assembly content is fetched only on a cache miss; an existing cached
                 // file is reused as it is.
-                if (!File.Exists(cachedAssemblyFileName))
+                if (plugInAssembly is not null && !File.Exists(cachedAssemblyFileName))
                 {
                     await operationHandler.ReportProgressAsync(
                         $"Caching the plugin assembly to disk: {plugInAssembly.Name}");
