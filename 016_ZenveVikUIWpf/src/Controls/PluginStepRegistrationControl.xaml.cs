@@ -738,9 +738,6 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private void ExecutionPipelineDropdown_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
-            if (_isLoading)
-                return;
-
             //Fired any time the selected pipeline stage is changed
 
             var selectedStep = ExecutionPipelineDropdown.EditValue<SdkMessageProcessingStep_Stage>();
@@ -760,6 +757,8 @@ namespace ZenveVik.UI.Wpf.Controls
                 AdvancedTab.Visibility = Visibility.Visible;
                 InformationTab.Visibility = Visibility.Visible;
 
+                if (_isLoading)
+                    return;
 
                 var currentExecutionMode = ExecutionMode.EditValue<SdkMessageProcessingStep_Mode>();
                 // Stages up to 35 are before post-operation in this enum, so asynchronous mode is
@@ -856,8 +855,8 @@ namespace ZenveVik.UI.Wpf.Controls
                                         .ToList()
                                         ;
 
-                    // When there are no secondary entities the item is hidden, but the previous
-                    // list and any selection are not cleared.
+                    // When there are no secondary entities the item is hidden and any selection
+                    // is cleared; the previous list is kept.
                     if (allowedSecondaryEntities.Any())
                     {
                         this.SecondaryEntityDropdown.ItemsSource = _entityMetadataLookupValues?.Where(x => allowedSecondaryEntities.Contains(x.Value.LogicalName));
@@ -867,16 +866,19 @@ namespace ZenveVik.UI.Wpf.Controls
                     else
                     {
                         this.SecondaryEntityLayoutItem.Visibility = Visibility.Collapsed;
+                        this.SecondaryEntityDropdown.EditValue = null;
                     }
                 }
                 else
                 {
                     this.SecondaryEntityLayoutItem.Visibility = Visibility.Collapsed;
+                    this.SecondaryEntityDropdown.EditValue = null;
                 }
             }
             else
             {
                 this.SecondaryEntityLayoutItem.Visibility = Visibility.Collapsed;
+                this.SecondaryEntityDropdown.EditValue = null;
             }
         }
 
