@@ -25,7 +25,7 @@ namespace ZenveVik.UI.Wpf.Controls
         ProxyGenerationSettings _proxyGenerationSettings;
         /// <summary>
         /// Null until OnLoaded finds an ancestor that provides services; the naming-method change
-        /// handler uses it without a null check.
+        /// handler skips the notice while it is null.
         /// </summary>
         IApplicationNotificationService _applicationNotificationService;
 
@@ -89,8 +89,8 @@ namespace ZenveVik.UI.Wpf.Controls
             MakeAllPropertiesEditable.IsChecked = proxyGenerationSettings.MakeAllPropertiesEditable;
             UseStrongTypesForOneToManyCheckbox.IsChecked = proxyGenerationSettings.UseStronglyTypedNameForProxyRelatedEntities;
             GenerateProxyEnumsInSeparateClassesCheckbox.IsChecked = proxyGenerationSettings.GenerateProxyEnumsInSeparateClasses;
-            // Falls back to the enum's default when CrmSvcUtilOptions is null, but UpdateSettings
-            // writes into that object without a check.
+            // Falls back to the enum's default when CrmSvcUtilOptions is null; UpdateSettings then
+            // creates that object.
             OptionSetPropertyGenerationOptionsDropdown.EditValue = proxyGenerationSettings.CrmSvcUtilOptions?.OptionSetPropertyGenerationOptions ?? default(OptionSetPropertyGenerationOptions);
             ProxyNamingServiceDllPath.EditValue = proxyGenerationSettings.CustomProxyNamingServiceDllPath;
 
@@ -116,17 +116,18 @@ namespace ZenveVik.UI.Wpf.Controls
             _proxyGenerationSettings.ProxyNamingMethod = ProxyClassNamingMethodDropdown.EnumEditValue<ProxyNamingMethod>() ?? default;
             _proxyGenerationSettings.CustomProxyNamingServiceDllPath = ProxyNamingServiceDllPath.Text;
             _proxyGenerationSettings.CustomProxyNamingServiceProject = CustomNamingServiceProjectDropdown.EditValue<string>();
+            _proxyGenerationSettings.CrmSvcUtilOptions ??= new CrmSvcUtilOptions();
             _proxyGenerationSettings.CrmSvcUtilOptions.OptionSetPropertyGenerationOptions = OptionSetPropertyGenerationOptionsDropdown.EnumEditValue<OptionSetPropertyGenerationOptions>() ?? default;
         }
 
         private void ProxyClassNamingMethodDropdown_EditValueChanging(object sender, DevExpress.Xpf.Editors.EditValueChangingEventArgs e)
         {
-            // This reads the value before the change, so a move away from a non-default method is
-            // what gets cancelled when the CLI is missing; leaving Default is allowed.
-            if (ProxyClassNamingMethodDropdown.EditValue<ProxyNamingMethod>() != ProxyNamingMethod.Default && !File.Exists(DefaultFileLocations.ZenveVikCliLocation))
+            // This reads the new value, so a move to a non-default method is what gets cancelled
+            // when the CLI is missing; returning to Default or loading the stored method is allowed.
+            if (e.NewValue is ProxyNamingMethod newMethod && newMethod != ProxyNamingMethod.Default && newMethod != _proxyGenerationSettings?.ProxyNamingMethod && !File.Exists(DefaultFileLocations.ZenveVikCliLocation))
             {
                 e.IsCancel = true;
-                _applicationNotificationService.NotifyOfInformation("Installation required", "Please install the ZenveVik CLI in order to be able to use a custom naming service.");
+                _applicationNotificationService?.NotifyOfInformation("Installation required", "Please install the ZenveVik CLI in order to be able to use a custom naming service.");
             }
         }
 
