@@ -1,7 +1,9 @@
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -12,6 +14,7 @@ namespace ZenveVik.UI.Wpf.Extensions;
 /// </summary>
 public static class ControlsExtension
 {
+    private static readonly ConditionalWeakTable<ButtonEdit, List<ButtonInfoBase>> removedButtons = new();
     /// <summary>
     /// Two-way by default so a binding can reflect the flag; changing it pushes read-only state
     /// down the logical tree.
@@ -102,35 +105,40 @@ public static class ControlsExtension
         }
         else if (control is LookUpEditBase leb)
         {
-            // Clearing Buttons removes all custom editor buttons and does not restore them when
-            // isReadOnly is false.
-            leb.Buttons.Clear();
+            // Custom editor buttons are removed while read-only and restored when isReadOnly is
+            // false.
+            SetButtonsReadOnly(leb, isReadOnly);
             leb.AllowDefaultButton = !isReadOnly;
             leb.ShowPopupIfReadOnly = !isReadOnly;
         }
         else if (control is ComboBoxEdit cbe)
         {
-            cbe.Buttons.Clear();
+            SetButtonsReadOnly(cbe, isReadOnly);
             cbe.AllowDefaultButton = !isReadOnly;
             cbe.ShowPopupIfReadOnly = !isReadOnly;
         }
         else if (control is ButtonEdit be)
         {
-            be.Buttons.Clear();
+            SetButtonsReadOnly(be, isReadOnly);
             be.AllowDefaultButton = !isReadOnly;
         }
         else if (control is GridControl gc)
         {
-            // Editing is turned off whatever isReadOnly is; selection is blocked with the checkbox
+            // Editing follows isReadOnly; while read-only, selection is blocked with the checkbox
             // column still shown.
-            gc.View.AllowEditing = false;
+            gc.View.AllowEditing = !isReadOnly;
 
             if (gc.View is TableView tableView)
             {
                 tableView.ShowCheckBoxSelectorColumn = true;
 
-                tableView.CanSelectRow += TableView_CanSelectRow;
-                tableView.CanUnselectRow += TableView_CanUnselectRow;
+                tableView.CanSelectRow -= TableView_CanSelectRow;
+                tableView.CanUnselectRow -= TableView_CanUnselectRow;
+                if (isReadOnly)
+                {
+                    tableView.CanSelectRow += TableView_CanSelectRow;
+                    tableView.CanUnselectRow += TableView_CanUnselectRow;
+                }
 
                 var window = Window.GetWindow(gc);
                 if (window is not null)
@@ -157,6 +165,22 @@ public static class ControlsExtension
         }
 
         return true;
+    }
+
+    private static void SetButtonsReadOnly(ButtonEdit edit, bool isReadOnly)
+    {
+        if (isReadOnly)
+        {
+            if (edit.Buttons.Count > 0 && !removedButtons.TryGetValue(edit, out _))
+                removedButtons.Add(edit, new List<ButtonInfoBase>(edit.Buttons));
+            edit.Buttons.Clear();
+        }
+        else if (removedButtons.TryGetValue(edit, out var buttons))
+        {
+            removedButtons.Remove(edit);
+            foreach (var button in buttons)
+                edit.Buttons.Add(button);
+        }
     }
 
     private static void TableView_CanUnselectRow(object sender, CanUnselectRowEventArgs e)
