@@ -45,7 +45,7 @@ public static class DispatcherExtensions
             await action.Invoke();
         }
         else
-            await dispatcher.InvokeAsync(action, dispatcherPriority);
+            await await dispatcher.InvokeAsync(action, dispatcherPriority);
     }
 
     public static async Task<T> InvokeSafelyAsync<T>(this Dispatcher dispatcher, Func<Task<T>> action,
