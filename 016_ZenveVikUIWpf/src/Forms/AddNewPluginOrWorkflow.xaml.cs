@@ -205,10 +205,11 @@ namespace ZenveVik.UI.Wpf.Forms
                     {
                         ShowOverlay();
                         isAsync = true;
+                        IEnumerable<SdkMessage>? sdkMessages = null;
                         await Task.Run(async () =>
                         {
                             Overlay.OverlayText = "Loading the sdk messages...";
-                             _sdkMessages = await _organizationSdkMessageProvider.GetSdkMessagesAsync()!;
+                             sdkMessages = await _organizationSdkMessageProvider.GetSdkMessagesAsync()!;
 
                             Overlay.OverlayText = "Loading the entity metadata...";
                             _entityMetadatas = await _organizationMetadataProvider.GetMetadataHeadersAsync();
@@ -217,7 +218,8 @@ namespace ZenveVik.UI.Wpf.Forms
                         });
                         // This runs after Task.Run has finished and back on the calling context,
                         // so the controls are filled from the UI thread.
-                        PluginStepRegistration.PopulateControls(ServiceProvider, _entityMetadatas, _sdkMessages, _users, true, _project, _project.Organization);
+                        PluginStepRegistration.PopulateControls(ServiceProvider, _entityMetadatas, sdkMessages, _users, true, _project, _project.Organization);
+                        _sdkMessages = sdkMessages;
                     }
                 }
                 else if (currentPage.NextPage == WizardPageProxyClass)
