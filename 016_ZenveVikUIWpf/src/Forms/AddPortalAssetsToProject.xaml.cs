@@ -322,13 +322,16 @@ namespace ZenveVik.UI.Wpf.Forms
             // check changes give one recount.
             _checkedChangedTimer.Stop();
 
-            // Raised so bindings on TotalSelectedItems refresh. The property is computed on each
-            // read and has no stored value.
-            PropertyChanged?.Invoke(this, new(nameof(TotalSelectedItems)));
+            Dispatcher.InvokeAsync(() =>
+            {
+                // Raised so bindings on TotalSelectedItems refresh. The property is computed on each
+                // read and has no stored value.
+                PropertyChanged?.Invoke(this, new(nameof(TotalSelectedItems)));
 
 
-            // The first footer button stays enabled only while at least one leaf is selected.
-            FormButtons.SetButton1IsEnabled(TotalSelectedItems > 0);
+                // The first footer button stays enabled only while at least one leaf is selected.
+                FormButtons.SetButton1IsEnabled(TotalSelectedItems > 0);
+            });
         }
 
         private async void AddItemsButton_Click(object sender, System.ComponentModel.CancelEventArgs e)
