@@ -115,7 +115,7 @@ namespace ZenveVik.UI.Wpf.Forms
             {
                 // The URLs are compared without regard to case. If there is no match, the
                 // selection stays as it was.
-                var recentOrg = _zenveVikFileProvider.ZenveVikFile.Organizations.FirstOrDefault(x => x.OrganizationUrl?.ToLowerInvariant() == _userSolutionConnectionInfoProvider.UserSolutionConnectionInfo.RecentOrganization.ToLowerInvariant());
+                var recentOrg = _zenveVikFileProvider.ZenveVikFile?.Organizations.FirstOrDefault(x => x.OrganizationUrl?.ToLowerInvariant() == _userSolutionConnectionInfoProvider.UserSolutionConnectionInfo.RecentOrganization.ToLowerInvariant());
                 if (recentOrg is not null)
                 {
                     OrganizationDropdown.EditValue = recentOrg;
@@ -353,7 +353,7 @@ namespace ZenveVik.UI.Wpf.Forms
 
         private void WindowWithOverlay_HelpButtonClicked(object sender, RoutedEventArgs e)
         {
-            Process.Start("https://zenvevik.example/Troubleshooting/UnableToConnectToYourCRMOrganization");
+            Process.Start(new ProcessStartInfo("https://zenvevik.example/Troubleshooting/UnableToConnectToYourCRMOrganization") { UseShellExecute = true });
         }
     }
 }
