@@ -381,9 +381,11 @@ namespace ZenveVik.UI.Wpf.Forms
                 }
                 else if (_imageConfigs.Count() == 1 && configs.OfType<PluginStepImageRegistrationConfig>().Count() == 0)
                 {
-                    pluginAssemblyConfig.ImageConfigs.Remove(_imageConfigs.Single());
+                    var currentImageConfig = _imageConfigs.Single();
 
-                    var imageTreelistItem = _pluginStepTreelistItem.Children.FirstOrDefault(x => x.Config == _imageConfigs.Single());
+                    pluginAssemblyConfig.ImageConfigs.Remove(currentImageConfig);
+
+                    var imageTreelistItem = _pluginStepTreelistItem.Children.FirstOrDefault(x => x.Config == currentImageConfig);
 
                     if (imageTreelistItem != null)
                     {
