@@ -40,6 +40,7 @@ public partial class WebHookRegistration
         this.ViewModel!.Name = this._serviceEndpoint.Name;
         this.ViewModel!.Url = this._serviceEndpoint.UrlAddress;
         this.ViewModel!.AuthenticationType = this._serviceEndpoint.AuthenticationType ?? ServiceEndpoint_AuthenticationType.HttpHeader;
+        this.ViewModel!.AuthenticationValue = this._serviceEndpoint.AuthenticationValue;
     }
 
     private void SaveWebHook_Clicked(object sender, CancelEventArgs e)
