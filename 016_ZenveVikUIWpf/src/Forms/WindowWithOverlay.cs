@@ -391,6 +391,18 @@ public class WindowWithOverlay : ThemedWindow, IWindowWithResult, IHasOverlay, I
     }
 
     /// <summary>
+    /// Handles the Closed event of the window.
+    /// </summary>
+    /// <param name="e">The event arguments.</param>
+    protected override void OnClosed(EventArgs e)
+    {
+        _loggedOnNotificationRegistrar?.UnRegisterHandler(this);
+        _loggedOffNotificationRegistrar?.UnRegisterHandler(this);
+
+        base.OnClosed(e);
+    }
+
+    /// <summary>
     /// Gets the custom logic to execute after the window closes on success.
     /// </summary>
     public Func<Task> SuccessAction { get; private set; }
