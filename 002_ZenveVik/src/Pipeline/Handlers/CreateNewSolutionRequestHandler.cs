@@ -17,6 +17,7 @@ namespace ZenveVik.Pipeline.Handlers
     internal class CreateNewSolutionRequestHandler : IRequestHandler<CreateNewSolutionRequest, Unit>
     {
         private readonly DTE2 _application;
+        private SolutionEvents _solutionEvents;
 
         public CreateNewSolutionRequestHandler(DTE2 application)
         {
@@ -43,18 +44,19 @@ namespace ZenveVik.Pipeline.Handlers
                         Directory.CreateDirectory(directoryPath);
                     }
 
+                    _solutionEvents = _application.Events.SolutionEvents;
                     _dispSolutionEvents_OpenedEventHandler solutionOpenedAction = null;
                     // The handler removes itself on the first Opened event so that later solution
                     // opens do not try to set the completed result again.
                     solutionOpenedAction = () =>
                     {
                         ThreadHelper.ThrowIfNotOnUIThread();
-                        _application.Events.SolutionEvents.Opened -= solutionOpenedAction;
+                        _solutionEvents.Opened -= solutionOpenedAction;
                         solutionCreatedAndOpened.TrySetResult(Unit.Value);
                     };
                     // Subscribes before Create so that an Opened event raised during Create is not
                     // missed.
-                    _application.Events.SolutionEvents.Opened += solutionOpenedAction;
+                    _solutionEvents.Opened += solutionOpenedAction;
                     _application.Solution.Create(directoryPath, Path.GetFileName(request.SolutionName));
                     _application.Solution.SaveAs(request.SolutionName);
                 }
