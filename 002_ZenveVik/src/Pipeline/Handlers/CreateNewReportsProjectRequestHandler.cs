@@ -79,9 +79,10 @@ namespace ZenveVik.Pipeline.Handlers
                 // captures it instead, and the handler is removed right after so later additions
                 // are not captured.
                 _dispSolutionEvents_ProjectAddedEventHandler @event = project => dteProject = project;
-                _application.Events.SolutionEvents.ProjectAdded += @event;
+                var solutionEvents = _application.Events.SolutionEvents;
+                solutionEvents.ProjectAdded += @event;
                 _application.Solution.AddFromTemplate(_projectTemplateProvider.ReportProjectTemplatePath, projectLocation, projectName, false);
-                _application.Events.SolutionEvents.ProjectAdded -= @event;
+                solutionEvents.ProjectAdded -= @event;
                 try
                 {
                     // Saves the solution under its current name so the newly added project is
