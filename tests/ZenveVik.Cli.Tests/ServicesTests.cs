@@ -9,6 +9,7 @@ using Microsoft.Extensions.Hosting;
 using Xunit;
 using ZenveVik.Cli.Extensions;
 using ZenveVik.Common.DependencyInjection;
+using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using ZenveVik.ProxyGeneration.Core.Services;
@@ -63,6 +64,28 @@ namespace ZenveVik.Cli.Tests
                 organizationServiceProvider.GetRequiredService<IProjectExecutionScope>().SetExecutionScope(organization, project, null);
 
                 Assert.Equal("CrmSvcUtilProxyGeneratorService", organizationServiceProvider.GetRequiredService<IProxyGeneratorService>().GetType().Name);
+            }
+        }
+
+        [Fact]
+        public async Task NuGetPackageInstaller_FindsNoPackagesInAnOldStyleProjectWithoutPackagesConfig()
+        {
+            Directory.CreateDirectory(Path.Combine(_folder, "Plugins"));
+            var solution = Path.Combine(_folder, "Contoso.sln");
+            File.WriteAllText(solution,
+                "Microsoft Visual Studio Solution File, Format Version 12.00\r\n" +
+                "Project(\"{FAE04EC0-301F-11D3-BF4B-00C04F79EFBC}\") = \"Plugins\", \"Plugins\\Plugins.csproj\", \"{8C1A4E52-7F0B-4E34-9D2A-3A6B0E7C9F11}\"\r\nEndProject\r\n");
+            File.WriteAllText(Path.Combine(_folder, "Plugins", "Plugins.csproj"),
+                "<Project ToolsVersion=\"15.0\" xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\"><PropertyGroup><OutputType>Library</OutputType><AssemblyName>Plugins</AssemblyName><TargetFrameworkVersion>v4.8</TargetFrameworkVersion></PropertyGroup></Project>");
+
+            using (var host = BuildHost("MergeProject", "--vsSolutionFileName", solution, "--projectName", "Plugins.csproj"))
+            using (var scope = host.Services.CreateScope())
+            {
+                var vsProject = (await scope.ServiceProvider.GetRequiredService<IVsSolutionProvider>().GetVsSolutionAsync(false)).FindProject("Plugins.csproj");
+                var nuGetPackageInstaller = scope.ServiceProvider.GetRequiredService<INuGetPackageInstaller>();
+
+                Assert.Empty(await nuGetPackageInstaller.GetInstalledPackagesForProjectAsync(vsProject));
+                Assert.False(await nuGetPackageInstaller.IsPackageInstalledAsync(vsProject, "Microsoft.CrmSdk.CoreAssemblies"));
             }
         }
 
