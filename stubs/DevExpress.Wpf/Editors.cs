@@ -84,14 +84,18 @@ namespace DevExpress.Xpf.Editors
         Edit
     }
 
-    public class ButtonInfo : FrameworkContentElement
+    public class ButtonInfoBase : FrameworkContentElement
+    {
+    }
+
+    public class ButtonInfo : ButtonInfoBase
     {
         public GlyphKind GlyphKind { get; set; }
 
         public event RoutedEventHandler Click;
     }
 
-    public class ButtonInfoCollection : ObservableCollection<ButtonInfo>
+    public class ButtonInfoCollection : ObservableCollection<ButtonInfoBase>
     {
     }
 
