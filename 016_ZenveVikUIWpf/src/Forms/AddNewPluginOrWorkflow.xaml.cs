@@ -208,12 +208,12 @@ namespace ZenveVik.UI.Wpf.Forms
                         IEnumerable<SdkMessage>? sdkMessages = null;
                         await Task.Run(async () =>
                         {
-                            Overlay.OverlayText = "Loading the sdk messages...";
+                            Dispatcher.InvokeSafely(() => Overlay.OverlayText = "Loading the sdk messages...");
                              sdkMessages = await _organizationSdkMessageProvider.GetSdkMessagesAsync()!;
 
-                            Overlay.OverlayText = "Loading the entity metadata...";
+                            Dispatcher.InvokeSafely(() => Overlay.OverlayText = "Loading the entity metadata...");
                             _entityMetadatas = await _organizationMetadataProvider.GetMetadataHeadersAsync();
-                            Overlay.OverlayText = "Loading the users...";
+                            Dispatcher.InvokeSafely(() => Overlay.OverlayText = "Loading the users...");
                             _users = await _organizationUserProvider.GetActiveUsersAsync();
                         });
                         // This runs after Task.Run has finished and back on the calling context,
