@@ -185,6 +185,37 @@ namespace ZenveVik.Common.Tests
             Assert.Equal(pairId, loaded.ActionHeaders.Single().SdkMessagePairId);
         }
 
+        [Fact]
+        public void A_new_organization_takes_every_default_proxy_setting_of_the_user()
+        {
+            var userSettings = new UserSettings();
+            userSettings.GetOrAddSettingGroup<ProxyGenerationSettings>().ProxyTypesThatShouldUseExistingNamesWhenRegenerating = ProxyType.Table | ProxyType.TableProperty;
+
+            var settings = new Organization().FindOrAddSettingGroup<ProxyGenerationSettings>(userSettings);
+
+            Assert.Equal(ProxyType.Table | ProxyType.TableProperty, settings.ProxyTypesThatShouldUseExistingNamesWhenRegenerating);
+        }
+
+        [Fact]
+        public void Two_equal_service_endpoint_settings_count_as_one()
+        {
+            var id = Guid.NewGuid();
+            ServiceEndpointConfig Config() => new ServiceEndpointConfig { Id = id, Name = "Orders", NamespaceAddress = "sb://contoso.test/", Path = "orders" };
+
+            Assert.Single(new HashSet<ServiceEndpointConfig> { Config(), Config() });
+        }
+
+        [Fact]
+        public void A_visual_basic_property_named_like_a_block_keyword_ends_with_end_property()
+        {
+            var codeWriter = new CodeWriter(ProgrammingLanguage.VB);
+
+            var code = codeWriter.WriteCodeFile(writer => codeWriter.WriteProperty(writer, "new_Class", AccessModifier.Public, "String",
+                () => writer.WriteLine("Return Nothing"), null));
+
+            Assert.Equal("End Property", code.Trim().Split('\n').Last().Trim());
+        }
+
         private static string LicenseXml() =>
             "<License><LicenseKey>" + Guid.NewGuid() + "</LicenseKey><Product>ZenveVik</Product><IsTrial>false</IsTrial></License>";
 
