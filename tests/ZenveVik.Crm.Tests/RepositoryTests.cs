@@ -144,6 +144,22 @@ namespace ZenveVik.Crm.Tests
         }
 
         [Fact]
+        public async Task Without_ids_every_public_message_with_a_filter_is_read_once()
+        {
+            var createId = await CreateAsync(new Entity("sdkmessage") { ["name"] = "Create", ["isprivate"] = false });
+            var privateId = await CreateAsync(new Entity("sdkmessage") { ["name"] = "Secret", ["isprivate"] = true });
+            await CreateAsync(new Entity("sdkmessage") { ["name"] = "Unfiltered", ["isprivate"] = false });
+            foreach (var messageId in new[] { createId, createId, privateId })
+            {
+                await CreateAsync(new Entity("sdkmessagefilter") { ["sdkmessageid"] = new EntityReference("sdkmessage", messageId) });
+            }
+
+            var headers = await Get<ISdkMessageRepository>().GetSdkMessageHeadersAsync();
+
+            Assert.Equal("Create", Assert.Single(headers).Name);
+        }
+
+        [Fact]
         public async Task An_unknown_organization_url_fails_with_the_clients_last_error()
         {
             var connectionInfo = new ConnectionInfo { AuthenticationType = AuthenticationType.ActiveDirectory, OrganizationUrl = "http://crm.test/unknown" };
