@@ -160,6 +160,17 @@ namespace ZenveVik.Crm.Tests
         }
 
         [Fact]
+        public void A_password_with_a_semicolon_or_quote_is_read_back_whole_from_the_connection_string()
+        {
+            var info = new ZenveVik.Crm.Models.ConnectionStringInfo { AuthenticationType = AuthenticationType.Office365, Url = OrganizationUrl, UserName = "admin@contoso.test", PasswordOrClientSecret = "a;b=\"c'" };
+
+            var parsed = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = info.ToConnectionString() };
+
+            Assert.Equal("a;b=\"c'", parsed["Password"]);
+            Assert.Equal("admin@contoso.test", parsed["UserName"]);
+        }
+
+        [Fact]
         public async Task An_unknown_organization_url_fails_with_the_clients_last_error()
         {
             var connectionInfo = new ConnectionInfo { AuthenticationType = AuthenticationType.ActiveDirectory, OrganizationUrl = "http://crm.test/unknown" };
