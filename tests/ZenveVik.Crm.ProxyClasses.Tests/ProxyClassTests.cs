@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization;
 using Microsoft.Xrm.Sdk;
 using Xunit;
 using ZenveVik.Crm.ProxyClasses;
@@ -48,6 +50,35 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
             finally
             {
                 PlugInAssembly.SetTextOptions("description", BaseProxyClass.eTextOptions.ThrowException);
+            }
+        }
+
+        [Fact]
+        public void ARecordReadBackByTheDataContractSerializerHasEmptyChildLists()
+        {
+            var type = RoundTrip(new PlugInType(new Entity(PlugInType.LogicalName, Guid.NewGuid()) { ["name"] = "AccountCreate" }));
+
+            Assert.Equal("AccountCreate", type.Name);
+            Assert.Empty(type.Steps);
+        }
+
+        [Fact]
+        public void WithoutAValueTheOptionTextFromMetadataIsNull()
+        {
+            var metadata = new Microsoft.Xrm.Sdk.Metadata.PicklistAttributeMetadata();
+
+            Assert.Null(new Organization().ChooseSharePointDeploymentType_Text(metadata));
+            Assert.Null(new EmailTemplate().ComponentState_Text(metadata));
+        }
+
+        private static T RoundTrip<T>(T record)
+        {
+            var serializer = new DataContractSerializer(typeof(T));
+            using (var stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, record);
+                stream.Position = 0;
+                return (T)serializer.ReadObject(stream);
             }
         }
     }
