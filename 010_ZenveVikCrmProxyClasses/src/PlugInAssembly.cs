@@ -181,6 +181,8 @@ namespace ZenveVik.Crm.ProxyClasses
         [System.Runtime.Serialization.OnDeserializedAttribute()] 
 		internal void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
 		{
+			if (this._pluginTypes == null)
+				this._pluginTypes = new System.Collections.Generic.List<PlugInType>();
 			foreach (PlugInType props in _pluginTypes)
 			{
 				props.PluginAssemblyObject = this;

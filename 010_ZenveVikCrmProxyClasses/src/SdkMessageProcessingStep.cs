@@ -43,6 +43,8 @@ namespace ZenveVik.Crm.ProxyClasses
 		[System.Runtime.Serialization.OnDeserialized]
 		internal void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
 		{
+			if (this._images == null)
+				this._images = new System.Collections.Generic.List<SdkMessageProcessingStepImage>();
 			foreach (SdkMessageProcessingStepImage image in _images)
 			{
 				image.StepObject = this;
