@@ -60,6 +60,8 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
 
             Assert.Equal("AccountCreate", type.Name);
             Assert.Empty(type.Steps);
+            Assert.Empty(RoundTrip(new PlugInAssembly()).PluginTypes);
+            Assert.Empty(RoundTrip(new SdkMessageProcessingStep()).Images);
         }
 
         [Fact]
