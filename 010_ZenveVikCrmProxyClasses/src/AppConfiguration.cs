@@ -294,7 +294,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		/// </summary>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
 			
-			return attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
 			
 		}
 
@@ -549,7 +549,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		/// </summary>
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
 			
-			return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 			
 		}
 		
@@ -601,7 +601,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		/// </summary>
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
 			
-			return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 			
 		}
 		

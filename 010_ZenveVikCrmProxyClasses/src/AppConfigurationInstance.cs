@@ -246,7 +246,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string ComponentState_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText((int)ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText((int)ComponentState_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("createdby")]

@@ -276,7 +276,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
+			return this.ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -823,7 +823,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
+			return this.Status_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -891,7 +891,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
+			return this.StatusReason_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
 		}
 
 		/// <summary>

@@ -286,7 +286,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// </summary>
         public string CanvasAppType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, this.CanvasAppType_OptionSetValue.Value);
+            return this.CanvasAppType_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.CanvasAppType_OptionSetValue.Value);
         }
 
         /// <summary>
@@ -418,7 +418,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// </summary>
         public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
+            return this.ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
         }
 
         /// <summary>

@@ -568,7 +568,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		}
 		
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, Status_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -610,7 +610,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		}
 		
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, StatusReason_OptionSetValue.Value);
 		}
 		
 		/// <summary>

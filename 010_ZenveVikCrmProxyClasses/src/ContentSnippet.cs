@@ -362,7 +362,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string Status_Text(IOrganizationService service) => Status_OptionSetValue.GetOptionSetText(service, this, "statecode");
 
-		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 
 
 		[AttributeLogicalName("statuscode")]
@@ -406,7 +406,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string StatusReason_Text(IOrganizationService service) => StatusReason_OptionSetValue.GetOptionSetText(service, this, "statuscode");
 
-		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 
 		[AttributeLogicalName("timezoneruleversionnumber")]
 		public int? TimeZoneRuleVersionNumber
@@ -462,7 +462,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string Type_Text(IOrganizationService service) => Type_OptionSetValue.GetOptionSetText(service, this, "adx_type");
 
-		public string Type_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
+		public string Type_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => Type_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
 
 		[AttributeLogicalName("utcconversiontimezonecode")]
 		public int? UTCConversionTimeZoneCode

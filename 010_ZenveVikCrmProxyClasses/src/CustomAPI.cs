@@ -184,7 +184,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <returns>Formatted value of the OptionSetValue attribute.</returns>
 		public string AllowedCustomProcessingStepType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.AllowedCustomProcessingStepType_OptionSetValue.Value);
+			return this.AllowedCustomProcessingStepType_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.AllowedCustomProcessingStepType_OptionSetValue.Value);
 		}
 
 
@@ -232,7 +232,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <returns>Formatted value of the OptionSetValue attribute.</returns>
 		public string BindingType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.BindingType_OptionSetValue.Value);
+			return this.BindingType_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.BindingType_OptionSetValue.Value);
 		}
 
 
@@ -294,7 +294,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <returns>Formatted value of the OptionSetValue attribute.</returns>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
+			return this.ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
 		}
 
 
@@ -888,7 +888,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <returns>Formatted value of the OptionSetValue attribute.</returns>
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
+			return this.Status_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
 		}
 
 
@@ -936,7 +936,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <returns>Formatted value of the OptionSetValue attribute.</returns>
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
+			return this.StatusReason_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
 		}
 
 

@@ -262,7 +262,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string ComponentState_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return  attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+			return  ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("createdby")]
@@ -574,7 +574,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string Status_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return  attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+			return  Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("statuscode")]
@@ -612,7 +612,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string StatusReason_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return  attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+			return  StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("timezoneruleversionnumber")]
@@ -657,7 +657,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string Type_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return  attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
+			return  Type_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("uniquename")]

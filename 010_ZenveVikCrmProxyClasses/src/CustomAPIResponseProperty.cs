@@ -309,7 +309,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// </summary>
         public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
+            return this.ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
         }
         /// <summary>
         ///  
@@ -1029,7 +1029,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// </summary>
         public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
+            return this.Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
         }
         /// <summary>
         /// 'StatusCode'.<br />
@@ -1092,7 +1092,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// </summary>
         public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
+            return this.StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
         }
         /// <summary>
         ///  
@@ -1172,7 +1172,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// </summary>
         public string Type_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(this.Type_OptionSetValue.Value);
+            return this.Type_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Type_OptionSetValue.Value);
         }
         /// <summary>
         ///  

@@ -303,9 +303,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ComponentState_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			// .Value is read straight from the option, so this throws NullReferenceException when
-			// ComponentState is not set.
-			return attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -829,9 +827,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Status_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			// This throws when statecode is absent from the attribute bag, for example when the
-			// column was not retrieved.
-			return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -891,8 +887,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string StatusReason_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			// This throws when statuscode is absent, because .Value is read on a null option.
-			return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 		}
 		
 		/// <summary>

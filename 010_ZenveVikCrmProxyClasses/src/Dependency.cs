@@ -89,7 +89,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string DependencyType_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(DependencyType_OptionSetValue.Value);
+			return DependencyType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(DependencyType_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string DependentComponentType_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(DependentComponentType_OptionSetValue.Value);
+			return DependentComponentType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(DependentComponentType_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -271,7 +271,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string RequiredComponentType_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(RequiredComponentType_OptionSetValue.Value);
+			return RequiredComponentType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(RequiredComponentType_OptionSetValue.Value);
 		}
 
 		/// <summary>

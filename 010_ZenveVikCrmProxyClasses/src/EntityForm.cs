@@ -502,7 +502,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string AttachFileSaveOption_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.AttachFileSaveOption_OptionSetValue.Value);
+			return this.AttachFileSaveOption_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.AttachFileSaveOption_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -580,7 +580,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string AttachFileStorageLocation_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.AttachFileStorageLocation_OptionSetValue.Value);
+			return this.AttachFileStorageLocation_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.AttachFileStorageLocation_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -991,7 +991,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string EntitySourceType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.EntitySourceType_OptionSetValue.Value);
+			return this.EntitySourceType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.EntitySourceType_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1197,7 +1197,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string MapType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.MapType_OptionSetValue.Value);
+			return this.MapType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.MapType_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1275,7 +1275,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Mode_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Mode_OptionSetValue.Value);
+			return this.Mode_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Mode_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1485,7 +1485,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string OnSuccess_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.OnSuccess_OptionSetValue.Value);
+			return this.OnSuccess_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.OnSuccess_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1879,7 +1879,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ReferenceEntitySourceType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.ReferenceEntitySourceType_OptionSetValue.Value);
+			return this.ReferenceEntitySourceType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ReferenceEntitySourceType_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -2169,7 +2169,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
+			return this.Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -2231,7 +2231,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
+			return this.StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
 		}
 		
 		/// <summary>

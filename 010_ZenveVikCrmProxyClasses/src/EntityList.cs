@@ -211,7 +211,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string CalendarInitialView_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.CalendarInitialView_OptionSetValue.Value);
+			return this.CalendarInitialView_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.CalendarInitialView_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -261,7 +261,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string CalendarStyle_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.CalendarStyle_OptionSetValue.Value);
+			return this.CalendarStyle_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.CalendarStyle_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("adx_calendar_enabled")]
@@ -465,7 +465,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string DistanceUnits_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.DistanceUnits_OptionSetValue.Value);
+			return this.DistanceUnits_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.DistanceUnits_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("adx_map_distancevalues")]
@@ -640,7 +640,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string FilterOrientation_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.FilterOrientation_OptionSetValue.Value);
+			return this.FilterOrientation_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.FilterOrientation_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("adx_filterportaluser")]
@@ -916,7 +916,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string MapType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.MapType_OptionSetValue.Value);
+			return this.MapType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.MapType_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
@@ -1312,7 +1312,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
+			return this.Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1363,7 +1363,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
+			return this.StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("adx_calendar_summaryfieldname")]
@@ -1426,7 +1426,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string TimeZoneDisplayMode_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.TimeZoneDisplayMode_OptionSetValue.Value);
+			return this.TimeZoneDisplayMode_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.TimeZoneDisplayMode_OptionSetValue.Value);
 		}
 		
 		/// <summary>

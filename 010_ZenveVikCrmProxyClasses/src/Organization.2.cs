@@ -31,10 +31,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		public string CurrencyFormatCode_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
 			// This overload reads only the metadata passed in and makes no service call.
-			// CurrencyFormatCode_OptionSetValue must hold a value, because reading .Value on a
-			// null OptionSetValue throws a NullReferenceException before any lookup starts. Check
-			// it for null first when the field may be unset on this record.
-			return attributeMetadata.GetOptionSetText(this.CurrencyFormatCode_OptionSetValue.Value);
+			return this.CurrencyFormatCode_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.CurrencyFormatCode_OptionSetValue.Value);
 		}
 	
 		/// <summary>
@@ -572,10 +569,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </example>
 		public string DefaultRecurrenceEndRangeType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// The metadata overload needs a non-null DefaultRecurrenceEndRangeType_OptionSetValue,
-			// because .Value is read before GetOptionSetText runs. On a record where the field is
-			// empty, this throws a NullReferenceException instead of returning text.
-			return attributeMetadata.GetOptionSetText(this.DefaultRecurrenceEndRangeType_OptionSetValue.Value);
+			return this.DefaultRecurrenceEndRangeType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.DefaultRecurrenceEndRangeType_OptionSetValue.Value);
 		}
 	
 		/// <summary>
@@ -772,10 +766,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </example>
 		public string DiscountCalculationMethod_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// DiscountCalculationMethod_OptionSetValue must be set before this call. Reading
-			// .Value on a null OptionSetValue throws. The service overload above passes the
-			// OptionSetValue itself and does not read .Value here.
-			return attributeMetadata.GetOptionSetText(this.DiscountCalculationMethod_OptionSetValue.Value);
+			return this.DiscountCalculationMethod_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.DiscountCalculationMethod_OptionSetValue.Value);
 		}
 	
 		/// <summary>
@@ -905,10 +896,8 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </example>
 		public string DisplayCurrenciesUsing_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// DisplayCurrenciesUsing_OptionSetValue must be non-null, because its .Value is read
-			// before the metadata is consulted. The attribute passed in should describe
-			// "currencydisplayoption", not the property name.
-			return attributeMetadata.GetOptionSetText(this.DisplayCurrenciesUsing_OptionSetValue.Value);
+			// The attribute passed in should describe "currencydisplayoption", not the property name.
+			return this.DisplayCurrenciesUsing_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.DisplayCurrenciesUsing_OptionSetValue.Value);
 		}
 	
 		/// <summary>
@@ -1053,10 +1042,8 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </example>
 		public string EmailConnectionChannel_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// EmailConnectionChannel_OptionSetValue must be non-null for this overload, because
-			// reading .Value on null throws. The metadata passed in should be for
-			// "emailconnectionchannel".
-			return attributeMetadata.GetOptionSetText(this.EmailConnectionChannel_OptionSetValue.Value);
+			// The metadata passed in should be for "emailconnectionchannel".
+			return this.EmailConnectionChannel_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.EmailConnectionChannel_OptionSetValue.Value);
 		}
 	
 		/// <summary>

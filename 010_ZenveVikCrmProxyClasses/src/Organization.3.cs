@@ -574,14 +574,8 @@ namespace ZenveVik.Crm.ProxyClasses {
 			return ExtensionMethods.GetOptionSetText(this.FiscalYearFormatYear_OptionSetValue, service, this, "fiscalyearformatyear");
 		}
 
-		/// <summary>
-		/// Reads FiscalYearFormatYear_OptionSetValue.Value directly, so the option must be set
-		/// before calling. If it is unset, the null reference throws before the metadata is
-		/// consulted. The service overload above passes the OptionSetValue itself, null included,
-		/// and leaves that case to GetOptionSetText.
-		/// </summary>
 		public string FiscalYearFormatYear_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.FiscalYearFormatYear_OptionSetValue.Value);
+			return this.FiscalYearFormatYear_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.FiscalYearFormatYear_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("fiscalyearperiodconnect")]
@@ -674,12 +668,8 @@ namespace ZenveVik.Crm.ProxyClasses {
 			return ExtensionMethods.GetOptionSetText(this.FormatForFiscalPeriod_OptionSetValue, service, this, "fiscalperiodformatperiod");
 		}
 
-		/// <summary>
-		/// Same precondition as the other metadata overloads. FormatForFiscalPeriod_OptionSetValue
-		/// must be non-null, or reading .Value throws before any label lookup.
-		/// </summary>
 		public string FormatForFiscalPeriod_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.FormatForFiscalPeriod_OptionSetValue.Value);
+			return this.FormatForFiscalPeriod_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.FormatForFiscalPeriod_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -727,12 +717,8 @@ namespace ZenveVik.Crm.ProxyClasses {
 			return ExtensionMethods.GetOptionSetText(this.FullNameDisplayOrder_OptionSetValue, service, this, "fullnameconventioncode");
 		}
 
-		/// <summary>
-		/// Same precondition again. FullNameDisplayOrder_OptionSetValue must hold a value, because
-		/// .Value is read unguarded.
-		/// </summary>
 		public string FullNameDisplayOrder_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.FullNameDisplayOrder_OptionSetValue.Value);
+			return this.FullNameDisplayOrder_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.FullNameDisplayOrder_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("futureexpansionwindow")]

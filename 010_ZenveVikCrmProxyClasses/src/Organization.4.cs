@@ -485,10 +485,8 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string NegativeFormat_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// This overload reads from metadata the caller already holds, with no service call. It
-			// dereferences NegativeFormat_OptionSetValue directly, so it needs the field to be
-			// set.
-			return attributeMetadata.GetOptionSetText((int)NegativeFormat_OptionSetValue.Value);
+			// This overload reads from metadata the caller already holds, with no service call.
+			return NegativeFormat_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText((int)NegativeFormat_OptionSetValue.Value);
 		}
 		#endregion
 		#region 'NextEntityTypeCode' property
@@ -717,9 +715,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string OrganizationState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// The value is read straight from OrganizationState_OptionSetValue without a null
-			// check, so this needs the state attribute to have been retrieved.
-			return attributeMetadata.GetOptionSetText((int)OrganizationState_OptionSetValue.Value);
+			return OrganizationState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText((int)OrganizationState_OptionSetValue.Value);
 		}
 		#endregion
 		#region 'ParsedTableColumnPrefix' property
@@ -820,9 +816,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string PlugInTraceLogSetting_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// The option value is dereferenced without a null check, so the trace setting needs to
-			// be present on the record.
-			return attributeMetadata.GetOptionSetText((int)PlugInTraceLogSetting_OptionSetValue.Value);
+			return PlugInTraceLogSetting_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText((int)PlugInTraceLogSetting_OptionSetValue.Value);
 		}
 		#endregion
 		#region 'PMDesignator' property
@@ -874,9 +868,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string PrefixForFiscalYear_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// The option value is dereferenced without a null check, so the fiscal year prefix
-			// must be set before this is called.
-			return attributeMetadata.GetOptionSetText((int)PrefixForFiscalYear_OptionSetValue.Value);
+			return PrefixForFiscalYear_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText((int)PrefixForFiscalYear_OptionSetValue.Value);
 		}
 		#endregion
 		#region 'PresenceEnabled' property

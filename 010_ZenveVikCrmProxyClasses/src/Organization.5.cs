@@ -223,12 +223,11 @@ namespace ZenveVik.Crm.ProxyClasses
         }
 		
 		/// <summary>
-		/// Uses metadata the caller already holds, so no service call is made. If the value is
-		/// unset, ".Value" on null throws NullReferenceException.
+		/// Uses metadata the caller already holds, so no service call is made.
 		/// </summary>
 		public string ReportScriptErrors_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-			return attributeMetadata.GetOptionSetText(this.ReportScriptErrors_OptionSetValue.Value);			
+			return this.ReportScriptErrors_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ReportScriptErrors_OptionSetValue.Value);			
         }
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("reportinggroupid")]
@@ -356,13 +355,9 @@ namespace ZenveVik.Crm.ProxyClasses
 			return this.SchedulingEngineForAppointmentsAndServiceActivities_OptionSetValue.GetOptionSetText(service, this, "schedulingengine");               
         }
 		
-		/// <summary>
-		/// Throws NullReferenceException when the attribute is unset, because ".Value" is read
-		/// before the lookup.
-		/// </summary>
 		public string SchedulingEngineForAppointmentsAndServiceActivities_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-			return attributeMetadata.GetOptionSetText(this.SchedulingEngineForAppointmentsAndServiceActivities_OptionSetValue.Value);			
+			return this.SchedulingEngineForAppointmentsAndServiceActivities_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.SchedulingEngineForAppointmentsAndServiceActivities_OptionSetValue.Value);			
         }
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("sendbulkemailinuci")]
@@ -659,12 +654,9 @@ namespace ZenveVik.Crm.ProxyClasses
 			return this.StatusOfOptInOrOptOutOperationForDynamics365AzureSync_OptionSetValue.GetOptionSetText(service, this, "syncoptinselectionstatus");               
         }
 		
-		/// <summary>
-		/// Throws NullReferenceException when no status is set.
-		/// </summary>
 		public string StatusOfOptInOrOptOutOperationForDynamics365AzureSync_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-			return attributeMetadata.GetOptionSetText(this.StatusOfOptInOrOptOutOperationForDynamics365AzureSync_OptionSetValue.Value);			
+			return this.StatusOfOptInOrOptOutOperationForDynamics365AzureSync_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.StatusOfOptInOrOptOutOperationForDynamics365AzureSync_OptionSetValue.Value);			
         }
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("fiscalyearformatsuffix")]
@@ -713,12 +705,9 @@ namespace ZenveVik.Crm.ProxyClasses
 			return this.SuffixForFiscalYear_OptionSetValue.GetOptionSetText(service, this, "fiscalyearformatsuffix");               
         }
 		
-		/// <summary>
-		/// Throws NullReferenceException when the suffix is unset.
-		/// </summary>
 		public string SuffixForFiscalYear_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-			return attributeMetadata.GetOptionSetText(this.SuffixForFiscalYear_OptionSetValue.Value);			
+			return this.SuffixForFiscalYear_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.SuffixForFiscalYear_OptionSetValue.Value);			
         }
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("supportuserid")]

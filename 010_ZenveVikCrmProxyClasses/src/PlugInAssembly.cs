@@ -382,10 +382,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            // This overload reads .Value directly, so it throws NullReferenceException when
-            // componentstate is not set. Use the service overload, or check
-            // ComponentState_OptionSetValue first.
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, ComponentState_OptionSetValue.Value);
+            return ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, ComponentState_OptionSetValue.Value);
         }
 
         [Microsoft.Xrm.Sdk.AttributeLogicalName("content")] 
@@ -587,9 +584,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string IsolationMode_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            // Dereferences .Value without a null check, so isolationmode must be present before
-            // calling.
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, IsolationMode_OptionSetValue.Value);
+            return IsolationMode_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, IsolationMode_OptionSetValue.Value);
         }
 
         [Microsoft.Xrm.Sdk.AttributeLogicalName("ispasswordset")] 
@@ -881,9 +876,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string SourceType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            // Dereferences .Value without a null check, so sourcetype must be present before
-            // calling.
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, SourceType_OptionSetValue.Value);
+            return SourceType_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, SourceType_OptionSetValue.Value);
         }
 
         [Microsoft.Xrm.Sdk.AttributeLogicalName("sourcehash")] 
@@ -947,9 +940,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string SpecifiesModeOfAuthenticationWithWebSources_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            // Dereferences .Value without a null check, so authtype must be present before
-            // calling.
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, SpecifiesModeOfAuthenticationWithWebSources_OptionSetValue.Value);
+            return SpecifiesModeOfAuthenticationWithWebSources_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, SpecifiesModeOfAuthenticationWithWebSources_OptionSetValue.Value);
         }
 
         [Microsoft.Xrm.Sdk.AttributeLogicalName("ismanaged")] 

@@ -198,7 +198,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
+			return this.ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
 		}
 
 		

@@ -163,7 +163,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
 
         public string ComponentState_Text(IOrganizationService service) { return this.ComponentState_OptionSetValue.GetOptionSetText(service, this, "componentstate"); }
-        public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) { return attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value); }
+        public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) { return this.ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value); }
 
         /// <summary>
         /// 'Content'.<br />
@@ -696,7 +696,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
 
         public string Status_Text(IOrganizationService service) { return this.Status_OptionSetValue.GetOptionSetText(service, this, "statecode"); }
-        public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) { return attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value); }
+        public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) { return this.Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value); }
 
         /// <summary>
         /// 'StatusReason'.<br />
@@ -740,7 +740,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
 
         public string StatusReason_Text(IOrganizationService service) { return this.StatusReason_OptionSetValue.GetOptionSetText(service, this, "statuscode"); }
-        public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) { return attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value); }
+        public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) { return this.StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value); }
 
 		/// <summary>
 		/// 'TimeZoneRuleVersionNumber'.<br />

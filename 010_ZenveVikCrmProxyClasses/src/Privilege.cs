@@ -344,7 +344,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata"></param>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
+			return this.ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("introducedversion")]

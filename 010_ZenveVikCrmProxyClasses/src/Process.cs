@@ -262,7 +262,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string BusinessProcessType_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(BusinessProcessType_OptionSetValue.Value);
+            return BusinessProcessType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(BusinessProcessType_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -317,7 +317,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string Category_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(Category_OptionSetValue.Value);
+            return Category_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Category_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -374,7 +374,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string ComponentState_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+            return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -429,7 +429,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string CreateStage_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(CreateStage_OptionSetValue.Value);
+            return CreateStage_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(CreateStage_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -609,7 +609,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string DeleteStage_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(DeleteStage_OptionSetValue.Value);
+            return DeleteStage_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(DeleteStage_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -681,7 +681,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string UIFlowType_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(UIFlowType_OptionSetValue.Value);
+            return UIFlowType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(UIFlowType_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -920,7 +920,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string Mode_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(Mode_OptionSetValue.Value);
+            return Mode_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Mode_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -1320,7 +1320,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string ProcessTriggerScope_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(ProcessTriggerScope_OptionSetValue.Value);
+            return ProcessTriggerScope_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ProcessTriggerScope_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -1456,7 +1456,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string RunAsUser_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(RunAsUser_OptionSetValue.Value);
+            return RunAsUser_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(RunAsUser_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -1511,7 +1511,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string Scope_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(Scope_OptionSetValue.Value);
+            return Scope_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Scope_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -1605,7 +1605,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string Status_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+            return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -1660,7 +1660,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string StatusReason_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+            return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
         }
 
 		/// <summary>
@@ -1766,7 +1766,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string Type_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
+            return Type_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
         }
 		
 		/// <summary>
@@ -1851,7 +1851,7 @@ namespace ZenveVik.Crm.ProxyClasses
         
         public string UpdateStage_Text(EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(UpdateStage_OptionSetValue.Value);
+            return UpdateStage_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(UpdateStage_OptionSetValue.Value);
         }
 		
 		/// <summary>

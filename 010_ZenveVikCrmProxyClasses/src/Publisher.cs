@@ -265,7 +265,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Address1_AddressType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Address1_AddressType_OptionSetValue.Value);
+			return this.Address1_AddressType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Address1_AddressType_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address1_county")]
@@ -406,7 +406,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Address1_ShippingMethod_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Address1_ShippingMethod_OptionSetValue.Value);
+			return this.Address1_ShippingMethod_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Address1_ShippingMethod_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address1_telephone2")]
@@ -508,7 +508,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Address2_AddressType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Address2_AddressType_OptionSetValue.Value);
+			return this.Address2_AddressType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Address2_AddressType_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address2_city")]
@@ -675,7 +675,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Address2_ShippingMethod_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Address2_ShippingMethod_OptionSetValue.Value);
+			return this.Address2_ShippingMethod_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Address2_ShippingMethod_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address2_stateorprovince")]

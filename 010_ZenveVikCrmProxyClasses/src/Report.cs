@@ -389,7 +389,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			 return attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
+			 return this.ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1065,7 +1065,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string ReportType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			 return attributeMetadata.GetOptionSetText(this.ReportType_OptionSetValue.Value);
+			 return this.ReportType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ReportType_OptionSetValue.Value);
 		}
 		
 		/// <summary>

@@ -251,7 +251,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ComponentState_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
 		}
 
 		/// <summary>

@@ -189,7 +189,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
+			return this.ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
 		}
 		/// <summary>
 		/// Unique identifier of the user who created the record.
@@ -622,7 +622,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Visibility_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.Visibility_OptionSetValue.Value);
+			return this.Visibility_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Visibility_OptionSetValue.Value);
 		}
 
         #region Relationship

@@ -173,7 +173,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, ComponentState_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("configuration")]
@@ -264,7 +264,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Deployment_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, Deployment_OptionSetValue.Value);
+			return Deployment_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, Deployment_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("description")]
@@ -333,7 +333,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string ExecutionMode_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, ExecutionMode_OptionSetValue.Value);
+			return ExecutionMode_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, ExecutionMode_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("rank")]
@@ -375,7 +375,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string ExecutionStage_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, ExecutionStage_OptionSetValue.Value);
+			return ExecutionStage_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, ExecutionStage_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("filteringattributes")]
@@ -451,7 +451,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string InvocationSource_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, InvocationSource_OptionSetValue.Value);
+			return InvocationSource_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, InvocationSource_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
@@ -622,7 +622,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, Status_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
@@ -657,7 +657,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, StatusReason_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("versionnumber")]

@@ -223,7 +223,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		public string ComponentState_Text(
 			Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
@@ -378,7 +378,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		public string ImageType_Text(
 			Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(ImageType_OptionSetValue.Value);
+			return ImageType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ImageType_OptionSetValue.Value);
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("introducedversion")]

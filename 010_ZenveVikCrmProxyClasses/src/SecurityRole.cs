@@ -124,7 +124,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, ComponentState_OptionSetValue.Value);
 		}
 		/// <summary>
 		/// 'CreatedBy'.<br />
@@ -309,7 +309,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string IsInherited_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-	        return ExtensionMethods.GetOptionSetText(attributeMetadata, IsInherited_OptionSetValue.Value);
+	        return IsInherited_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, IsInherited_OptionSetValue.Value);
 		}
 		/// <summary>
 		/// 'ModifiedBy'.<br />

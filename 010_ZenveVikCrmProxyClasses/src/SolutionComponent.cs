@@ -476,9 +476,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata retrieved from the retrieveAttribute method</param>
 		public string RegardingType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// Reads .Value directly, so this throws NullReferenceException when componenttype is
-			// not set on the record.
-			return attributeMetadata.GetOptionSetText(this.RegardingType_OptionSetValue.Value);
+			return this.RegardingType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.RegardingType_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -543,8 +541,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata retrieved from the retrieveAttribute method</param>
 		public string RootComponentBehavior_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// Throws NullReferenceException when rootcomponentbehavior is not set.
-			return attributeMetadata.GetOptionSetText(this.RootComponentBehavior_OptionSetValue.Value);
+			return this.RootComponentBehavior_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.RootComponentBehavior_OptionSetValue.Value);
 		}
 		
 		/// <summary>

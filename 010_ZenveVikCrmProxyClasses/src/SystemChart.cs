@@ -240,7 +240,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ChartType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.ChartType_OptionSetValue.Value);
+			return this.ChartType_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.ChartType_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
+			return this.ComponentState_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.ComponentState_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -508,7 +508,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string FormType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.FormType_OptionSetValue.Value);
+			return this.FormType_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.FormType_OptionSetValue.Value);
 		}
 
 		/// <summary>

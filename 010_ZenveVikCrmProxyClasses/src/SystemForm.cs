@@ -247,7 +247,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         public string AIRRefreshed_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(AIRRefreshed_OptionSetValue.Value);
+            return AIRRefreshed_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(AIRRefreshed_OptionSetValue.Value);
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+            return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
         }
 
         /// <summary>
@@ -423,7 +423,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         public string FormState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(FormState_OptionSetValue.Value);
+            return FormState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(FormState_OptionSetValue.Value);
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         public string FormType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(FormType_OptionSetValue.Value);
+            return FormType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(FormType_OptionSetValue.Value);
         }
 
         /// <summary>

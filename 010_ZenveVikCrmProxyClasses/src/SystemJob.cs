@@ -651,7 +651,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		}
 		
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
@@ -689,7 +689,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		}
 		
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("subtype")]
@@ -761,7 +761,7 @@ namespace ZenveVik.Crm.ProxyClasses {
 		}
 		
 		public string SystemJobType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) {
-			return attributeMetadata.GetOptionSetText(SystemJobType_OptionSetValue.Value);
+			return SystemJobType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(SystemJobType_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("timezoneruleversionnumber")]

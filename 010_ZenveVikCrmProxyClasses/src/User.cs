@@ -97,7 +97,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string IncomingEmailDeliveryMethod_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.IncomingEmailDeliveryMethod_OptionSetValue.Value);
+			return this.IncomingEmailDeliveryMethod_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.IncomingEmailDeliveryMethod_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -173,7 +173,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string InvitationStatus_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.InvitationStatus_OptionSetValue.Value);
+			return this.InvitationStatus_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.InvitationStatus_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -283,7 +283,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string LicenseType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.LicenseType_OptionSetValue.Value);
+			return this.LicenseType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.LicenseType_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -674,7 +674,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string OutgoingEmailDeliveryMethod_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.OutgoingEmailDeliveryMethod_OptionSetValue.Value);
+			return this.OutgoingEmailDeliveryMethod_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.OutgoingEmailDeliveryMethod_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -831,7 +831,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string PreferredAddress_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.PreferredAddress_OptionSetValue.Value);
+			return this.PreferredAddress_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.PreferredAddress_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -893,7 +893,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string PreferredEmail_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.PreferredEmail_OptionSetValue.Value);
+			return this.PreferredEmail_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.PreferredEmail_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -955,7 +955,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string PreferredPhone_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.PreferredPhone_OptionSetValue.Value);
+			return this.PreferredPhone_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.PreferredPhone_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -1031,7 +1031,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string PrimaryEmailStatus_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.PrimaryEmailStatus_OptionSetValue.Value);
+			return this.PrimaryEmailStatus_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.PrimaryEmailStatus_OptionSetValue.Value);
 		}
 
 		/// <summary>

@@ -388,7 +388,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata to retrieve labels</param>
 		public string Status_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("statuscode")]
@@ -430,7 +430,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata to retrieve labels</param>
 		public string StatusReason_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("conditionalformatting")]

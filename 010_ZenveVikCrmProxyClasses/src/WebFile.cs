@@ -218,7 +218,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string ContentDisposition_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.ContentDisposition_OptionSetValue.Value);
+			return this.ContentDisposition_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.ContentDisposition_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -630,7 +630,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
+			return this.Status_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -672,7 +672,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
+			return this.StatusReason_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
 		}
 		
 		/// <summary>

@@ -531,7 +531,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         
         public string Position_Text(EnumAttributeMetadata attributeMetadata) {
-            return attributeMetadata.GetOptionSetText(Position_OptionSetValue.Value);
+            return Position_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Position_OptionSetValue.Value);
         }
         
         /// <summary>
@@ -643,7 +643,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         
         public string Status_Text(EnumAttributeMetadata attributeMetadata) {
-            return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+            return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
         }
         
         /// <summary>
@@ -677,7 +677,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         
         public string StatusReason_Text(EnumAttributeMetadata attributeMetadata) {
-            return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+            return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
         }
         
         /// <summary>
@@ -724,7 +724,7 @@ namespace ZenveVik.Crm.ProxyClasses
         }
         
         public string Type_Text(EnumAttributeMetadata attributeMetadata) {
-            return attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
+            return Type_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
         }
         
         /// <summary>

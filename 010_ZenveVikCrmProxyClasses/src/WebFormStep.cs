@@ -571,7 +571,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string AttachFileStorageLocation_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(AttachFileStorageLocation_OptionSetValue.Value);
+			return AttachFileStorageLocation_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(AttachFileStorageLocation_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1108,7 +1108,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string EntitySourceType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(EntitySourceType_OptionSetValue.Value);
+			return EntitySourceType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(EntitySourceType_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1352,7 +1352,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string MapType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(MapType_OptionSetValue.Value);
+			return MapType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(MapType_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -1420,7 +1420,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Mode_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(Mode_OptionSetValue.Value);
+			return Mode_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Mode_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -2044,7 +2044,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string ReferenceEntitySourceType_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(ReferenceEntitySourceType_OptionSetValue.Value);
+			return ReferenceEntitySourceType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ReferenceEntitySourceType_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -2383,7 +2383,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 		}
 		/// <summary>
 		/// Reason for the status of the Web Form Step
@@ -2450,7 +2450,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 		}
 		
 		/// <summary>
@@ -2710,7 +2710,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public string Type_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
+			return Type_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
 		}
 		
 		/// <summary>

@@ -418,7 +418,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata for the attribute.</param>
 		public string Category_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, this.Category_OptionSetValue.Value);
+            return this.Category_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.Category_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -484,7 +484,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata for the attribute.</param>
 		public string CommentPolicy_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, this.CommentPolicy_OptionSetValue.Value);
+            return this.CommentPolicy_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.CommentPolicy_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -1351,7 +1351,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata for the attribute.</param>
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
+            return this.Status_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.Status_OptionSetValue.Value);
 		}
 
 		/// <summary>
@@ -1417,7 +1417,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// <param name="attributeMetadata">Attribute metadata for the attribute.</param>
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-            return ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
+            return this.StatusReason_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, this.StatusReason_OptionSetValue.Value);
 		}
 
 		/// <summary>

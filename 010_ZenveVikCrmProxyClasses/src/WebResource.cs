@@ -200,7 +200,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string ComponentState_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
+			return ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(ComponentState_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("content")]
@@ -474,7 +474,7 @@ namespace ZenveVik.Crm.ProxyClasses
 
 		public string Type_Text(EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
+			return Type_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Type_OptionSetValue.Value);
 		}
 
 		[AttributeLogicalName("versionnumber")]

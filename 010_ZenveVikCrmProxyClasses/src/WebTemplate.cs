@@ -551,7 +551,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-		    return attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
+		    return this.Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.Status_OptionSetValue.Value);
 		}
 		/// <summary>
 		/// 'StatusReason'.<br />
@@ -606,7 +606,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-		    return attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
+		    return this.StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.StatusReason_OptionSetValue.Value);
 		}
 		/// <summary>
 		/// 'TimeZoneRuleVersionNumber'.<br />

@@ -654,7 +654,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// <returns></returns>
         public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+            return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
         }
 
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
@@ -714,7 +714,7 @@ namespace ZenveVik.Crm.ProxyClasses
         /// <returns></returns>
         public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
         {
-            return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+            return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
         }
 
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("timezoneruleversionnumber")]

@@ -286,9 +286,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string AccessMode_Text(global::Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// Reading .Value here needs the attribute to be set. With no value present, the
-			// property returns null and this line throws.
-			return attributeMetadata.GetOptionSetText(AccessMode_OptionSetValue.Value);
+			return AccessMode_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(AccessMode_OptionSetValue.Value);
 		}
 
 		///<summary>
@@ -365,9 +363,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string Address1_AddressType_Text(global::Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// Needs the address type to be set, because .Value is read from the OptionSetValue
-			// property directly.
-			return attributeMetadata.GetOptionSetText(Address1_AddressType_OptionSetValue.Value);
+			return Address1_AddressType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Address1_AddressType_OptionSetValue.Value);
 		}
 
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address1_county")]
@@ -508,9 +504,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string Address1_ShippingMethod_Text(global::Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// Needs the shipping method to be set, because .Value is read from the OptionSetValue
-			// property directly.
-			return attributeMetadata.GetOptionSetText(Address1_ShippingMethod_OptionSetValue.Value);
+			return Address1_ShippingMethod_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Address1_ShippingMethod_OptionSetValue.Value);
 		}
 
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address1_upszone")]
@@ -585,9 +579,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string Address2_AddressType_Text(global::Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// Needs the secondary address type to be set, because .Value is read from the
-			// OptionSetValue property directly.
-			return attributeMetadata.GetOptionSetText(Address2_AddressType_OptionSetValue.Value);
+			return Address2_AddressType_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Address2_AddressType_OptionSetValue.Value);
 		}
 
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address2_county")]
@@ -724,9 +716,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		
 		public string Address2_ShippingMethod_Text(global::Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			// Needs the secondary shipping method to be set, because .Value is read from the
-			// OptionSetValue property directly.
-			return attributeMetadata.GetOptionSetText(Address2_ShippingMethod_OptionSetValue.Value);
+			return Address2_ShippingMethod_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Address2_ShippingMethod_OptionSetValue.Value);
 		}
 
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address2_telephone1")]

@@ -448,13 +448,9 @@ namespace ZenveVik.Crm.ProxyClasses
 		return ExtensionMethods.GetOptionSetText(InternalUseOnly_OptionSetValue, service, this, "yammerpostmethod");
 	}
 	
-	/// <summary>
-	/// Reads InternalUseOnly_OptionSetValue.Value directly, so the attribute must hold a value
-	/// before this overload is called.
-	/// </summary>
 	public string InternalUseOnly_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 	{
-		return ExtensionMethods.GetOptionSetText(attributeMetadata, InternalUseOnly_OptionSetValue.Value);
+		return InternalUseOnly_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, InternalUseOnly_OptionSetValue.Value);
 	}
 		
 		/// <summary>
@@ -1076,13 +1072,9 @@ namespace ZenveVik.Crm.ProxyClasses
 		return ExtensionMethods.GetOptionSetText(ISVIntegrationMode_OptionSetValue, service, this, "isvintegrationcode");
 	}
 	
-	/// <summary>
-	/// Uses ISVIntegrationMode_OptionSetValue.Value directly, so the option set must be set before
-	/// this overload is called.
-	/// </summary>
 	public string ISVIntegrationMode_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 	{
-		return ExtensionMethods.GetOptionSetText(attributeMetadata, ISVIntegrationMode_OptionSetValue.Value);
+		return ISVIntegrationMode_OptionSetValue == null ? null : ExtensionMethods.GetOptionSetText(attributeMetadata, ISVIntegrationMode_OptionSetValue.Value);
 	}
 		
 		/// <summary>

@@ -368,7 +368,7 @@ namespace ZenveVik.Crm.Proxies
 
 		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+			return Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
@@ -418,7 +418,7 @@ namespace ZenveVik.Crm.Proxies
 
 		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+			return StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 		}
 
 		

@@ -718,7 +718,7 @@ namespace ZenveVik.Crm.Proxies
 		/// <summary>
 		/// Gets the value for the option set attribute 'Stage'
 		/// </summary>
-		public string Stage_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => attributeMetadata.GetOptionSetText(Stage_OptionSetValue.Value);
+		public string Stage_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => Stage_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Stage_OptionSetValue.Value);
 
 		/// <summary>
 		/// 'StateCode'.<br />
@@ -775,7 +775,7 @@ namespace ZenveVik.Crm.Proxies
 		/// <summary>
 		/// Gets the value for the option set attribute 'Status'
 		/// </summary>
-		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
+		public string Status_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => Status_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(Status_OptionSetValue.Value);
 
 		/// <summary>
 		/// 'StatusMessage'.<br />
@@ -849,7 +849,7 @@ namespace ZenveVik.Crm.Proxies
 		/// <summary>
 		/// Gets the value for the option set attribute 'StatusReason'
 		/// </summary>
-		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
+		public string StatusReason_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata) => StatusReason_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(StatusReason_OptionSetValue.Value);
 
 		/// <summary>
 		/// 'TimeZoneRuleVersionNumber'.<br />
