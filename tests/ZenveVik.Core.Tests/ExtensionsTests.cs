@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -58,6 +59,30 @@ namespace ZenveVik.Core.Tests
             Assert.Equal(new[] { "b", "a", "value", "label" },
                 manifest.Elements().Where(x => x.Name.LocalName == "data-set" || x.Name.LocalName == "property").Select(x => x.Attribute("name").Value));
             Assert.Equal("name", manifest.Elements("property").First().Attributes().First().Name.LocalName);
+        }
+
+        [Fact]
+        public void Sort_and_SortBy_order_a_collection_with_repeated_items()
+        {
+            var sorted = new ObservableCollection<int> { 0, 1, 1, 0 };
+            var sortedBy = new ObservableCollection<int> { 0, 1, 1, 0 };
+
+            sorted.Sort((x, y) => x.CompareTo(y));
+            sortedBy.SortBy(x => x);
+
+            Assert.Equal(new[] { 0, 0, 1, 1 }, sorted);
+            Assert.Equal(new[] { 0, 0, 1, 1 }, sortedBy);
+        }
+
+        [Fact]
+        public void FindOrAddAttribute_finds_the_attribute_it_added_to_a_namespaced_element()
+        {
+            var element = XElement.Parse("<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\" />");
+
+            var added = element.FindOrAddAttribute("Sdk", "Microsoft.NET.Sdk");
+
+            Assert.Same(added, element.FindOrAddAttribute("Sdk", "other"));
+            Assert.Equal("Microsoft.NET.Sdk", Assert.Single(element.Attributes(), x => !x.IsNamespaceDeclaration).Value);
         }
     }
 }

@@ -55,6 +55,16 @@ namespace ZenveVik.Core.Tests
             Assert.Equal("created 2", GetOrCreate(cache));
         }
 
+        [Fact]
+        public void Update_replaces_an_entry_that_exists()
+        {
+            var cache = CreateCache(new CacheOptions(TimeSpan.FromSeconds(5)));
+
+            Assert.Equal("created 1", GetOrCreate(cache));
+            cache.Update("file", "updated");
+            Assert.Equal("updated", GetOrCreate(cache));
+        }
+
         private class SlidingOptions : ICacheOptions
         {
             public TimeSpan? AbsoluteExpirationRelativeToNow => null;
