@@ -314,11 +314,11 @@ namespace ZenveVik.Core.IO
             }
             remove
             {
+                this._onErrorHandler -= value;
                 if (this._onErrorHandler == null)
                 {
                     this._fileSystemWatcher.Error -= this.BufferingFileSystemWatcher_Error;
                 }
-                this._onErrorHandler -= value;
             }
         }
 
