@@ -113,7 +113,7 @@ namespace ZenveVik.Core.Extensions
 
         public static void RemoveAttribute(this XElement element, string name)
         {
-            var attribute = element.Attribute(name);
+            var attribute = element.Attribute(element.Name.Namespace + name) ?? element.Attribute(name);
             attribute?.Remove();
         }
 
