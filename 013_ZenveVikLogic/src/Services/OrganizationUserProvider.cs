@@ -24,6 +24,7 @@ namespace ZenveVik.Logic.Services
 
         public async Task<List<Crm.ProxyClasses.User>> GetActiveUsersAsync()
         {
+            List<Crm.ProxyClasses.User> activeUsers;
             using (await _asyncLock.LockAsync())
             {
                 // Fetched on its own only while GetUsersAsync has not filled it.
@@ -31,13 +32,15 @@ namespace ZenveVik.Logic.Services
                 {
                     _cachedActiveUsers = await _userRepository.GetActiveUsersAsync();
                 }
+                activeUsers = _cachedActiveUsers;
             }
 
-            return _cachedActiveUsers;
+            return activeUsers;
         }
 
         public async Task<List<Crm.ProxyClasses.User>> GetUsersAsync()
         {
+            List<Crm.ProxyClasses.User> users;
             using (await _asyncLock.LockAsync())
             {
                 if (_cachedUsers == null)
@@ -46,19 +49,22 @@ namespace ZenveVik.Logic.Services
                     // IsDisabled != true counts a null flag as active.
                     _cachedActiveUsers = _cachedUsers.Where(x => x.IsDisabled != true).ToList();
                 }
+                users = _cachedUsers;
             }
 
-            return _cachedUsers;
+            return users;
         }
 
         /// <summary>
-        /// Runs without the lock, so a load in progress can put old data back after the clear.
+        /// Takes the lock, so a load in progress finishes before the clear.
         /// </summary>
-        public Task ClearCachedDataAsync()
+        public async Task ClearCachedDataAsync()
         {
-            _cachedUsers = null;
-            _cachedActiveUsers = null;
-            return Task.CompletedTask;
+            using (await _asyncLock.LockAsync())
+            {
+                _cachedUsers = null;
+                _cachedActiveUsers = null;
+            }
         }
     }
 }
