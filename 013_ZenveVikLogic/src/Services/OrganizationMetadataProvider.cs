@@ -289,16 +289,18 @@ internal class OrganizationMetadataProvider : IOrganizationMetadataProvider, ICa
 
     /// <summary>
     /// New dictionaries replace the old ones instead of clearing them, so a reader still holding
-    /// the old instance finishes over a consistent snapshot.
+    /// the old instance finishes over a consistent snapshot. Takes the lock, so an update in
+    /// progress does not merge into the new dictionaries and store its stamp.
     /// </summary>
-    public Task ClearCachedDataAsync()
+    public async Task ClearCachedDataAsync()
     {
-        // Clearing the stamp makes the next update a full download.
-        _lastMetadataUpdate = null;
-        _cachedMetadata = new ConcurrentDictionary<string, EntityMetadata>();
-        _metadataHeaders = new ConcurrentDictionary<string, EntityMetadata>();
-
-        return Task.CompletedTask;
+        using (await _loadMetadataLock.LockAsync())
+        {
+            // Clearing the stamp makes the next update a full download.
+            _lastMetadataUpdate = null;
+            _cachedMetadata = new ConcurrentDictionary<string, EntityMetadata>();
+            _metadataHeaders = new ConcurrentDictionary<string, EntityMetadata>();
+        }
     }
 
     public async Task<ReadOnlyCollection<EntityMetadata>> GetMetadataHeadersForSolutionAsync(Guid solutionId)
