@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Xml.Linq;
 using Microsoft.Xrm.Sdk;
@@ -39,6 +40,29 @@ namespace ZenveVik.Linq.Tests
             _service.Queryable<Account>().Where(a => a.Name.Contains("on")).ToList();
 
             Assert.Equal("attribute=name operator=like value=%on%", Describe(SentFetch(), "condition").Single());
+        }
+
+        [Fact]
+        public void ConstantOnTheLeftAndLengthNotEqualKeepTheirMeaning()
+        {
+            _service.Queryable<Account>().Where(a => 10 < a.NumberOfEmployees && a.Name.Length != 3).ToList();
+
+            Assert.Equal(new[] { "attribute=name operator=not-like value=___", "attribute=numberofemployees operator=gt value=10" }, Describe(SentFetch(), "condition"));
+        }
+
+        [Fact]
+        public void SelfJoinedRecordDoesNotTakeTheMainRecordsId()
+        {
+            var id = Guid.NewGuid();
+            _service.Rows.Add(new Entity("account", id) { ["name"] = "Contoso", ["p.name"] = new AliasedValue("account", "name", "Fabrikam") });
+
+            var result = (from a in _service.Queryable<Account>()
+                          join p in _service.Queryable<Account>() on a.ParentAccountId.Id equals p.AccountId
+                          select new { a, p }).Single();
+
+            Assert.Equal(id, result.a.Id);
+            Assert.Equal("Fabrikam", result.p.Name);
+            Assert.NotEqual(id, result.p.Id);
         }
 
         [Fact]
@@ -84,6 +108,22 @@ namespace ZenveVik.Linq.Tests
                 "name=name groupby=true alias=name",
                 "name=numberofemployees alias=numberofemployees_sum aggregate=sum"
             }, Describe(fetch, "attribute"));
+        }
+
+        [Fact]
+        public void GroupByAnOptionSetGivesItsValue()
+        {
+            _service.Rows.Add(new Entity("account")
+            {
+                ["industrycode"] = new AliasedValue("account", "industrycode", new OptionSetValue(3)),
+                ["accountid_count"] = new AliasedValue("account", "accountid", 2)
+            });
+
+            var result = (from a in _service.Queryable<Account>()
+                          group a by a.IndustryCode into g
+                          select new { Code = g.Key, Count = g.Count() }).ToList();
+
+            Assert.Equal(new[] { new { Code = (int?)3, Count = 2 } }, result);
         }
 
         [Fact]

@@ -26,6 +26,12 @@ namespace ZenveVik.Linq.Tests
 
         [AttributeLogicalName("primarycontactid")]
         public EntityReference PrimaryContactId { get => GetAttributeValue<EntityReference>("primarycontactid"); set => this["primarycontactid"] = value; }
+
+        [AttributeLogicalName("parentaccountid")]
+        public EntityReference ParentAccountId { get => GetAttributeValue<EntityReference>("parentaccountid"); set => this["parentaccountid"] = value; }
+
+        [AttributeLogicalName("industrycode")]
+        public int? IndustryCode { get => GetAttributeValue<OptionSetValue>("industrycode")?.Value; set => this["industrycode"] = value == null ? null : new OptionSetValue(value.Value); }
     }
 
     [EntityLogicalName("contact")]
