@@ -183,6 +183,27 @@ namespace Contoso.Plugins
         }
     }
 
+    public class ServiceTests : IDisposable
+    {
+        private readonly TestHost _host = new TestHost();
+
+        public void Dispose() => _host.Dispose();
+
+        [Fact]
+        public async Task An_unreadable_user_connections_file_is_not_overwritten_by_a_save()
+        {
+            var fileName = Path.Combine(_host.Directory, "Contoso.zenvevik");
+            _host.Get<IEncryptedFileService>().SaveToFile(fileName, "not a connections file");
+            var content = File.ReadAllText(fileName);
+            var provider = _host.Get<Common.Services.IUserSolutionConnectionInfoProvider>();
+
+            await provider.LoadOrInitializeFileAsync(fileName);
+            await provider.SaveFileAsync();
+
+            Assert.Equal(content, File.ReadAllText(fileName));
+        }
+    }
+
     public class GateTests : IDisposable
     {
         private readonly TestHost _host = new TestHost();
