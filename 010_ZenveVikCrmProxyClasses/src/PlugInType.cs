@@ -156,6 +156,8 @@ namespace ZenveVik.Crm.ProxyClasses
 		[System.Runtime.Serialization.OnDeserialized()]
 		internal void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
 		{
+			if (this._steps == null)
+				this._steps = new System.Collections.Generic.List<SdkMessageProcessingStep>();
 			System.Collections.Generic.List<SdkMessageProcessingStep> steps = this._steps;
 			foreach (var step in steps)
 			{
@@ -196,7 +198,7 @@ namespace ZenveVik.Crm.ProxyClasses
 		}
 		public string ComponentState_Text(Microsoft.Xrm.Sdk.Metadata.EnumAttributeMetadata attributeMetadata)
 		{
-			return attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
+			return this.ComponentState_OptionSetValue == null ? null : attributeMetadata.GetOptionSetText(this.ComponentState_OptionSetValue.Value);
 		}
 
 		

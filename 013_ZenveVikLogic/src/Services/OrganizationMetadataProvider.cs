@@ -160,7 +160,8 @@ internal class OrganizationMetadataProvider : IOrganizationMetadataProvider, ICa
             // Deleted entities are matched by MetadataId, not by logical name, because the deleted
             // metadata collection carries only ids.
             var deletedEntityIds =
-                deletedMetadata?.Where(m => m.Key == DeletedMetadataFilters.Entity).SelectMany(m => m.Value);
+                deletedMetadata?.Where(m => m.Key == DeletedMetadataFilters.Entity).SelectMany(m => m.Value)
+                ?? Enumerable.Empty<Guid>();
 
             deletedEntityIds = deletedEntityIds.Distinct();
 
@@ -288,16 +289,18 @@ internal class OrganizationMetadataProvider : IOrganizationMetadataProvider, ICa
 
     /// <summary>
     /// New dictionaries replace the old ones instead of clearing them, so a reader still holding
-    /// the old instance finishes over a consistent snapshot.
+    /// the old instance finishes over a consistent snapshot. Takes the lock, so an update in
+    /// progress does not merge into the new dictionaries and store its stamp.
     /// </summary>
-    public Task ClearCachedDataAsync()
+    public async Task ClearCachedDataAsync()
     {
-        // Clearing the stamp makes the next update a full download.
-        _lastMetadataUpdate = null;
-        _cachedMetadata = new ConcurrentDictionary<string, EntityMetadata>();
-        _metadataHeaders = new ConcurrentDictionary<string, EntityMetadata>();
-
-        return Task.CompletedTask;
+        using (await _loadMetadataLock.LockAsync())
+        {
+            // Clearing the stamp makes the next update a full download.
+            _lastMetadataUpdate = null;
+            _cachedMetadata = new ConcurrentDictionary<string, EntityMetadata>();
+            _metadataHeaders = new ConcurrentDictionary<string, EntityMetadata>();
+        }
     }
 
     public async Task<ReadOnlyCollection<EntityMetadata>> GetMetadataHeadersForSolutionAsync(Guid solutionId)
