@@ -1,5 +1,5 @@
 // Compile stand-in for DevExpress's WPF bars (DevExpress.Xpf.Bars; commercial, not served): a plain WPF tool bar
-// and button (its click raises ItemClick), with only the members 016 uses.
+// and button (its click raises ItemClick), with only the members ZenveVik.UI.Wpf uses.
 // Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
 #if DEVEXPRESS_WPF_STUB
 using System;

@@ -1,5 +1,5 @@
 // Compile stand-in for DevExpress's WPF core controls (DevExpress.Xpf.Core; commercial, not served): plain WPF
-// controls deriving from the nearest WPF class, with only the members 016 uses. It computes nothing.
+// controls deriving from the nearest WPF class, with only the members ZenveVik.UI.Wpf uses. It computes nothing.
 // Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
 #if DEVEXPRESS_WPF_STUB
 using System.Windows;

@@ -1,5 +1,5 @@
 // Compile stand-in for DevExpress's WPF layout control (DevExpress.Xpf.LayoutControl; commercial, not served):
-// plain WPF panels and content controls, with only the members 016 uses. It computes nothing.
+// plain WPF panels and content controls, with only the members ZenveVik.UI.Wpf uses. It computes nothing.
 // Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
 #if DEVEXPRESS_WPF_STUB
 using System.Windows;

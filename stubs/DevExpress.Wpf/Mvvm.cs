@@ -1,5 +1,5 @@
 // Compile stand-in for DevExpress's WPF MVVM behaviours (DevExpress.Mvvm.UI; commercial, not served): an attached
-// behaviour collection and the enum items-source behaviour, with only the members 016 uses. It computes nothing.
+// behaviour collection and the enum items-source behaviour, with only the members ZenveVik.UI.Wpf uses. It computes nothing.
 // Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
 #if DEVEXPRESS_WPF_STUB
 using System;

@@ -1,5 +1,5 @@
 // Compile stand-in for DevExpress's rich edit syntax tokens (DevExpress.XtraRichEdit; commercial, not served), with
-// only the member 016 uses. It computes nothing.
+// only the member ZenveVik.UI.Wpf uses. It computes nothing.
 // Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
 #if DEVEXPRESS_WPF_STUB
 namespace DevExpress.XtraRichEdit.API.Native

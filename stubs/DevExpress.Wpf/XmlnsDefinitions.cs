@@ -1,5 +1,5 @@
 // Compile stand-in for DevExpress's WPF controls (commercial, not served): maps DevExpress's XAML namespace
-// URIs onto the stand-in's namespaces so 016's XAML resolves. It computes nothing.
+// URIs onto the stand-in's namespaces so ZenveVik.UI.Wpf's XAML resolves. It computes nothing.
 // Compiled only by its own project (DEVEXPRESS_WPF_STUB), which references WPF.
 #if DEVEXPRESS_WPF_STUB
 using System.Windows.Markup;

@@ -1,5 +1,5 @@
 // Compile stand-in for NuGet.VisualStudio (NuGet's Visual Studio services, not served): the interfaces and
-// members that 002's NuGetPackageInstaller calls. Visual Studio implements them and hands them out through MEF.
+// members that ZenveVik's NuGetPackageInstaller calls. Visual Studio implements them and hands them out through MEF.
 using System.Collections.Generic;
 using EnvDTE;
 

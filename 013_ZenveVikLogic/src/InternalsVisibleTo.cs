@@ -1,2 +1,0 @@
-// The command line (004) builds the server-backed metadata and SDK-message providers itself when no cache file is given.
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ZenveVik.Cli")]
