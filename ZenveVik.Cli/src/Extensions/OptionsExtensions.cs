@@ -7,9 +7,9 @@ namespace ZenveVik.Cli.Extensions
 		/// <summary>
 		/// The flag defaults to false, so WithRequired() with no argument clears the requirement.
 		/// </summary>
-		public static Option WithRequired(this Option option, bool isRequred = false)
+		public static Option WithRequired(this Option option, bool isRequired = false)
 		{
-			option.IsRequired = isRequred;
+			option.IsRequired = isRequired;
 
 			return option;
 		}
@@ -17,9 +17,9 @@ namespace ZenveVik.Cli.Extensions
 		/// The generic versions return the typed option so the result can still be used as
 		/// Option&lt;T&gt;.
 		/// </summary>
-		public static Option<T> WithRequired<T>(this Option<T> option, bool isRequred = false)
+		public static Option<T> WithRequired<T>(this Option<T> option, bool isRequired = false)
 		{
-			((Option)option).IsRequired = isRequred;
+			((Option)option).IsRequired = isRequired;
 
 			return option;
 		}

@@ -22,7 +22,7 @@ namespace ZenveVik.Cli.Services
 
 		public MSBuildCliService(Organization organization, ConnectionInfo connectionInfo)
 		{
-			var builder = new Dictionary<string, string>
+			var globalProperties = new Dictionary<string, string>
 			{
 				{ "CrmOrganizationURL" , organization?.OrganizationUrl ?? "" },
 				{ "CrmOrganization" , organization?.OrganizationName ?? "" },
@@ -34,7 +34,7 @@ namespace ZenveVik.Cli.Services
 
 			// Joined as "Key=Value;Key=Value", e.g. "CrmOrganization=contoso;CrmSolution=Core". A
 			// missing organization or connection yields empty values, not missing keys.
-			_globalProperties = string.Join(";", builder.Select(x => x.Key + "=" + x.Value));
+			_globalProperties = string.Join(";", globalProperties.Select(x => x.Key + "=" + x.Value));
 		}
 
 		/// <summary>
