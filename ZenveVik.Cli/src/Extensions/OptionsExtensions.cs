@@ -19,7 +19,7 @@ namespace ZenveVik.Cli.Extensions
 		/// </summary>
 		public static Option<T> WithRequired<T>(this Option<T> option, bool isRequired = false)
 		{
-			((Option)option).IsRequired = isRequired;
+			option.IsRequired = isRequired;
 
 			return option;
 		}
@@ -36,7 +36,7 @@ namespace ZenveVik.Cli.Extensions
 
 		public static Option<T> WithHidden<T>(this Option<T> option, bool isHidden = false)
 		{
-			((Option)option).IsHidden = isHidden;
+			option.IsHidden = isHidden;
 
 			return option;
 		}

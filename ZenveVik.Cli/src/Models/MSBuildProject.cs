@@ -46,9 +46,7 @@ namespace ZenveVik.Cli.Models
 
 			var msBuildCliService = new MSBuildCliService(_project.Organization, _connectionInfo);
 
-			var result = await msBuildCliService.BuildProjectAsync(_vsProject.FilePath, target);
-
-			return result;
+			return await msBuildCliService.BuildProjectAsync(_vsProject.FilePath, target);
 		}
 
 		public void Dispose()
