@@ -34,7 +34,7 @@ internal class VsProject : IVsProject
     private readonly IVsHierarchy _projectHierarchy;
 
     public static async Task<VsProject?> FromDteProjectAsync(
-        EnvDTE.Solution dteSsolution,
+        EnvDTE.Solution dteSolution,
         Project dteProject,
         Microsoft.VisualStudio.Shell.Interop.IVsSolution vsSolutionService)
     {
@@ -43,7 +43,7 @@ internal class VsProject : IVsProject
 
         // The solution wrapper is built before the hierarchy lookup, so if it fails, no project is
         // created.
-        vsSolution = await VsSolution.FromDteSolutionAsync(dteSsolution, vsSolutionService);
+        vsSolution = await VsSolution.FromDteSolutionAsync(dteSolution, vsSolutionService);
 
         //Get the 'IVsHierarchy' for the 'dteProject'
         if (vsSolutionService.GetProjectOfUniqueName(dteProject.UniqueName, out IVsHierarchy projectHierarchy) != VSConstants.S_OK ||
@@ -56,7 +56,7 @@ internal class VsProject : IVsProject
         // Create the return value
         try
         {
-            return new VsProject(dteSsolution!, vsSolution, dteProject, projectHierarchy);
+            return new VsProject(dteSolution!, vsSolution, dteProject, projectHierarchy);
         }
         catch (Exception ex)
         {

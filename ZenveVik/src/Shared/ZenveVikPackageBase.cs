@@ -172,7 +172,7 @@ namespace ZenveVik.Shared
 
 					this.RegisterEditorFactory(new PluginConfigEditorFactory(this));
 
-					await this.InitilizedLoadedToolWindowsAsync(this.ServiceProvider);
+					await this.InitializeLoadedToolWindowsAsync(this.ServiceProvider);
 
 					Log.Debug("********** Configuration Complete **********");
 					Log.Debug("");
@@ -278,7 +278,7 @@ namespace ZenveVik.Shared
 			}
 		}
 
-		private async Task InitilizedLoadedToolWindowsAsync(IOrganizationServiceProvider serviceProvider)
+		private async Task InitializeLoadedToolWindowsAsync(IOrganizationServiceProvider serviceProvider)
 		{
 			await this.InitializeLoadedToolWindowAsync<FetchXmlToolWindow>(serviceProvider);
 			await this.InitializeLoadedToolWindowAsync<ZenveVikToolsToolWindow>(serviceProvider);

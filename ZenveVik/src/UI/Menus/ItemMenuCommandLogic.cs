@@ -700,13 +700,13 @@ namespace ZenveVik.UI.Menus
         {
             // If the file cannot be resolved to a single linked item, nothing is opened, but the
             // tool window below is still shown.
-            var selecteItem = await TryGetSingleLinkedItemAsync();
+            var selectedItem = await TryGetSingleLinkedItemAsync();
 
-            if (selecteItem != null)
+            if (selectedItem != null)
             {
                 await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
 
-                string fileName = selecteItem.ProjectItem.GetFilePath();
+                string fileName = selectedItem.ProjectItem.GetFilePath();
 
                 // The file is opened in its primary view before the tool window is shown.
                 Application.ItemOperations.OpenFile(fileName, EnvDTE.Constants.vsViewKindPrimary);
