@@ -230,7 +230,7 @@ namespace ZenveVik.Services
                         var vsProject = vsSolution.Projects.FirstOrDefault(x => itemDirectory.HasParentDirectory(Path.GetDirectoryName(x.FilePath)));
                         if (vsProject != null)
                         {
-                            var solutionFolder = Path.GetDirectoryName(vsProject.FilePath);
+                            var projectFolder = Path.GetDirectoryName(vsProject.FilePath);
                             // A file linked in several organizations is published once for each
                             // match.
                             foreach (var organization in _serviceProvider.GetRequiredService<IZenveVikFileProvider>().ZenveVikFile.Organizations)
@@ -240,7 +240,7 @@ namespace ZenveVik.Services
                                 {
                                     // Config file paths are stored relative to the project folder,
                                     // so the saved file's path is converted before the lookup.
-                                    var relativePath = FileHelper.GetRelativePath(solutionFolder, document.FullName);
+                                    var relativePath = FileHelper.GetRelativePath(projectFolder, document.FullName);
                                     var crmFile = project.FindFile(relativePath);
                                     if (crmFile != null)
                                     {

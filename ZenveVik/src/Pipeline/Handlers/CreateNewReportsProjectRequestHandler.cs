@@ -99,8 +99,8 @@ namespace ZenveVik.Pipeline.Handlers
                 vsSolution = await _vsSolutionProvider.GetVsSolutionAsync(false);
                 // dteProject stays null if ProjectAdded did not fire during AddFromTemplate.
                 var vsProject = vsSolution.FindProject(dteProject);
-                var project1 = await _mediator.Send(new CreateProjectRequest(vsProject));
-                _zenveVikFileProvider.ActiveOrganization.Projects.Add(project1);
+                var newProject = await _mediator.Send(new CreateProjectRequest(vsProject));
+                _zenveVikFileProvider.ActiveOrganization.Projects.Add(newProject);
                 await _zenveVikFileProvider.SaveFileAsync(false);
                 await _mediator.Send(new AddItemsToProjectRequest(vsProject));
             }

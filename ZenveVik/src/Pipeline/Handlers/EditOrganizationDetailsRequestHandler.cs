@@ -35,8 +35,8 @@ namespace ZenveVik.Pipeline.Handlers
             // A null request organization means the active organization. That can also be null
             // when no organization is active.
             var organization = request.Organization ?? _zenveVikFileProvider.ActiveOrganization;
-            var globalSettings = new OrganizationSettings(_serviceProvider, organization, request.DefaultTab);
-            bool? dialogResult = _windowService.ShowDialogCentered(globalSettings, WindowCategory.Organization, request.ParentWindow);
+            var organizationSettings = new OrganizationSettings(_serviceProvider, organization, request.DefaultTab);
+            bool? dialogResult = _windowService.ShowDialogCentered(organizationSettings, WindowCategory.Organization, request.ParentWindow);
             if (dialogResult == true)
             {
                 // The menu caption shows the active organization's friendly name, so it is

@@ -46,7 +46,7 @@ namespace ZenveVik.UI.Controls
         /// Each file keeps its own view data, including its last results. Keys are upper-cased so
         /// that paths differing only in case share one entry.
         /// </summary>
-        private ConcurrentDictionary<string, FetchXmlControlViewData> _fetchXmlControls = new ConcurrentDictionary<string, FetchXmlControlViewData>();
+        private ConcurrentDictionary<string, FetchXmlControlViewData> _fetchXmlViewData = new ConcurrentDictionary<string, FetchXmlControlViewData>();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="FetchXmlToolWindowControl"/> class.
@@ -71,10 +71,10 @@ namespace ZenveVik.UI.Controls
             {
                 // The lookup happens before the add, so a file reopened later keeps its earlier
                 // results and shows them again at once.
-                if (!this._fetchXmlControls.TryGetValue(fileName.ToUpperInvariant(), out fetchXmlData))
+                if (!this._fetchXmlViewData.TryGetValue(fileName.ToUpperInvariant(), out fetchXmlData))
                 {
                     fetchXmlData = new FetchXmlControlViewData(this.FindEntityMetadataAsync, this.GetLcid);
-                    _fetchXmlControls.TryAdd(fileName.ToUpperInvariant(), fetchXmlData);
+                    _fetchXmlViewData.TryAdd(fileName.ToUpperInvariant(), fetchXmlData);
                 }
 
                 await fetchXmlData.SetXmlAsync(fetchXml, this.IsLoadedAndInitialized);
@@ -98,7 +98,7 @@ namespace ZenveVik.UI.Controls
         {
             // Results from the old connection are dropped for every cached file, not only the
             // active one, so none are shown after logging off.
-            this._fetchXmlControls.Values.ForEach(x => x.FetchXmlResults = null);
+            this._fetchXmlViewData.Values.ForEach(x => x.FetchXmlResults = null);
             this.FetxhXmlControl.SetXmlResults(string.Empty);
 
             this.UpdateOverlay();

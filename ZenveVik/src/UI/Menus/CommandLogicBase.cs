@@ -108,9 +108,9 @@ namespace ZenveVik.UI.Menus
             if (IsSolutionLinked && IsLoggedOntoOrganization)
             {
                 var vsSolution = await ServiceProvider.GetRequiredService<IVsSolutionProvider>().GetVsSolutionAsync(true);
-                var (items, folders, projects, hasOutside) = Application.GetSelectedItems();
+                var (items, folders, projects, isSolution) = Application.GetSelectedItems();
 
-                if (items.Count == 1 && !hasOutside && folders.Count == 0 && projects.Count == 0)
+                if (items.Count == 1 && !isSolution && folders.Count == 0 && projects.Count == 0)
                 {
                     var item = items.Single();
                     var itemPath = item.GetFilePath();

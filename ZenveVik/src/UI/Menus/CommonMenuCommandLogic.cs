@@ -313,11 +313,11 @@ namespace ZenveVik.UI.Menus
         {
             var isMenuVisible = false;
 
-            var (_, selectedItems, selectedProjects, isContextSolutionNode) = Application.GetSelectedItems();
+            var (_, selectedFolders, selectedProjects, isContextSolutionNode) = Application.GetSelectedItems();
             // SelectedProjects is tested here while the canvas check uses the freshly read
             // selectedProjects, so both sources of the selection feed the result.
             isMenuVisible = IsSolutionLinked &&
-                            (isContextSolutionNode || selectedItems.Any() || SelectedProjects.Any());
+                            (isContextSolutionNode || selectedFolders.Any() || SelectedProjects.Any());
             // Canvas app projects never get the push command when they are the single selected
             // project.
             if (selectedProjects.Count == 1 && IsLoggedOntoOrganization)
@@ -338,9 +338,9 @@ namespace ZenveVik.UI.Menus
         {
             var isMenuVisible = false;
 
-            var (_, selectedItems, selectedProjects, isContextSolutionNode) = Application.GetSelectedItems();
+            var (_, selectedFolders, selectedProjects, isContextSolutionNode) = Application.GetSelectedItems();
             isMenuVisible = IsSolutionLinked &&
-                            (isContextSolutionNode || selectedItems.Any() || SelectedProjects.Any());
+                            (isContextSolutionNode || selectedFolders.Any() || SelectedProjects.Any());
             // Publishing is also withheld from portal website projects, besides canvas app
             // projects.
             if (selectedProjects.Count == 1 && IsLoggedOntoOrganization)

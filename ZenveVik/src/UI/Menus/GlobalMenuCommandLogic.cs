@@ -76,12 +76,12 @@ namespace ZenveVik.UI.Menus
             }
 
             var defaultProjectDirectory = Application.GetDefaultProjectDirectory();
-            var linkSolutionToOrganizationForm = ServiceProvider.GetRequiredService<CreateNewLinkedSolution>();
-            linkSolutionToOrganizationForm.SetupForm(defaultProjectDirectory);
+            var createNewLinkedSolutionForm = ServiceProvider.GetRequiredService<CreateNewLinkedSolution>();
+            createNewLinkedSolutionForm.SetupForm(defaultProjectDirectory);
 
             // Only an explicit true result counts as confirmation; false or null (dialog closed)
             // skips creating every project.
-            var result = this.WindowService.ShowDialogCentered(linkSolutionToOrganizationForm, WindowCategory.EditData);
+            var result = this.WindowService.ShowDialogCentered(createNewLinkedSolutionForm, WindowCategory.EditData);
 
             if (result == true)
             {
@@ -90,27 +90,27 @@ namespace ZenveVik.UI.Menus
                 // Each optional project is sent as its own request and awaited in turn, so
                 // projects are created one after another in this fixed order and a failing request
                 // stops the ones after it.
-                if (linkSolutionToOrganizationForm.CreateNewAssetsProject)
+                if (createNewLinkedSolutionForm.CreateNewAssetsProject)
                 {
                     await mediator.Send(new CreateNewAssestsProjectRequest());
                 }
 
-                if (linkSolutionToOrganizationForm.CreateNewPluginsProject)
+                if (createNewLinkedSolutionForm.CreateNewPluginsProject)
                 {
                     await mediator.Send(new CreateNewPluginProjectRequest());
                 }
 
-                if (linkSolutionToOrganizationForm.CreateNewReportsProject)
+                if (createNewLinkedSolutionForm.CreateNewReportsProject)
                 {
                     await mediator.Send(new CreateNewReportsProjectRequest());
                 }
 
-                if (linkSolutionToOrganizationForm.CreateProjectFromCanvasApp)
+                if (createNewLinkedSolutionForm.CreateProjectFromCanvasApp)
                 {
                     await mediator.Send(new CreateNewProjectFromCanvasAppRequest());
                 }
 
-                if (linkSolutionToOrganizationForm.CreatePortalProject)
+                if (createNewLinkedSolutionForm.CreatePortalProject)
                 {
                     await mediator.Send(new CreateNewPortalWebsiteProjectRequest());
                 }
@@ -171,8 +171,8 @@ namespace ZenveVik.UI.Menus
 
         public async Task About_Clicked(object sender, EventArgs e)
         {
-            var inspectDataForm = new About(ServiceProvider);
-            this.WindowService.ShowDialogCentered(inspectDataForm, WindowCategory.DataExploring);
+            var aboutForm = new About(ServiceProvider);
+            this.WindowService.ShowDialogCentered(aboutForm, WindowCategory.DataExploring);
         }
 
         public void Help_BeforeQueryStatus(OleMenuCommand menuCommand, EventArgs e)

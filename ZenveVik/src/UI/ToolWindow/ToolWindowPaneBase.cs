@@ -46,8 +46,8 @@ namespace ZenveVik.UI.ToolWindow
             _documentTable = GetService(typeof(SVsRunningDocumentTable)) as IVsRunningDocumentTable;
             _documentTable.AdviseRunningDocTableEvents(this, out uint _);
 
-            var windowFrame = GetService(typeof(SVsUIShell)) as IVsUIShell7;
-            windowFrame.AdviseWindowFrameEvents(this);
+            var uiShell = GetService(typeof(SVsUIShell)) as IVsUIShell7;
+            uiShell.AdviseWindowFrameEvents(this);
 
             // The organization service provider is fetched asynchronously, so initialization
             // finishes after this method returns. Until then IsInitialized is false and
