@@ -360,21 +360,21 @@ namespace ZenveVik.UI.Menus
     {
       // Selection is captured before any await, so a later change of selection or focus does not
       // alter which project or folder the command acts on.
-      AddNewPluginOrWorkflowData workflow = new(this);
-      workflow.selectedProjects = SelectedProjects;
-      workflow.selectedFolders = SelectedFolders;
+      AddNewPluginOrWorkflowData pluginOrWorkflowData = new(this);
+      pluginOrWorkflowData.selectedProjects = SelectedProjects;
+      pluginOrWorkflowData.selectedFolders = SelectedFolders;
       // When a single folder is selected instead of a project, its containing project is used. The
       // DTE lookup needs the main thread, and after it the list holds exactly one project, so
-      // CanvasRun's Single call succeeds.
-      if (workflow.selectedProjects.Count == 0 && workflow.selectedFolders.Count == 1)
+      // RunAsync's Single call succeeds.
+      if (pluginOrWorkflowData.selectedProjects.Count == 0 && pluginOrWorkflowData.selectedFolders.Count == 1)
       {
         await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
-        workflow.selectedProjects.Add(workflow.selectedFolders.FirstOrDefault()?.ContainingProject);
+        pluginOrWorkflowData.selectedProjects.Add(pluginOrWorkflowData.selectedFolders.FirstOrDefault()?.ContainingProject);
       }
 
-      if (workflow.selectedProjects.Count == 1)
+      if (pluginOrWorkflowData.selectedProjects.Count == 1)
       {
-        await EnsureLinkedAndConnected(workflow.CanRun);
+        await EnsureLinkedAndConnected(pluginOrWorkflowData.RunAsync);
       }
     }
 
@@ -390,14 +390,14 @@ namespace ZenveVik.UI.Menus
 
       public AddNewPluginOrWorkflowData(ProjectMenuCommandLogic logic) => _logic = logic;
 
-      internal async Task CanRun()
+      internal async Task RunAsync()
       {
         var project = selectedProjects.Single();
         var vsSolution = await _logic.VsSolutionProvider.GetVsSolutionAsync(true);
         var projectPath = project.GetProjectDirectory();
         var crmProject = _logic.ZenveVikFileProvider.ActiveOrganization.FindProject(project);
 
-        var _mediator = _logic.ServiceProvider.GetRequiredService<IMediator>();
+        var mediator = _logic.ServiceProvider.GetRequiredService<IMediator>();
 
         // Canvas App and portal website projects are rejected here as well as in the menu status
         // check, because the state can change between the menu opening and the click.
@@ -411,7 +411,7 @@ namespace ZenveVik.UI.Menus
         if (crmProject == null)
         {
           string projectFilename = project.GetProjectFileName();
-          crmProject = await _mediator.Send(new CreateProjectRequest(projectFilename));
+          crmProject = await mediator.Send(new CreateProjectRequest(projectFilename));
         }
 
         // When a folder was selected, new files go into that folder; the trailing backslash is
@@ -433,7 +433,7 @@ namespace ZenveVik.UI.Menus
             _logic.ZenveVikFileProvider.ActiveOrganization.Projects.Add(crmProject);
           }
 
-          await _mediator.Send(
+          await mediator.Send(
               new AddNewPluginOrWorkflowToProjectRequest(progressOperation, crmProject, pluginOrWorkflowForm));
         }
       }
