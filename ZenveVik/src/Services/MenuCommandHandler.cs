@@ -160,172 +160,172 @@ namespace ZenveVik.Services
             // The final argument marks whether the settings file is checked out from source
             // control before the click handler runs. Commands that change the settings file pass
             // true.
-            RegisterButtonCallback(100001u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikLoadingAsync,
                 GlobalMenuCommandLogic.ZenveVikLoadingAsyncButton_BeforeQueryStatus, GlobalMenuCommandLogic.ZenveVikLoadingAsyncButton_Clicked, false);
 
-            RegisterButtonCallback(100002u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikNewSolution,
                 GlobalMenuCommandLogic.CreateNewSolutionButton_BeforeQueryStatus, GlobalMenuCommandLogic.CreateNewSolutionButton_Clicked, false);
 
-            RegisterButtonCallback(100004u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikPurchase,
                 GlobalMenuCommandLogic.PurchaseButton_BeforeQueryStatus, GlobalMenuCommandLogic.PurchaseButton_Clicked, false);
 
-            RegisterButtonCallback(100003u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikOptions,
                 GlobalMenuCommandLogic.UserSettings_BeforeQueryStatus, GlobalMenuCommandLogic.UserSettings_Clicked, false);
 
-            RegisterButtonCallback(100005u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikActivateLicense,
                 GlobalMenuCommandLogic.ActivateLicense_BeforeQueryStatus, GlobalMenuCommandLogic.ActivateLicense_Clicked, false);
 
-            RegisterButtonCallback(100006u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikDeactivateLicense,
                 GlobalMenuCommandLogic.DeactivateLicense_BeforeQueryStatus, GlobalMenuCommandLogic.DeactivateLicense_Clicked, false);
 
-            RegisterButtonCallback(100007u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAbout,
                 GlobalMenuCommandLogic.About_BeforeQueryStatus, GlobalMenuCommandLogic.About_Clicked, false);
 
-            RegisterButtonCallback(100008u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikHelp,
                 GlobalMenuCommandLogic.Help_BeforeQueryStatus, GlobalMenuCommandLogic.Help_Clicked, false);
 
             #endregion
 
             #region Common Menu Buttons
 
-            RegisterButtonCallback(100039u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikDownloadFromCRM,
                 CommonMenuCommandLogic.DownloadFromCRM_BeforeQueryStatus, CommonMenuCommandLogic.DownloadFromCRM_Clicked, false);
 
-            RegisterButtonCallback(100020u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikEditPluginsAndSteps,
                 CommonMenuCommandLogic.EditPluginsAndSteps_BeforeQueryStatus, CommonMenuCommandLogic.EditPluginsAndSteps_Clicked, true);
 
-            RegisterButtonCallback(100012u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikChangeOrganization,
                 CommonMenuCommandLogic.ChangeOrganization_BeforeQueryStatus, CommonMenuCommandLogic.ChangeOrganization_Clicked, false);
 
-            RegisterButtonCallback(100014u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikUpdateAll,
                 CommonMenuCommandLogic.PushAllLinkedItems_BeforeQueryStatus, CommonMenuCommandLogic.PushAllLinkedItems_Clicked, false);
 
-            RegisterButtonCallback(100015u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikUpdateAndPublishAll,
                 CommonMenuCommandLogic.PushAllLinkedItemsAndPublishAll_BeforeQueryStatus, CommonMenuCommandLogic.PushAllLinkedItemsAndPublishAll_Clicked, false);
 
-            RegisterButtonCallback(100029u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikLinkItemsToCrm,
                 CommonMenuCommandLogic.LinkItemsToCrm_BeforeQueryStatus, CommonMenuCommandLogic.LinkItemsToCrm_Clicked, true);
 
             #endregion
 
             #region Solution Menu Buttons
 
-            RegisterButtonCallback(100013u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikLinkOrganization,
                 SolutionMenuCommandLogic.LinkCRMOrganization_BeforeQueryStatus, SolutionMenuCommandLogic.LinkCRMOrganization_Clicked, true);
 
-            RegisterButtonCallback(100019u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikRemoveSolutionLinkToCRM,
                 SolutionMenuCommandLogic.RemoveLinkToCRMOrganization_BeforeQueryStatus, SolutionMenuCommandLogic.RemoveLinkToCRMOrganization_Clicked, true);
 
-            RegisterButtonCallback(100011u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikEditOrganizationDetails,
                 SolutionMenuCommandLogic.EditOrganizationDetails_BeforeQueryStatus, SolutionMenuCommandLogic.EditOrganizationDetails_Clicked, true);
 
-            RegisterButtonCallback(100025u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddNewCustomAssembliesProject,
                 SolutionMenuCommandLogic.AddNewPluginProject_BeforeQueryStatus, SolutionMenuCommandLogic.AddNewPluginProject_Clicked, true);
 
-            RegisterButtonCallback(100024u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddNewReportsProject,
                 SolutionMenuCommandLogic.AddNewReportProject_BeforeQueryStatus, SolutionMenuCommandLogic.AddNewReportProject_Clicked, true);
 
-            RegisterButtonCallback(100023u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddNewResourcesProject,
                 SolutionMenuCommandLogic.AddNewCrmAssetsProject_BeforeQueryStatus, SolutionMenuCommandLogic.AddNewCrmAssetsProject_Clicked, true);
 
-            RegisterButtonCallback(100047u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddNewProjectFromCanvasApp,
                 SolutionMenuCommandLogic.AddNewProjectFromCanvasApp_BeforeQueryStatus, SolutionMenuCommandLogic.AddNewProjectFromCanvasApp_Clicked, true);
 
 
-            RegisterButtonCallback(100050u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddNewProjectFromPortalWebsite,
                 SolutionMenuCommandLogic.AddNewProjectFromPortalWebsite_BeforeQueryStatus, SolutionMenuCommandLogic.AddNewProjectFromPortalWebsite_Clicked, true);
 
-            RegisterButtonCallback(100022u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikClearCaches,
                 SolutionMenuCommandLogic.ClearCaches_BeforeQueryStatus, SolutionMenuCommandLogic.ClearCaches_Clicked, false);
 
-            RegisterButtonCallback(100018u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikCopyLinksFromAnotherOrganization,
                 SolutionMenuCommandLogic.CopyLinksFromAnotherOrganization_BeforeQueryStatus, SolutionMenuCommandLogic.CopyLinksFromAnotherOrganization_Clicked, true);
 
-            RegisterButtonCallback(100021u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikEditTableSecurity,
                 SolutionMenuCommandLogic.EditTableSecurity_BeforeQueryStatus, SolutionMenuCommandLogic.EditTableSecurity_Clicked, false);
 
             #endregion
 
             #region Project Menu Buttons
 
-            RegisterButtonCallback(100028u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddProjectItems,
                 ProjectMenuCommandLogic.AddItemsToProject_BeforeQueryStatus, ProjectMenuCommandLogic.AddItemsToProject_Clicked, true);
 
-            RegisterButtonCallback(100026u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddPluginAssemblyToCRM,
                 ProjectMenuCommandLogic.AddPluginAssemblyToCRM_BeforeQueryStatus, ProjectMenuCommandLogic.AddPluginAssemblyToCRM_Clicked, true);
 
-            RegisterButtonCallback(100031u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikRemoveProject,
                 ProjectMenuCommandLogic.RemoveProjectLink_BeforeQueryStatus, ProjectMenuCommandLogic.RemoveProjectLink_Clicked, true);
 
             // This command shares its handlers with the previous one. Each identifier still needs
             // its own registration, because lookups are made by identifier.
-            RegisterButtonCallback(100032u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikRemoveProjects,
                 ProjectMenuCommandLogic.RemoveProjectLink_BeforeQueryStatus, ProjectMenuCommandLogic.RemoveProjectLink_Clicked, true);
 
-            RegisterButtonCallback(100027u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikEditProject,
                 ProjectMenuCommandLogic.EditProject_BeforeQueryStatus, ProjectMenuCommandLogic.EditProject_Clicked, true);
 
-            RegisterButtonCallback(100030u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikBuildAndPublish,
                 ProjectMenuCommandLogic.BuildAndPublish_BeforeQueryStatus, ProjectMenuCommandLogic.BuildAndPublish_Clicked, false);
 
             // Shares handlers with the preceding build-and-publish command under a different
             // identifier.
-            RegisterButtonCallback(100033u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikBuildAndPublishMultiple,
                 ProjectMenuCommandLogic.BuildAndPublish_BeforeQueryStatus, ProjectMenuCommandLogic.BuildAndPublish_Clicked, false);
 
-            RegisterButtonCallback(100035u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddNewPluginOrWorkflow,
                 ProjectMenuCommandLogic.AddNewPluginOrWorkflow_BeforeQueryStatus, ProjectMenuCommandLogic.AddNewPluginOrWorkflow_Clicked, true);
 
-            RegisterButtonCallback(100046u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddNewPluginOrWorkfowToFolder,
                 ProjectMenuCommandLogic.AddNewPluginOrWorkflow_BeforeQueryStatus, ProjectMenuCommandLogic.AddNewPluginOrWorkflow_Clicked, true);
 
-            RegisterButtonCallback(100048u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikRefreshCanvasAppFromD365,
                 ProjectMenuCommandLogic.RefreshCanvasAppFromD365_BeforeQueryStatus, ProjectMenuCommandLogic.RefreshCanvasAppFromD365_Clicked, true);
 
-            RegisterButtonCallback(100049u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikPackAndPublishCanvasAppToD365,
                 ProjectMenuCommandLogic.PackAndPublishCanvasAppToD365_BeforeQueryStatus, ProjectMenuCommandLogic.PackAndPublishCanvasAppToD365_Clicked, true);
 
             #endregion
 
             #region Item Menu Buttons
 
-            RegisterButtonCallback(100034u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikAddItem,
                 ItemMenuCommandLogic.LinkFileToCRM_BeforeQueryStatus, ItemMenuCommandLogic.LinkFileToCRM_Clicked, true);
 
-            RegisterButtonCallback(100041u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikRemoveItem,
                 ItemMenuCommandLogic.RemoveLinkToCRM_BeforeQueryStatus, ItemMenuCommandLogic.RemoveLinkToCRM_Clicked, true);
 
-            RegisterButtonCallback(100036u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikPublishItem,
                 ItemMenuCommandLogic.PublishToCRM_BeforeQueryStatus, ItemMenuCommandLogic.PublishToCRM_Clicked, false);
 
-            RegisterButtonCallback(100040u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikLoadDefaultSitemap,
                 ItemMenuCommandLogic.LoadDefaultSitemap_BeforeQueryStatus, ItemMenuCommandLogic.LoadDefaultSitemap_Clicked, false);
 
-            RegisterButtonCallback(100037u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikEditItem,
                 ItemMenuCommandLogic.EditItem_BeforeQueryStatus, ItemMenuCommandLogic.EditItem_Clicked, true);
 
-            RegisterButtonCallback(100042u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikCompareItemToCRM,
                 ItemMenuCommandLogic.CompareToCrm_BeforeQueryStatus, ItemMenuCommandLogic.CompareToCRM_Clicked, false);
 
-            RegisterButtonCallback(100043u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikExecuteFetchXml,
                 ItemMenuCommandLogic.ExecuteFetchXmlStatement_BeforeQueryStatus, ItemMenuCommandLogic.ExecuteFetchXmlStatement_Clicked, false);
 
-            RegisterButtonCallback(100009u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikDocumentPublishItem,
                 ItemMenuCommandLogic.PublishActiveDocumentToCRM_BeforeQueryStatus, ItemMenuCommandLogic.PublishActiveDocumentToCRM_Clicked, false);
 
             // Same compare handlers as the item-menu compare command, registered under a second
             // identifier.
-            RegisterButtonCallback(100010u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikDocumentCompareItemToCrm,
                 ItemMenuCommandLogic.CompareToCrm_BeforeQueryStatus, ItemMenuCommandLogic.CompareToCRM_Clicked, false);
 
             #endregion
 
             #region Tool Windows
 
-            RegisterButtonCallback(100044u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikExecuteFetchXmlGlobal,
                 ToolWindowsCommandLogic.ExecuteFetchXmlStatement_BeforeQueryStatus, ToolWindowsCommandLogic.ExecuteFetchXmlStatement_Clicked, false);
 
-            RegisterButtonCallback(100045u,
+            RegisterButtonCallback(PackageIds.cmdidZenveVikTools,
                 ToolWindowsCommandLogic.ZenveVikTools_BeforeQueryStatus, ToolWindowsCommandLogic.ZenveVikTools_Clicked, false);
 
             #endregion
