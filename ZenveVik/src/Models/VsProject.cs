@@ -262,7 +262,7 @@ internal class VsProject : IVsProject
         {
             //If the 'projectItem' is a folder, skip it. The folders will be captured within the
             //'DTE.Solution.FullName'.
-            if (projectItem.Kind == "{6BB5F8EF-4483-11D3-8BCF-00C04F8EC28C}")
+            if (projectItem.Kind == Dte2Extensions.FolderProjectItemKind)
                 continue;
 
             string filePath = projectItem.GetFilePath();
