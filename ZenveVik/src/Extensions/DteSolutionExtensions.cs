@@ -29,7 +29,7 @@ namespace ZenveVik.Extensions
             var projects = new List<EnvDTE.Project>();
             // Top-level projects come before their nested projects. Solution folders show up as
             // projects, and their children are found through SubProject.
-            foreach (EnvDTE.Project project in ((EnvDTE._Solution)solution).Projects.OfType<EnvDTE.Project>())
+            foreach (EnvDTE.Project project in solution.Projects.OfType<EnvDTE.Project>())
             {
                 projects.Add(project);
                 projects.AddRange(await project.GetAllSubProjectsAsync());
@@ -72,11 +72,11 @@ namespace ZenveVik.Extensions
         {
             await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
             List<EnvDTE.ProjectItem> projectItems = new List<EnvDTE.ProjectItem>();
-            if (((EnvDTE._Solution)solution).Projects != null)
+            if (solution.Projects != null)
             {
                 // Only top-level projects are walked. Items inside nested projects reached through
                 // solution folders come through those folders' items.
-                foreach (EnvDTE.Project projectFile in ((EnvDTE._Solution)solution).Projects)
+                foreach (EnvDTE.Project projectFile in solution.Projects)
                 { projectItems.AddRange(projectFile.GetAllProjectItems()); }
             }
             return projectItems;
@@ -122,7 +122,7 @@ namespace ZenveVik.Extensions
         {
             ThreadHelper.ThrowIfNotOnUIThread("GetActiveConfigurationName");
             if (solution == null) { return null; }
-            return ((EnvDTE._Solution)solution).SolutionBuild?.ActiveConfiguration?.Name;
+            return solution.SolutionBuild?.ActiveConfiguration?.Name;
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace ZenveVik.Extensions
             if (solution == null) { return null; }
             // This returns the platform of the solution context that matches the active
             // configuration's Name.
-            var activeConfiguration = ((EnvDTE._Solution)solution).SolutionBuild?.ActiveConfiguration;
+            var activeConfiguration = solution.SolutionBuild?.ActiveConfiguration;
             return activeConfiguration?.SolutionContexts.Cast<EnvDTE.SolutionContext>()
                                       .FirstOrDefault(x => x.ConfigurationName == activeConfiguration.Name)
                                       ?.PlatformName;
@@ -153,7 +153,7 @@ namespace ZenveVik.Extensions
             var configurationName = solution.GetActiveConfigurationName();
             // The solution context is looked up by the value above, and its platform is mapped. A
             // missing context falls back to AnyCpu.
-            var platformName = ((EnvDTE._Solution)solution).SolutionBuild?.ActiveConfiguration
+            var platformName = solution.SolutionBuild?.ActiveConfiguration
                                                                          ?.SolutionContexts.Cast<EnvDTE.SolutionContext>()
                                                                          .FirstOrDefault(x => x.ConfigurationName == configurationName)
                                                                          ?.PlatformName;

@@ -145,7 +145,7 @@ namespace ZenveVik.Services
                 // With no total known, a total of 2 and a completed count of 1 draw a half-full
                 // bar; the total is always kept above the completed count, e.g. 5 done of 3 gives
                 // 5 of 6.
-                var totalItems = Math.Max((uint)(progressOperation.TotalItems ?? 2), progressOperation.ItemsCompleted + 1);
+                var totalItems = Math.Max(progressOperation.TotalItems ?? 2, progressOperation.ItemsCompleted + 1);
                 // At least 1 item is shown as done so the bar is never drawn empty.
                 var itemsCompleted = Math.Max(1, progressOperation.ItemsCompleted);
 

@@ -170,7 +170,7 @@ namespace ZenveVik.UI.EditorPanes
         {
             // Nothing is written here. Success is reported with no new path and no cancellation.
             pbstrMkDocumentNew = null;
-            pfSaveCanceled = (int)0;
+            pfSaveCanceled = 0;
 
             return VSConstants.S_OK;
         }
