@@ -164,9 +164,6 @@ namespace ZenveVik.Services
                             "There was an error in the 'CRMSM_BeforeILMerge' target. See output window for details.";
                     }
 
-                    var buildConfigName = vsProject.ActiveConfigurationName;
-                    var platform = vsProject.ActiveConfigurationPlatform;
-
                     // Get the output assebmly to merge.
                     var ilMergeBuildResult =
                         await _ilMergeService.MergeAssembliesAsync(progress, ilMergeSettings, vsProject);
