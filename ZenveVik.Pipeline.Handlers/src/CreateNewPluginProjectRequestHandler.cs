@@ -53,10 +53,10 @@ namespace ZenveVik.Pipeline.Handlers
 
         public async Task<Unit> Handle(CreateNewPluginProjectRequest request, CancellationToken cancellationToken)
         {
-            var dteSolution = await _vsSolutionProvider.GetVsSolutionAsync();
+            var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync();
             // The form is injected once and reused, so it must be set up again against the current
             // solution on every request.
-            _addNewProjectForm.SetupForm(Common.Models.ProjectType.CustomCodeProject, dteSolution);
+            _addNewProjectForm.SetupForm(Common.Models.ProjectType.CustomCodeProject, vsSolution);
 
             var dialogResult = _windowService.ShowDialogCentered(_addNewProjectForm);
 

@@ -32,10 +32,10 @@ namespace ZenveVik.Pipeline.Handlers
 
         public async Task<Unit> Handle(CreateNewPortalWebsiteProjectRequest request, CancellationToken cancellationToken)
         {
-            var dteSolution = await _vsSolutionProvider.GetVsSolutionAsync();
+            var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync();
             // The injected form is reused, so it must be bound to the current solution before each
             // showing.
-            _createNewPortalWebsiteProject.SetupForm(dteSolution);
+            _createNewPortalWebsiteProject.SetupForm(vsSolution);
 
             var dialogResult = _windowService.ShowDialogCentered(_createNewPortalWebsiteProject);
             if (dialogResult.GetValueOrDefault())

@@ -27,10 +27,10 @@ namespace ZenveVik.Pipeline.Handlers
 
         public async Task<Unit> Handle(Logic.Requests.CreateNewProjectFromCanvasAppRequest request, CancellationToken cancellationToken)
         {
-            var dteSolution = await _vsSolutionProvider.GetVsSolutionAsync();
+            var vsSolution = await _vsSolutionProvider.GetVsSolutionAsync();
             // The injected form is reused and has to be set up again for the current solution each
             // time.
-            _createNewProjectFromCanvasApp.SetupForm(dteSolution);
+            _createNewProjectFromCanvasApp.SetupForm(vsSolution);
 
             // The handler finishes as soon as the dialog closes, whatever the user chose.
             _windowService.ShowDialogCentered(_createNewProjectFromCanvasApp);
