@@ -182,10 +182,10 @@ namespace ZenveVik.Extensions
             ThreadHelper.ThrowIfNotOnUIThread();
             // The System folder is the fallback result whenever reading the ProjectsLocation
             // setting throws.
-            var projectTemplatesLocation = Environment.GetFolderPath(Environment.SpecialFolder.System);
+            var projectsLocation = Environment.GetFolderPath(Environment.SpecialFolder.System);
             try
             {
-                projectTemplatesLocation = application.Properties["Environment", "ProjectsAndSolution"]
+                projectsLocation = application.Properties["Environment", "ProjectsAndSolution"]
                     .OfType<EnvDTE.Property>().FirstOrDefault(x => x?.Name == "ProjectsLocation")?.Value?.ToString();
             }
             catch (Exception ex)
@@ -193,7 +193,7 @@ namespace ZenveVik.Extensions
                 Log.Error(ex, "There was an error");
             }
 
-            return projectTemplatesLocation;
+            return projectsLocation;
         }
 
         /// <summary>

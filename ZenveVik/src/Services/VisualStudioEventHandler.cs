@@ -288,9 +288,9 @@ namespace ZenveVik.Services
 
                             // Iterates over a copy of the project list so that the collection is
                             // not enumerated while a linked project is being edited.
-                            foreach (var xrmProjectSettings in new System.Collections.Generic.List<ZenveVik.Common.Models.Persistent.Project>(organization.Projects))
+                            foreach (var linkedProject in new System.Collections.Generic.List<ZenveVik.Common.Models.Persistent.Project>(organization.Projects))
                             {
-                                var proxyGenerationSettings = xrmProjectSettings.Settings.FindSettingGroup<ProxyGenerationSettings>();
+                                var proxyGenerationSettings = linkedProject.Settings.FindSettingGroup<ProxyGenerationSettings>();
                                 if (proxyGenerationSettings != null)
                                 {
                                     // Proxy settings that name the renamed project as their custom
