@@ -97,9 +97,9 @@ namespace ZenveVik.UI.Wpf.Controls
                 var crmSdkMessageProcessingStepImages = await _pluginRepository.GetImageHeadersAsync(crmPluginAssemblyIds.ToArray());
 
                 await operationHandler.ReportProgressAsync("Loading the secure configs...");
-                var crmSecureConfigHelpers = await _pluginRepository.GetSecureConfigurationsAsync(crmPluginAssemblyIds.ToArray());
+                var crmSecureConfigurations = await _pluginRepository.GetSecureConfigurationsAsync(crmPluginAssemblyIds.ToArray());
 
-                var treelistItems = await _pluginTreelistDataSourceProvider.FromCrmEntitiesAsync(operationHandler, TreeListPluginItems, ZenveVikFileProvider.ActiveOrganization, plugInAssemblyHeaders, plugInTypeHeaders, plugInStepHeaders, crmSdkMessageProcessingStepImages, crmSecureConfigHelpers);
+                var treelistItems = await _pluginTreelistDataSourceProvider.FromCrmEntitiesAsync(operationHandler, TreeListPluginItems, ZenveVikFileProvider.ActiveOrganization, plugInAssemblyHeaders, plugInTypeHeaders, plugInStepHeaders, crmSdkMessageProcessingStepImages, crmSecureConfigurations);
 
                 _parentTreelistItems = new ObservableCollection<PluginTreeListItemBase>(treelistItems);
 

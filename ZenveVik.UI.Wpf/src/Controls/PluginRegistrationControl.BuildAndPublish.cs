@@ -38,7 +38,7 @@ namespace ZenveVik.UI.Wpf.Controls
         /// Builds and publishes each selected assembly item whose source type is Database and which
         /// already has a platform entity; other selected rows are skipped without notice.
         /// </summary>
-        private async Task TryRegisterPluginAsync()
+        private async Task BuildAndPublishSelectedAssembliesAsync()
         {
             using ProgressOperation? operation = await Overlay.BeginReportProgressAsync();
             // OfType drops selected rows of other item types, so a selection with no assembly
@@ -50,11 +50,11 @@ namespace ZenveVik.UI.Wpf.Controls
 
                 // A missing project, property group or config makes the comparison false, so such
                 // items are skipped.
-                bool isNuGet = (pluginAssemblyTreeListItem.Project?.Properties
+                bool isStoredInDatabase = (pluginAssemblyTreeListItem.Project?.Properties
                     .FindPropertyGroup<PluginAssemblyProjectProperties>()?.Config.SourceType == PlugInAssembly_SourceType.Database);
 
                 // Publishing runs one item at a time; each is awaited before the next starts.
-                if (isNuGet && pluginAssemblyTreeListItem.Entity != null)
+                if (isStoredInDatabase && pluginAssemblyTreeListItem.Entity != null)
                    await _pluginRegistrationTreelistItemHelper.BuildAndPublishPluginAssemblyTreelistItem(operation, pluginAssemblyTreeListItem);
             }
         }

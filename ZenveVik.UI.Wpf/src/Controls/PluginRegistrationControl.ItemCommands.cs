@@ -165,11 +165,11 @@ namespace ZenveVik.UI.Wpf.Controls
             {
                 // This sequence is lazy and is enumerated twice, once for the progress total and
                 // once for the loop, so it must not change in between.
-                IEnumerable<PluginTreeListItemBase> pluginTypeTreelistItems = TreeListPluginItems.SelectedItems.Cast<PluginTreeListItemBase>();
+                IEnumerable<PluginTreeListItemBase> selectedTreelistItems = TreeListPluginItems.SelectedItems.Cast<PluginTreeListItemBase>();
                 // The progress total is the number of selected items, not the number of collected
                 // actions.
-                using var progress = await Overlay.BeginReportProgressAsync($"Registering the items...", (uint)pluginTypeTreelistItems.Count());
-                foreach (var registerable in pluginTypeTreelistItems)
+                using var progress = await Overlay.BeginReportProgressAsync($"Registering the items...", (uint)selectedTreelistItems.Count());
+                foreach (var registerable in selectedTreelistItems)
                 {
                     var actions = _pluginRegistrationTreelistItemHelper.CollectRegistrationActions(registerable, progress);
                     foreach (var action in actions)

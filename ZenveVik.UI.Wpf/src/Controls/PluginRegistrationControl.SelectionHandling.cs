@@ -303,28 +303,28 @@ namespace ZenveVik.UI.Wpf.Controls
                 {
                     ShowThisCategoryAndHideAllOthers(PluginImageRibbonCategory);
 
-                    var pluginStepTreelistItems = TreeListPluginItems.SelectedItems.Cast<PluginStepImageTreelistItem>().ToList();
+                    var pluginStepImageTreelistItems = TreeListPluginItems.SelectedItems.Cast<PluginStepImageTreelistItem>().ToList();
 
-                    RegisterImageButton.IsVisible = pluginStepTreelistItems.Any(x => x.Config != null && x.Entity == null);
-                    UnRegisterImageButton.IsVisible = pluginStepTreelistItems.Any(x => x.Entity != null)
-                        && pluginStepTreelistItems.All(x => !x.IsDisabled || x.IsDisabled && x.Entity != null && x.Config == null);
+                    RegisterImageButton.IsVisible = pluginStepImageTreelistItems.Any(x => x.Config != null && x.Entity == null);
+                    UnRegisterImageButton.IsVisible = pluginStepImageTreelistItems.Any(x => x.Entity != null)
+                        && pluginStepImageTreelistItems.All(x => !x.IsDisabled || x.IsDisabled && x.Entity != null && x.Config == null);
 
-                    EditImageButton.IsVisible = pluginStepTreelistItems.Count == 1
-                        && pluginStepTreelistItems.Single().Entity != null
-                        && !pluginStepTreelistItems.Single().IsDisabled;
+                    EditImageButton.IsVisible = pluginStepImageTreelistItems.Count == 1
+                        && pluginStepImageTreelistItems.Single().Entity != null
+                        && !pluginStepImageTreelistItems.Single().IsDisabled;
 
-                    EditImageConfigButton.IsVisible = pluginStepTreelistItems.Count == 1
-                        && pluginStepTreelistItems.Single().Config != null
-                        && !pluginStepTreelistItems.Single().IsDisabled;
+                    EditImageConfigButton.IsVisible = pluginStepImageTreelistItems.Count == 1
+                        && pluginStepImageTreelistItems.Single().Config != null
+                        && !pluginStepImageTreelistItems.Single().IsDisabled;
 
-                    DeleteImageConfig.IsVisible = pluginStepTreelistItems.Any(x => x.Config != null)
-                        && pluginStepTreelistItems.All(x => !x.IsDisabled);
+                    DeleteImageConfig.IsVisible = pluginStepImageTreelistItems.Any(x => x.Config != null)
+                        && pluginStepImageTreelistItems.All(x => !x.IsDisabled);
 
                     // Finding similar steps compares one image's context, so it needs exactly one
                     // selected image.
-                    ShowSimilarStepsButton.IsVisible = pluginStepTreelistItems.Count == 1;
+                    ShowSimilarStepsButton.IsVisible = pluginStepImageTreelistItems.Count == 1;
 
-                    UpdateImageFromConfig.IsVisible = pluginStepTreelistItems.All(x => x.Entity != null
+                    UpdateImageFromConfig.IsVisible = pluginStepImageTreelistItems.All(x => x.Entity != null
                                                                                        && x.Config != null
                                                                                        && x.EntityIsDifferentFromConfig);
                 }

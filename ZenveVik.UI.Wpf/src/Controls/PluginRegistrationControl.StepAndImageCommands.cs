@@ -299,30 +299,30 @@ namespace ZenveVik.UI.Wpf.Controls
             {
                 // Images can be added only under plugin steps; service endpoint steps are not
                 // matched by this type test.
-                if (TreeListPluginItems.SelectedItem is PluginStepTreelistItem pluginItem)
+                if (TreeListPluginItems.SelectedItem is PluginStepTreelistItem pluginStepItem)
                 {
 
                     var config = new PluginStepImageRegistrationConfig
                     {
                         Name = "Image",
                         EntityAlias = "EntityAlias",
-                        PluginStepId = pluginItem.CrmId!.Value
+                        PluginStepId = pluginStepItem.CrmId!.Value
                     };
                     var pluginImageTreelistItem = new PluginStepImageTreelistItem(config)
                     {
-                        Parent = pluginItem
+                        Parent = pluginStepItem
                     };
 
                     var pluginStepImageRegistrationWindow = ServiceProvider.GetRequiredService<PluginStepImageRegistration>();
                     pluginStepImageRegistrationWindow.SetupWindow(pluginImageTreelistItem);
                     if (ShowDialogCentered(pluginStepImageRegistrationWindow) == true)
                     {
-                        pluginItem.Children.Add(pluginImageTreelistItem);
+                        pluginStepItem.Children.Add(pluginImageTreelistItem);
                         if (pluginImageTreelistItem.Config != null)
                         {
                             // Image configs are stored two levels up, on the config of the step's
                             // grandparent, not on the step itself.
-                            pluginItem.Parent!.Parent!.Config!.ImageConfigs.Add(config);
+                            pluginStepItem.Parent!.Parent!.Config!.ImageConfigs.Add(config);
                             await ZenveVikFileProvider.SaveFileAsync();
                         }
                     }

@@ -138,7 +138,7 @@ namespace ZenveVik.UI.Wpf.Controls
 
         private async void BuildAndPublish_ItemClick(object sender, ItemClickEventArgs e)
         {
-            await this.ExecuteLogicSafelyAsync(TryRegisterPluginAsync);
+            await this.ExecuteLogicSafelyAsync(BuildAndPublishSelectedAssembliesAsync);
         }
 
         #endregion
