@@ -73,7 +73,7 @@ public static class IHasOverlayExtensions
 
     public static async Task ExecuteLogicSafelyAsync(this IHasOverlay hasOverlay, Func<Task> action)
     {
-        await hasOverlay.ExecuteLogicSafelyAsync(action, (Func<Task>)null);
+        await hasOverlay.ExecuteLogicSafelyAsync(action, null);
     }
 
     public static async Task ExecuteLogicSafelyAsync(this IHasOverlay hasOverlay, Func<Task> action, 
@@ -84,7 +84,7 @@ public static class IHasOverlayExtensions
 
     public static async Task ShowWindowSafelyAsync(this IHasOverlay hasOverlay, Func<Task> action)
     {
-        await hasOverlay.ExecuteLogicSafelyAsync(action, (Func<Task>)null);
+        await hasOverlay.ExecuteLogicSafelyAsync(action, null);
     }
 
     public static async Task ShowWindowSafelyAsync(this IHasOverlay hasOverlay, Func<Task> action, 

@@ -567,7 +567,7 @@ public partial class CopyLinksFromAnotherOrganization : WindowWithOverlay
 
                         // Files are cloned before the id is replaced, so the source organization's
                         // project data is not changed.
-                        var clonedExistingFile = (CrmFile)potentialLink.File.Clone();
+                        var clonedExistingFile = potentialLink.File.Clone();
                         clonedExistingFile.CrmId = potentialLink.LinkInfo.Id;
 
                         existingLinkedProject.Files.Add(clonedExistingFile);

@@ -366,7 +366,7 @@ public class PluginRegistrationTreelistItemHelper
                 // The secure config is matched by Id against the step's SecureConfigId and removed
                 // from the assembly-level list.
                 var savedSecureConfig = pluginStepTreelistItem.Parent!.Parent!.Config.SecureConfigs
-                    .FirstOrDefault(x => ((PluginRegistrationConfigBase)x).Id == pluginStepTreelistItem.SecureConfigId);
+                    .FirstOrDefault(x => x.Id == pluginStepTreelistItem.SecureConfigId);
                 if (savedSecureConfig != null) pluginStepTreelistItem.Parent.Parent.Config.SecureConfigs.Remove(savedSecureConfig);
 
                 if (pluginStepTreelistItem.Parent.Parent.Config.StepConfigs.Contains(pluginStepTreelistItem.Config))
@@ -713,7 +713,7 @@ public class PluginRegistrationTreelistItemHelper
                 await _mediator.Send(new UpdateEntityRequest(progressOperation, pluginAssembly));
                 // The entity is reloaded by the config's Id, so the comparison below runs against
                 // what was stored.
-                pluginAssemblyTreeListItem.Entity = await _pluginRepository.GetPluginAssemblyHeaderAsync(((PluginRegistrationConfigBase)pluginAssemblyTreeListItem.Config).Id);
+                pluginAssemblyTreeListItem.Entity = await _pluginRepository.GetPluginAssemblyHeaderAsync(pluginAssemblyTreeListItem.Config.Id);
                 UpdatePluginAssemblyTreelistItemProperties(pluginAssemblyTreeListItem);
 
                 return true;
@@ -731,7 +731,7 @@ public class PluginRegistrationTreelistItemHelper
                 var pluginType = pluginTypeTreelistItem.Config.ToEntity();
                 await _mediator.Send(new UpdateEntityRequest(progressOperation, pluginType));
                 
-                pluginTypeTreelistItem.Entity = await _pluginRepository.GetPluginTypeAsync(((PluginRegistrationConfigBase)pluginTypeTreelistItem.Config).Id);
+                pluginTypeTreelistItem.Entity = await _pluginRepository.GetPluginTypeAsync(pluginTypeTreelistItem.Config.Id);
 
                 UpdatePluginTypeTreelistItemProperties(pluginTypeTreelistItem);
                 
@@ -757,8 +757,8 @@ public class PluginRegistrationTreelistItemHelper
                 // create a new one.
                 if (!object.Equals(savedSecureConfig, currentSecureConfig))
                 {
-                    var savedSecureConfigId = ((PluginRegistrationConfigBase?)savedSecureConfig)?.Id;
-                    var currentSecureConfigId = ((PluginRegistrationConfigBase?)currentSecureConfig)?.Id;
+                    var savedSecureConfigId = savedSecureConfig?.Id;
+                    var currentSecureConfigId = currentSecureConfig?.Id;
 
                     if (savedSecureConfigId.IsNotNullOrEmptyGuid() && currentSecureConfigId.IsNotNullOrEmptyGuid() 
                         && savedSecureConfigId == currentSecureConfigId)
@@ -795,7 +795,7 @@ public class PluginRegistrationTreelistItemHelper
                 // above.
                 await _mediator.Send(new UpdateEntityRequest(progressOperation, stepEntity));
                 
-                pluginStepTreelistItem.Entity = await _pluginRepository.GetStepAsync(((PluginRegistrationConfigBase)pluginStepTreelistItem.Config).Id);
+                pluginStepTreelistItem.Entity = await _pluginRepository.GetStepAsync(pluginStepTreelistItem.Config.Id);
                 UpdateStepTreelistItemProperties(pluginStepTreelistItem);
                 
                 return true;
@@ -812,7 +812,7 @@ public class PluginRegistrationTreelistItemHelper
 
                 var image = pluginStepImageTreelistItem.Config.ToEntity();
                 await _mediator.Send(new UpdateEntityRequest(progressOperation, image));
-                pluginStepImageTreelistItem.Entity = await _pluginRepository.GetImageAsync(((PluginRegistrationConfigBase)pluginStepImageTreelistItem.Config).Id);
+                pluginStepImageTreelistItem.Entity = await _pluginRepository.GetImageAsync(pluginStepImageTreelistItem.Config.Id);
                 // The parent step's flag rolls up its images' state, so it is worked out again
                 // along with the image.
                 UpdateStepTreelistItemProperties(pluginStepImageTreelistItem.Parent);
