@@ -7,10 +7,7 @@ public class ZenveVikImage : MarkupExtension
 {
     public string ResourceName { get; set; }
 
-    /// <summary>
-    /// Same value as FileImageSourceHelper.DefaultTargetWidth; both need to change together.
-    /// </summary>
-    public int TargetWidth { get; set; } = 2000;
+    public int TargetWidth { get; set; } = FileImageSourceHelper.DefaultTargetWidth;
 
     /// <summary>
     /// Runs while the XAML loads, so a missing file surfaces as a XAML load error.

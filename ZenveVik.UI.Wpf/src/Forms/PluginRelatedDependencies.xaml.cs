@@ -46,17 +46,17 @@ namespace ZenveVik.UI.Wpf.Forms
         }
 
         /// <summary>
-        /// Every listed type loads its icon through the same helper with the same 2000 argument.
+        /// Every listed type loads its icon through the same helper with the same DefaultTargetWidth argument.
         /// </summary>
         private BitmapImage GetImageForComponentType(ComponentType componentType)
         {
             return componentType switch
             {
-                ComponentType.PluginAssembly => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Assembly.png", 2000),
-                ComponentType.PluginType => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Plugin_Enabled.svg", 2000),
-                ComponentType.Workflow => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Workflow_Enabled.svg", 2000),
-                ComponentType.SdkMessageProcessingStep => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("CircleCheckmark_Green.svg", 2000),
-                ComponentType.SdkMessageProcessingStepImage => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Image_Enabled.svg", 2000),
+                ComponentType.PluginAssembly => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Assembly.png", UI.Wpf.Extensions.FileImageSourceHelper.DefaultTargetWidth),
+                ComponentType.PluginType => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Plugin_Enabled.svg", UI.Wpf.Extensions.FileImageSourceHelper.DefaultTargetWidth),
+                ComponentType.Workflow => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Workflow_Enabled.svg", UI.Wpf.Extensions.FileImageSourceHelper.DefaultTargetWidth),
+                ComponentType.SdkMessageProcessingStep => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("CircleCheckmark_Green.svg", UI.Wpf.Extensions.FileImageSourceHelper.DefaultTargetWidth),
+                ComponentType.SdkMessageProcessingStepImage => UI.Wpf.Extensions.FileImageSourceHelper.GetBitmapFromSourceString("Image_Enabled.svg", UI.Wpf.Extensions.FileImageSourceHelper.DefaultTargetWidth),
                 _ => null,
             };
         }

@@ -138,7 +138,7 @@ public class WindowWithOverlay : ThemedWindow, IWindowWithResult, IHasOverlay, I
 
         //-- Set window icon.
         Icon =
-            FileImageSourceHelper.GetBitmapFromSourceString("ZenveVik_Icon.svg", 2000);
+            FileImageSourceHelper.GetBitmapFromSourceString("ZenveVik_Icon.svg", FileImageSourceHelper.DefaultTargetWidth);
 
         // Clears the overlay text when no async load will run (design time, or OnLoadedAsync not
         // overridden); other windows keep the registered default while loading.
