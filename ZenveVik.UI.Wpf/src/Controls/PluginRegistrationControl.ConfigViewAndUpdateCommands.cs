@@ -130,8 +130,6 @@ public partial class PluginRegistrationControl : ControlWithOverlay
     {
         await this.ExecuteLogicSafelyAsync(async () =>
             {
-                IMediator mediator = ServiceProvider.GetRequiredService<IMediator>();
-
                 using (ProgressOperation progressOperation = await Overlay.BeginReportProgressAsync("Updating the items..."))
                 {
                     foreach (PluginTreeListItemBase selectedItem in TreeListPluginItems.SelectedItems.Cast<PluginTreeListItemBase>())
@@ -164,8 +162,6 @@ public partial class PluginRegistrationControl : ControlWithOverlay
     {
         await this.ExecuteLogicSafelyAsync(async () =>
             {
-                IMediator mediator = ServiceProvider.GetRequiredService<IMediator>();
-
                 using (ProgressOperation progressOperation = await Overlay.BeginReportProgressAsync("Updating the items..."))
                 {
                     foreach (PluginTreeListItemBase selectedItem in TreeListPluginItems.SelectedItems.Cast<PluginTreeListItemBase>())

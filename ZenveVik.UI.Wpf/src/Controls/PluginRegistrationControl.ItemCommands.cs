@@ -288,7 +288,6 @@ namespace ZenveVik.UI.Wpf.Controls
                         using var progress = await Overlay.BeginReportProgressAsync($"Unregistering the selected items...");
                         var errors = new List<string>();
                         var actions = selectedItems.SelectMany(x => _pluginRegistrationTreelistItemHelper.CollectUnregisterActions(x, progress)).ToList();
-                        var mediator = ServiceProvider.GetRequiredService<IMediator>();
                         // Each action runs in its own try block so one failure does not stop the
                         // rest; the messages are gathered and shown together after the loop.
                         foreach (var action in actions)

@@ -35,7 +35,6 @@ namespace ZenveVik.UI.Wpf.Controls
         {
             await this.ExecuteLogicSafelyAsync(async () =>
             {
-                var mediator = ServiceProvider.GetRequiredService<IMediator>();
                 using var progressOperation = await Overlay.BeginReportProgressAsync("Registering the items...");
                 foreach (var crmItem in TreeListPluginItems.SelectedItems.Cast<PluginTreeListItemBase>())
                 {

@@ -198,8 +198,6 @@ namespace ZenveVik.UI.Wpf.Forms
                 // Apply Parameters.
                 PluginStepImageControl.UpdateImageConfig();
 
-                var mediator = ServiceProvider.GetRequiredService<IMediator>();
-
                 await progressOperation.ReportProgressAsync("Registering the image...");
                 // The helper supplies the ordered actions for this node; they are awaited one by
                 // one, so each finishes before the next begins.

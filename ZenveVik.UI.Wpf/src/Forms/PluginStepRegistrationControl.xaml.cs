@@ -326,10 +326,6 @@ namespace ZenveVik.UI.Wpf.Forms
 
                 await UpdateTreelistItemBasedOnConfigs(configs);
 
-                // The resolved mediator is never used; registration goes through the tree item
-                // helper.
-                var mediator = ServiceProvider.GetRequiredService<IMediator>();
-
                 // The configs are applied to the tree item first, so registration works from the
                 // values just edited.
                 await _pluginRegistrationTreelistItemHelper.RegisterItemAndChildren(_pluginStepTreelistItem, progress);
