@@ -82,7 +82,7 @@ namespace ZenveVik.UI.Wpf.Controls
             RegisterPostImageCheckBox.IsChecked = _pluginStepImageRegistrationConfig.ImageType.IsOneOf(SdkMessageProcessingStepImage_ImageType.PostImage, SdkMessageProcessingStepImage_ImageType.Both);
             
             // stage cannot have post image
-            if ((int)_stepConfig.Stage < 35)
+            if (_stepConfig.Stage < SdkMessageProcessingStep_Stage.InternalPostOperationBeforeExternalPlugins_ForInternalUseOnly)
             {
                 RegisterPostImageCheckBox.IsChecked = false;
                 RegisterPostImageLayoutItem.IsEnabled = false;

@@ -763,7 +763,7 @@ namespace ZenveVik.UI.Wpf.Controls
                 var currentExecutionMode = ExecutionMode.EditValue<SdkMessageProcessingStep_Mode>();
                 // Stages up to 35 are before post-operation in this enum, so asynchronous mode is
                 // replaced by synchronous there.
-                if ((int)selectedStep <= 35 && currentExecutionMode == SdkMessageProcessingStep_Mode.Asynchronous)
+                if (selectedStep <= SdkMessageProcessingStep_Stage.InternalPostOperationBeforeExternalPlugins_ForInternalUseOnly && currentExecutionMode == SdkMessageProcessingStep_Mode.Asynchronous)
                 {
                     ExecutionMode.EditValue = SdkMessageProcessingStep_Mode.Synchronous;
 
