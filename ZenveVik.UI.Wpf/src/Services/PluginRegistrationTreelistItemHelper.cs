@@ -166,8 +166,8 @@ public class PluginRegistrationTreelistItemHelper
                     // config afterwards.
                     var pluginType = await _pluginRepository.GetPluginTypeAsync(pluginTypeTreelistItem.Entity.PlugInTypeId);
                     
-                    var id = pluginTypeTreelistItem.IsWorkflow ? "workflow" : "plugin type";
-                    await progressOperation.ReportProgressAsync("Unregistering the " + id + ": " + treeListItem.Name, null, true);
+                    var itemKind = pluginTypeTreelistItem.IsWorkflow ? "workflow" : "plugin type";
+                    await progressOperation.ReportProgressAsync("Unregistering the " + itemKind + ": " + treeListItem.Name, null, true);
                     await _mediator.Send(new DeleteEntityRequest(progressOperation, PlugInType.EntityLogicalName,
                         pluginTypeTreelistItem.Entity.PlugInTypeId));
 
