@@ -70,7 +70,7 @@ namespace ZenveVik.IntellisenseGeneration.TypeScript
             var distinctControls = form.Controls.GroupBy(c => c.Id).Select(c => c.First());
             // This class id is the same one handled by the quick-view branch of GetControlType, so
             // these controls appear both in Controls and in QuickViewForms.
-            var quickFormControls = distinctControls.Where(x => x.ClassId?.ToUpperInvariant() == "5C5600E0-1D6E-4205-A272-BE80DA87FD42");
+            var quickFormControls = distinctControls.Where(x => x.ClassId?.ToUpperInvariant() == ControlTypes.QuickViewForm);
 
             return WriteCodeFile(writer =>
             {
@@ -323,36 +323,36 @@ namespace ZenveVik.IntellisenseGeneration.TypeScript
             // still matches. A null class id matches no case and falls through to BaseControl.
             switch (control.ClassId?.ToUpperInvariant())
             {
-                case "B0C6723A-8503-4FD7-BB28-C8A06AC933C2":
-                case "3EF39988-22BB-4F0B-BBBE-64B5A3748AEE":
-                case "67FAC785-CD58-4F9F-ABB3-4B7DDC6ED5ED":
-                case "4AA28AB7-9C13-4F57-A73D-AD894D048B5F":
-                case "5D68B988-0661-4DB2-BC3E-17598AD3BE6C":
+                case ControlTypes.CheckBox:
+                case ControlTypes.Picklist:
+                case ControlTypes.RadioButtons:
+                case ControlTypes.MultiPicklist:
+                case ControlTypes.StatusReason:
                     return GetOptionSetControlType(control, entityMetadata);
-                case "5B773807-9FB2-42DB-97C3-7A91EFF8ADFF":
+                case ControlTypes.DateTime:
                     return "XrmBase.DateControl";
-                case "C3EFE0C3-0EC6-42BE-8349-CBD9079DFD8E":
-                case "0D2C745A-E5A8-4C8F-BA63-C6D3BB604660":
-                case "C6D124CA-7EDA-4A60-AEA9-7FB8D318B68F":
-                case "533B9E00-756B-4312-95A0-DC888637AC78":
-                case "AA987274-CE4E-4271-A803-66164311A958":
+                case ControlTypes.Decimal:
+                case ControlTypes.Float:
+                case ControlTypes.Integer:
+                case ControlTypes.MoneyValue:
+                case ControlTypes.Duration:
                     return "XrmBase.NumberControl";
-                case "71716B6C-711E-476C-8AB8-5D11542BFB47":
-                case "6F3FB987-393B-4D2D-859F-9D0F0349B6AD":
-                case "ADA2203E-B4CD-49BE-9DDF-234642B43B52":
-                case "06375649-C143-495E-A496-C962E5B4488E":
-                case "E0DECE4B-6FC8-4A8F-A065-082708572369":
-                case "4273EDBD-AC1D-40D3-9FB2-095C621B552D":
+                case ControlTypes.Url:
+                case ControlTypes.EmailBody:
+                case ControlTypes.EmailAddress:
+                case ControlTypes.Notes:
+                case ControlTypes.TextArea:
+                case ControlTypes.TextBox:
                     return "XrmBase.StringControl";
-                case "FD2A7985-3187-444E-908D-6624B21F69C0":
+                case ControlTypes.IFrame:
                     return "XrmBase.IFrameControl";
-                case "F3015350-44A2-4AA0-97B5-00166532B5E9":
-                case "270BD3DB-D9AF-4782-9025-509E298DEC0A":
-                case "CBFB742C-14E7-4A17-96BB-1A13F7F64AA2":
+                case ControlTypes.RegardingLookup:
+                case ControlTypes.Lookup:
+                case ControlTypes.PartyListLookup:
                     return GetLookupControlType(control, entityMetadata);
-                case "E7A81278-8635-4D9E-8D4D-59480B391C5B":
+                case ControlTypes.Subgrid:
                     return GetSubGridControlType(control);
-                case "5C5600E0-1D6E-4205-A272-BE80DA87FD42":
+                case ControlTypes.QuickViewForm:
                     var quickViewFormControlTypeName = "XrmBase.QuickViewFormControl";
 
                     if (!string.IsNullOrWhiteSpace(control.QuickFormId) && Guid.TryParse(control.QuickFormId, out var quickFormId))
