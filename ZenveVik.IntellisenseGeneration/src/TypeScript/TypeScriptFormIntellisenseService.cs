@@ -100,7 +100,7 @@ namespace ZenveVik.IntellisenseGeneration.TypeScript
 
                         WriteCodeBlock(writer, "interface QuickViewForms extends XrmBase.QuickViewFormCollectionBase", () =>
                         {
-                            WriteQuickFormCollectionAsync(writer, quickFormControls, entityMetadata, existingForms);
+                            WriteQuickFormCollection(writer, quickFormControls, entityMetadata, existingForms);
                         });
                     });
 
@@ -257,7 +257,7 @@ namespace ZenveVik.IntellisenseGeneration.TypeScript
             writer.WriteLine("get(chooser: (item: XrmBase.PageTab<XrmBase.Collection<XrmBase.PageSection>>, index: number) => boolean): XrmBase.PageTab<XrmBase.Collection<XrmBase.PageSection>>[];");
         }
 
-        private void WriteQuickFormCollectionAsync(IndentedCodeWriter writer, IEnumerable<CrmFormControlXmlObject> controls, Microsoft.Xrm.Sdk.Metadata.EntityMetadata entityMetadata,
+        private void WriteQuickFormCollection(IndentedCodeWriter writer, IEnumerable<CrmFormControlXmlObject> controls, Microsoft.Xrm.Sdk.Metadata.EntityMetadata entityMetadata,
             IEnumerable<TypeScriptIntellisenseFormFile> existingForms)
         {
             // Find all forms of quick form type
