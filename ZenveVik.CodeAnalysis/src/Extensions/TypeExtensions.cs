@@ -216,9 +216,9 @@ namespace ZenveVik.CodeAnalysis.Extensions
         /// Only the first declaration is kept, so a partial type or member declared in several
         /// places keeps only one of its pieces as Code.
         /// </summary>
-        public static async Task AddCodeFromSymbolAsync(this MemberInfo memberInfo, ISymbol hasCode)
+        public static async Task AddCodeFromSymbolAsync(this MemberInfo memberInfo, ISymbol symbol)
         {
-            var syntaxReference = hasCode?.DeclaringSyntaxReferences.FirstOrDefault();
+            var syntaxReference = symbol?.DeclaringSyntaxReferences.FirstOrDefault();
 
             if (syntaxReference != null)
             {

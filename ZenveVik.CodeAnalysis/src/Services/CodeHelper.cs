@@ -134,7 +134,7 @@ namespace ZenveVik.CodeAnalysis.Services
 
             // A type declared in several partial files yields only its first declaration's file. A
             // type with no source declaration gives a null tree and a null document.
-            var item = project.GetDocument(members.First()
+            var document = project.GetDocument(members.First()
                 .DeclaringSyntaxReferences
                 .FirstOrDefault()
                 ?.SyntaxTree);
@@ -144,16 +144,16 @@ namespace ZenveVik.CodeAnalysis.Services
                 var fileClassName = string.Empty;
                 // Only the first class declaration in the file, in document order, is compared.
                 // Nested classes also count as descendants.
-                var document = await item.GetSyntaxRootAsync();
+                var root = await document.GetSyntaxRootAsync();
 
-                if (document is CSharpSyntaxNode csharpSyntaxNode)
+                if (root is CSharpSyntaxNode csharpSyntaxNode)
                 {
                     var list = csharpSyntaxNode.DescendantNodes().OfType<ClassDeclarationSyntax>().ToList();
                     // A file that declares no class, for example when the match was a struct or
                     // interface, gives an empty name and so no match.
                     fileClassName = list.FirstOrDefault()?.Identifier.ValueText.Replace("@", "") ?? string.Empty;
                 }
-                else if (document is VisualBasicSyntaxNode visualBasicSyntaxNode)
+                else if (root is VisualBasicSyntaxNode visualBasicSyntaxNode)
                 {
                     var list = visualBasicSyntaxNode.DescendantNodes().OfType<ClassStatementSyntax>().ToList();
                     // The brackets of an escaped VB identifier such as [Class] are removed before
@@ -167,7 +167,7 @@ namespace ZenveVik.CodeAnalysis.Services
                 }
             }
 
-            return item?.FilePath;
+            return document?.FilePath;
         }
 
         public async Task<List<EnumInfo>> GetEnumInfosForProject(IVsProject vsProject)
