@@ -16,28 +16,28 @@ public static partial class ProjectExtensions
     /// <summary>
     /// An empty Guid returns null at once, so files without a CRM id are never matched.
     /// </summary>
-    public static CrmFile FindFile(this Project crmOrganization, Guid crmId)
+    public static CrmFile FindFile(this Project project, Guid crmId)
     {
         if (crmId == Guid.Empty)
         {
             return null;
         }
 
-        return crmOrganization.Files.FirstOrDefault(f => f.CrmId == crmId);
+        return project.Files.FirstOrDefault(f => f.CrmId == crmId);
     }
 
     /// <summary>
     /// Unlike the overload above, an empty Guid is still searched for here.
     /// </summary>
-    public static T FindFile<T>(this Project crmOrganization, Guid crmId)
+    public static T FindFile<T>(this Project project, Guid crmId)
         where T : CrmFile
     {
-        return crmOrganization.Files.OfType<T>().FirstOrDefault(f => f.CrmId == crmId);
+        return project.Files.OfType<T>().FirstOrDefault(f => f.CrmId == crmId);
     }
 
-    public static CrmFile FindFile(this Project crmOrganization, Guid crmId, CrmFileType type)
+    public static CrmFile FindFile(this Project project, Guid crmId, CrmFileType type)
     {
-        return crmOrganization.Files.FirstOrDefault(x => x.CrmId == crmId && x.FileType == type);
+        return project.Files.FirstOrDefault(x => x.CrmId == crmId && x.FileType == type);
     }
 
     /// <summary>

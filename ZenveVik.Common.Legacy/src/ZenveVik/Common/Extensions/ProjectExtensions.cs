@@ -7,35 +7,35 @@ namespace ZenveVik.Common.Extensions
 {
 	public static partial class ProjectExtensions
 	{
-		public static FileBase FindFile(this Project crmOrganization, Guid crmId)
+		public static FileBase FindFile(this Project project, Guid crmId)
 		{
 			if (crmId == Guid.Empty)
 			{
 				return null;
 			}
 
-			return crmOrganization.Files.FirstOrDefault(f => f.CrmId == crmId);
+			return project.Files.FirstOrDefault(f => f.CrmId == crmId);
 		}
 
-		public static T FindFile<T>(this Project crmOrganization, Guid crmId) where T : FileBase
+		public static T FindFile<T>(this Project project, Guid crmId) where T : FileBase
 		{
-			return crmOrganization.FindFile(crmId, typeof(T)) as T;
+			return project.FindFile(crmId, typeof(T)) as T;
 		}
 
-		public static FileBase FindFile(this Project crmOrganization, Guid crmId, Type type)
+		public static FileBase FindFile(this Project project, Guid crmId, Type type)
 		{
 			if (crmId == Guid.Empty)
 			{
 				return null;
 			}
 
-			return crmOrganization.Files.FirstOrDefault(f => f.CrmId == crmId && f.GetType() == type);
+			return project.Files.FirstOrDefault(f => f.CrmId == crmId && f.GetType() == type);
 		}
 
-		public static FileBase FindFile(this Project crmOrganization, Guid crmId, eZenveVikFileType type)
+		public static FileBase FindFile(this Project project, Guid crmId, eZenveVikFileType type)
 		{
 			var fileType = FileHelper.GetObjectType(type);
-			return crmOrganization.FindFile(crmId, fileType);
+			return project.FindFile(crmId, fileType);
 		}
 	}
 }
