@@ -5,9 +5,9 @@ namespace ZenveVik.Common.Models
 {
     public class ItemDependency
     {
-        public ItemDependency(Guid it, string name, string description, ComponentType componentType)
+        public ItemDependency(Guid id, string name, string description, ComponentType componentType)
         {
-            Id = it;
+            Id = id;
             Name = name;
             Description = description;
             ComponentType = componentType;
