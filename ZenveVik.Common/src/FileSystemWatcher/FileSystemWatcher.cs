@@ -360,18 +360,18 @@ public class FileSystemWatcher : IDisposable {
         if (!_fileExtensionsFilter.Contains(Path.GetExtension(fileName).ToUpperInvariant())) {
             return false;
         }
-        var includeFile = false;
+        var excludeFile = false;
         if (_fileSystemWatcherOptions?.ExcludedSubDirectories?.Any() == true) {
             foreach (var subDirectory in _fileSystemWatcherOptions.ExcludedSubDirectories) {
                 // Excluded entries are matched as case-insensitive substrings anywhere in the full
                 // path, so "bin" also excludes "cabin\x.cs".
                 if (fileName.ToLowerInvariant().Contains(subDirectory.ToLowerInvariant())) {
-                    includeFile = true;
+                    excludeFile = true;
                     break;
                 }
             }
         }
-        return !includeFile;
+        return !excludeFile;
     }
     private bool IsWatchedFolder(string folderName) {
         // The trailing backslash lets an exclusion such as "\bin\" match the folder itself as well
@@ -379,16 +379,16 @@ public class FileSystemWatcher : IDisposable {
         if (!folderName.EndsWith("\\")) {
             folderName += "\\";
         }
-        var includeFolder = false;
+        var excludeFolder = false;
         if (_fileSystemWatcherOptions?.ExcludedSubDirectories?.Any() == true) {
             foreach (var subDirectory in _fileSystemWatcherOptions.ExcludedSubDirectories) {
                 if (folderName.ToLowerInvariant().Contains(subDirectory.ToLowerInvariant())) {
-                    includeFolder = true;
+                    excludeFolder = true;
                     break;
                 }
             }
         }
-        return !includeFolder;
+        return !excludeFolder;
     }
     /// <summary>
     /// Exceptions are logged and swallowed so that one failed event does not stop handling of the
