@@ -130,10 +130,10 @@ namespace ZenveVik.Common.Models
                 {
                     // Notifications are paused across all entries and resumed afterwards, so
                     // listeners see the rename only once every file agrees on the new key.
-                    foreach (var pcfEnumValue in oldValues)
+                    foreach (var resxDataWrapper in oldValues)
                     {
-                        pcfEnumValue.NotifyPropertyChanged = false;
-                        pcfEnumValue.Name = e.NewValue as string;
+                        resxDataWrapper.NotifyPropertyChanged = false;
+                        resxDataWrapper.Name = e.NewValue as string;
                     }
                     foreach (var resxDataWrapper in oldValues)
                     {
@@ -146,9 +146,9 @@ namespace ZenveVik.Common.Models
                 {
                     // The merged row's existing entries keep the translations, so the old key's
                     // entries are removed from each file rather than renamed.
-                    foreach (var pcfEnum in oldValues)
+                    foreach (var resxDataWrapper in oldValues)
                     {
-                        pcfEnum.ResxFileWrapper.Data.Remove(pcfEnum);
+                        resxDataWrapper.ResxFileWrapper.Data.Remove(resxDataWrapper);
                     }
                 }
             }
