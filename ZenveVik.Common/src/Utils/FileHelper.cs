@@ -855,9 +855,9 @@ namespace ZenveVik.Common.Utils
         /// For example, a name "new_/lib" gets ".js" for JavaScript, while "new_/lib.js" is left as
         /// it is.
         /// </summary>
-        public static string GetRelativeFilePathForWebResource(CrmResourceDirectorySettings crmResourceDirectorySettings, WebResourceType webResource_Type, string name)
+        public static string GetRelativeFilePathForWebResource(CrmResourceDirectorySettings crmResourceDirectorySettings, WebResourceType webResourceType, string name)
         {
-            var fileType = webResource_Type.FromWebResourceType();
+            var fileType = webResourceType.FromWebResourceType();
             string relativePath =
                 crmResourceDirectorySettings.GetRelativePathNameForResource(fileType, name);
 
@@ -1052,7 +1052,7 @@ namespace ZenveVik.Common.Utils
 
             // Blank prefixes are dropped and each prefix is made to end in "_", so "new" and
             // "new_" both match as "new_".
-            var publisherPrefixes2 = publisherPrefixes
+            var underscoredPublisherPrefixes = publisherPrefixes
                 .Where(x => !string.IsNullOrWhiteSpace(x))
                 .Select(x => x.EndsWith("_") ? x : x + "_").ToList();
 
@@ -1061,7 +1061,7 @@ namespace ZenveVik.Common.Utils
             var root = potentialFileName.Split(new [] { "/" }, StringSplitOptions.None).First();
 
 
-            foreach (var pub in publisherPrefixes2)
+            foreach (var pub in underscoredPublisherPrefixes)
             {
                 // The first prefix in list order wins. The name is left as it is, because it
                 // already starts with the prefix.
@@ -1089,7 +1089,7 @@ namespace ZenveVik.Common.Utils
             if (string.IsNullOrWhiteSpace(publisher) && !root.Contains("_"))
             {
                 var publisherFile = root + "_";
-                foreach (string pub in publisherPrefixes2)
+                foreach (string pub in underscoredPublisherPrefixes)
                 {
                     if (publisherFile.StartsWith(pub, StringComparison.InvariantCultureIgnoreCase))
                     {
@@ -1142,21 +1142,21 @@ namespace ZenveVik.Common.Utils
         /// </summary>
         public static string GetValidResourceName(string name, CrmFileType Type)
         {
-            string invalidFilenameCharacters = String.Empty;
+            string validName = String.Empty;
 
             name = name.Replace(@"\", "/");
 
             foreach (char c in name)
                 if (Char.IsLetterOrDigit(c) || c == '.' || c == '/' || c == '_' || (c == ' ' && Type == CrmFileType.Report))
-                    invalidFilenameCharacters += c;
+                    validName += c;
 
             // Removing characters can leave runs of "/", so they are collapsed until none remain.
-            while (invalidFilenameCharacters.Contains("//"))
+            while (validName.Contains("//"))
             {
-                invalidFilenameCharacters = invalidFilenameCharacters.Replace("//", "/");
+                validName = validName.Replace("//", "/");
             }
 
-            return invalidFilenameCharacters;
+            return validName;
         }
 
         /// <summary>
@@ -1246,11 +1246,11 @@ namespace ZenveVik.Common.Utils
             var pathOfFile = vsProject.GetPathOfFile(linkedItem);
 
             var outputFile = pathOfFile;
-            if (linkedItem is WebResourceFile d && !String.IsNullOrWhiteSpace(d.OutputFileName))
+            if (linkedItem is WebResourceFile webResourceFile && !String.IsNullOrWhiteSpace(webResourceFile.OutputFileName))
             {
                 // OutputFileName is resolved against the source file's folder, not the project
                 // root.
-                outputFile = GetPathFromRelativePath(Path.GetDirectoryName(pathOfFile), d.OutputFileName);
+                outputFile = GetPathFromRelativePath(Path.GetDirectoryName(pathOfFile), webResourceFile.OutputFileName);
             }
             else if (linkedItem is WebResourceFile && linkedItem.FileType.IsOneOf(CrmFileType.TypeScript, CrmFileType.Tsx))
             {
@@ -1269,10 +1269,10 @@ namespace ZenveVik.Common.Utils
                 // there.
                 var rootFolder = Path.GetDirectoryName(vsProject.FilePath);
                 var fileName = Path.GetFileName(pathOfFile);
-                var f = Path.Combine(rootFolder, "bin", vsProject.ActiveConfigurationName, fileName);
-                if (System.IO.File.Exists(f))
+                var builtReportPath = Path.Combine(rootFolder, "bin", vsProject.ActiveConfigurationName, fileName);
+                if (System.IO.File.Exists(builtReportPath))
                 {
-                    outputFile = f;
+                    outputFile = builtReportPath;
                 }
             }
 
