@@ -164,16 +164,16 @@ namespace ZenveVik.Common.Utils
                     var interfaces = typeDef.GetAllInterfaces();
 
                     PluginClassType foundType;
-                    var found1 = interfaces.FirstOrDefault(x => x.InterfaceType.FullName == typeof(IPlugin).FullName);
+                    var xrmPluginInterface = interfaces.FirstOrDefault(x => x.InterfaceType.FullName == typeof(IPlugin).FullName);
                     // The older SDK interface name is matched by string because that type is not
                     // referenced here; both interfaces map to Plugin.
-                    var found2 = interfaces.FirstOrDefault(x => x.InterfaceType.FullName == "Microsoft.Crm.Sdk.IPlugin");
+                    var legacyPluginInterface = interfaces.FirstOrDefault(x => x.InterfaceType.FullName == "Microsoft.Crm.Sdk.IPlugin");
 
-                    if(found1 != null)
+                    if(xrmPluginInterface != null)
                     {
                         foundType = PluginClassType.Plugin;
                     }
-                    else if (found2 != null)
+                    else if (legacyPluginInterface != null)
                     {
                         foundType = PluginClassType.Plugin;
                     }

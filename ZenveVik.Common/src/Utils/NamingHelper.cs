@@ -143,7 +143,7 @@ namespace ZenveVik.Common.Utils
             }
 
             var newString = string.Empty;
-            var letterFound = false;
+            var characterDropped = false;
             foreach (var ch in value)
             {
                 // Dropped characters uppercase the next letter, giving camel case: "first name"
@@ -151,7 +151,7 @@ namespace ZenveVik.Common.Utils
                 // character.
                 if (char.IsLetterOrDigit(ch) || validCharacters.Contains(ch))
                 {
-                    if (letterFound && char.IsLetter(ch))
+                    if (characterDropped && char.IsLetter(ch))
                     {
                         newString = newString + char.ToUpperInvariant(ch);
                     }
@@ -159,11 +159,11 @@ namespace ZenveVik.Common.Utils
                     {
                         newString = newString + ch;
                     }
-                    letterFound = false;
+                    characterDropped = false;
                 }
                 else
                 {
-                    letterFound = true;
+                    characterDropped = true;
                 }
             }
 

@@ -188,8 +188,8 @@ namespace ZenveVik.Common.Utils
                 // final one.
                 string projectItemsPath = projectFilePath.Replace(extension, ".projitems");
 
-                var sharedProductDocument = XDocument.Load(projectItemsPath);
-                defaultNamespace = sharedProductDocument.GetNodeValue("Import_RootNamespace");
+                var projectItemsDocument = XDocument.Load(projectItemsPath);
+                defaultNamespace = projectItemsDocument.GetNodeValue("Import_RootNamespace");
             }
 
             if (string.IsNullOrWhiteSpace(defaultNamespace))
