@@ -29,17 +29,17 @@ namespace ZenveVik.Common.Utils
         private readonly IGlobalSettingsProvider _globalSettingsProvider;
         private readonly JsonSerializerSettings _fileJsonSerializerSettings;
         private readonly IPluginRepository _pluginRepository;
-        private readonly IOrganizationSdkMessageProvider _sdkMessageRepository;
+        private readonly IOrganizationSdkMessageProvider _sdkMessageProvider;
 
         public ObjectToFileContentConverter(IGlobalSettingsProvider globalSettingsProvider,
             JsonSerializerSettings fileJsonSerializerSettings,
             IPluginRepository pluginRepository,
-            IOrganizationSdkMessageProvider sdkMessageRepository)
+            IOrganizationSdkMessageProvider sdkMessageProvider)
         {
             _globalSettingsProvider = globalSettingsProvider;
             _fileJsonSerializerSettings = fileJsonSerializerSettings;
             _pluginRepository = pluginRepository;
-            _sdkMessageRepository = sdkMessageRepository;
+            _sdkMessageProvider = sdkMessageProvider;
         }
 
         public async Task<object> GetPrettifiedFileContentAsync(object item, CrmFileType targetFileType)
@@ -338,7 +338,7 @@ namespace ZenveVik.Common.Utils
             }
 
             // Add SDK message & SDK message filter
-            var sdkMessages = await _sdkMessageRepository.GetSdkMessagesAsync(null, true);
+            var sdkMessages = await _sdkMessageProvider.GetSdkMessagesAsync(null, true);
 
             // Add Plugin Steps
             var steps = await _pluginRepository.GetStepsAsync(pluginAssembly.PluginAssemblyId);
