@@ -219,28 +219,28 @@ namespace ZenveVik.Common.Extensions
         /// checks PluginPath and WorkflowPath even though neither is copied into the new directory
         /// settings.
         /// </summary>
-        private static bool OldCrmResourceDirectorySettingsAreEqual(AppObj.CrmPreferences item1, AppObj.CrmPreferences old)
+        private static bool OldCrmResourceDirectorySettingsAreEqual(AppObj.CrmPreferences old, AppObj.CrmPreferences oldParent)
         {
-            return item1.ChartsPath == old.ChartsPath &&
-                item1.CSSPath == old.CSSPath &&
-                item1.CustomAssemblyConfigPath == old.CustomAssemblyConfigPath &&
-                item1.EmailTemplatesPath == old.EmailTemplatesPath &&
-                item1.EntityMetadataPath == old.EntityMetadataPath &&
-                item1.WebFilesPath == old.WebFilesPath &&
-                item1.ImagesPath == old.ImagesPath &&
-                item1.JavaScriptsPath == old.JavaScriptsPath &&
-                item1.PluginConfigurationsPath == old.PluginConfigurationsPath &&
-                item1.PluginPath == old.PluginPath &&
-                item1.ProcessesPath == old.ProcessesPath &&
-                item1.ResourcesPath == old.ResourcesPath &&
-                item1.SilverlightPath == old.SilverlightPath &&
-                item1.SitemapPath == old.SitemapPath &&
-                item1.TypeScriptIntellisenseSubDirectoryPath == old.TypeScriptIntellisenseSubDirectoryPath &&
-                item1.TypeScriptsPath == old.TypeScriptsPath &&
-                item1.ViewPath == old.ViewPath &&
-                item1.WorkflowPath == old.WorkflowPath &&
-                item1.XmlPath == old.XmlPath &&
-                item1.XslPath == old.XslPath;
+            return old.ChartsPath == oldParent.ChartsPath &&
+                old.CSSPath == oldParent.CSSPath &&
+                old.CustomAssemblyConfigPath == oldParent.CustomAssemblyConfigPath &&
+                old.EmailTemplatesPath == oldParent.EmailTemplatesPath &&
+                old.EntityMetadataPath == oldParent.EntityMetadataPath &&
+                old.WebFilesPath == oldParent.WebFilesPath &&
+                old.ImagesPath == oldParent.ImagesPath &&
+                old.JavaScriptsPath == oldParent.JavaScriptsPath &&
+                old.PluginConfigurationsPath == oldParent.PluginConfigurationsPath &&
+                old.PluginPath == oldParent.PluginPath &&
+                old.ProcessesPath == oldParent.ProcessesPath &&
+                old.ResourcesPath == oldParent.ResourcesPath &&
+                old.SilverlightPath == oldParent.SilverlightPath &&
+                old.SitemapPath == oldParent.SitemapPath &&
+                old.TypeScriptIntellisenseSubDirectoryPath == oldParent.TypeScriptIntellisenseSubDirectoryPath &&
+                old.TypeScriptsPath == oldParent.TypeScriptsPath &&
+                old.ViewPath == oldParent.ViewPath &&
+                old.WorkflowPath == oldParent.WorkflowPath &&
+                old.XmlPath == oldParent.XmlPath &&
+                old.XslPath == oldParent.XslPath;
         }
 
         /// <summary>
