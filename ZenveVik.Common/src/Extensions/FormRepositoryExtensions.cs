@@ -15,8 +15,8 @@ namespace ZenveVik.Common.Extensions
         /// </summary>
         public static async Task<SystemForm> GetFormAsync(this IFormRepository repository, Guid id)
         {
-            var metadata = await repository.GetFormsAsync(new List<Guid> {id});
-            return metadata.FirstOrDefault();
+            var forms = await repository.GetFormsAsync(new List<Guid> {id});
+            return forms.FirstOrDefault();
         }
     }
 }
