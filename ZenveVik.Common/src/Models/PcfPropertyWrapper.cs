@@ -20,7 +20,7 @@ namespace ZenveVik.Common.Models
             : this(pcfManifestWrapper, new XElement("property"))
         {
             this.Usage = PcfPropertyUsage.Input;
-            this.Type = 0;
+            this.Type = PcfGroupType.Property;
             this.PropertyType = PcfPropertyType.Text;
         }
 
@@ -47,14 +47,14 @@ namespace ZenveVik.Common.Models
         {
             get
             {
-                return this.Element.Attribute("of-type") == null ? 1 : 0;
+                return this.Element.Attribute("of-type") == null ? PcfGroupType.Group : PcfGroupType.Property;
             }
 
             set
             {
                 if (value != this.Type)
                 {
-                    if (value == 0)
+                    if (value == PcfGroupType.Property)
                     {
                         this.Element.Attribute("of-type-group")?.Remove();
                         this.Element.FindOrAddAttribute("of-type", "SingleLine.Text");
@@ -103,7 +103,7 @@ namespace ZenveVik.Common.Models
 
             set
             {
-                if (this.Type == 0)
+                if (this.Type == PcfGroupType.Property)
                 {
                     if (this.PropertyType == PcfPropertyType.Enum && value != PcfPropertyType.Enum)
                     {
@@ -148,7 +148,7 @@ namespace ZenveVik.Common.Models
 
             set
             {
-                if (this.Type == 1)
+                if (this.Type == PcfGroupType.Group)
                 {
                     this.OnAttributePropertyChanged(this.PropertyGroup, value, "of-type-group", nameof(this.PropertyGroup));
                     this.OnPropertyChanged(nameof(this.PropertyTypeName));
