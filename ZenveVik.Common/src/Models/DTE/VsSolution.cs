@@ -96,9 +96,9 @@ namespace ZenveVik.Common.Models.DTE
         /// </summary>
         private static List<Guid> _invalidProjectTypes = new List<Guid>()
         {
-            Guid.Parse("{66A2671D-8FB5-11D2-AA7E-00C04F688DDE}"),
-            Guid.Parse("{66A26720-8FB5-11D2-AA7E-00C04F688DDE}"),
-            Guid.Parse("{2150E333-8FDC-42A3-9474-1A3956D46DE8}")
+            Guid.Parse(VisualStudioProjectType.vsMiscFilesProject),
+            Guid.Parse(VisualStudioProjectType.vsSolutionFolder),
+            Guid.Parse(VisualStudioProjectType.vsSolutionFolder2)
         };
     }
 }
