@@ -32,14 +32,14 @@ namespace ZenveVik.CodeAnalysis.Services
             // never null.
             if (classInfos.Any())
             {
-                results.AddRange(classInfos.Cast<CodeItemInfo>());
+                results.AddRange(classInfos);
             }
 
             List<EnumInfo> enumInfos = await GetEnumInfosAsync(syntaxTree, semanticModel);
 
             if (enumInfos.Any())
             {
-                results.AddRange(enumInfos.Cast<CodeItemInfo>());
+                results.AddRange(enumInfos);
             }
 
             return results;

@@ -28,13 +28,13 @@ namespace ZenveVik.CodeAnalysis.Services
             List<ClassInfo> classInfos = await GetClassInfosAsync(syntaxTree, semanticModel, existingTypes);
             if (classInfos.Any())
             {
-                results.AddRange(classInfos.Cast<CodeItemInfo>());
+                results.AddRange(classInfos);
             }
 
             List<EnumInfo> enumInfos = await GetEnumInfosAsync(syntaxTree, semanticModel);
             if (enumInfos.Any())
             {
-                results.AddRange(enumInfos.Cast<CodeItemInfo>());
+                results.AddRange(enumInfos);
             }
 
             return results;

@@ -36,7 +36,7 @@ namespace ZenveVik.Common.Models
             pcfManifestWrapper.Control.Properties.CollectionChanged += CollectionChanged;
             pcfManifestWrapper.Control.DataSets.CollectionChanged += CollectionChanged;
 
-            foreach (var pcfProperty in pcfManifestWrapper.Control.Properties.Cast<PcfPropertyWrapper>())
+            foreach (var pcfProperty in pcfManifestWrapper.Control.Properties)
             {
                 AddDataRows(pcfProperty, PcfWrapperLocalizablePart.Both);
 
@@ -81,7 +81,7 @@ namespace ZenveVik.Common.Models
             {
                 AddDataRows(PcfManifestWrapper.Control, PcfWrapperLocalizablePart.Both);
 
-                foreach (var pcfProperty in PcfManifestWrapper.Control.Properties.Cast<PcfPropertyWrapper>())
+                foreach (var pcfProperty in PcfManifestWrapper.Control.Properties)
                 {
                     AddDataRows(pcfProperty, PcfWrapperLocalizablePart.Both);
 

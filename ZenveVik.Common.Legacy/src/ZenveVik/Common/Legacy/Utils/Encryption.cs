@@ -69,7 +69,7 @@ namespace ZenveVik.Common.Legacy.Utils
         public static MemoryStream Encrypt(byte[] Key, byte[] IV, byte[] value)
         {
             if (value == null || value.Length == 0)
-                return (MemoryStream)null;
+                return null;
             RijndaelManaged rijndaelManaged = new RijndaelManaged();
             rijndaelManaged.Key = Key;
             rijndaelManaged.IV = IV;
@@ -81,7 +81,7 @@ namespace ZenveVik.Common.Legacy.Utils
                 cryptoStream.FlushFinalBlock();
                 string s = Convert.ToBase64String(memoryStream.ToArray());
                 MemoryStream memoryStream1 = new MemoryStream();
-                StreamWriter streamWriter = new StreamWriter((Stream)memoryStream1);
+                StreamWriter streamWriter = new StreamWriter(memoryStream1);
                 streamWriter.Write(s);
                 streamWriter.Flush();
                 memoryStream1.Position = 0L;
@@ -100,7 +100,7 @@ namespace ZenveVik.Common.Legacy.Utils
             ASCIIEncoding aSCIIEncoding = new ASCIIEncoding();
             byte[] buffer = Convert.FromBase64String(value);
             byte[] array1 = new byte[buffer.Length + 1];
-            new CryptoStream((Stream)new MemoryStream(buffer), decryptor, CryptoStreamMode.Read).Read(array1, 0, array1.Length);
+            new CryptoStream(new MemoryStream(buffer), decryptor, CryptoStreamMode.Read).Read(array1, 0, array1.Length);
             string str = aSCIIEncoding.GetString(array1);
             return str.Trim(new char[1]);
         }
