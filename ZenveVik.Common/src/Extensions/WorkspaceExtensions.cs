@@ -18,7 +18,6 @@ namespace ZenveVik.Common.Extensions
         {
             var nestedTypes = new List<INamedTypeSymbol>();
             var members = nameSpace.GetMembers();
-            var types = nameSpace.GetTypeMembers().ToList();
 
             foreach (var member in members)
             {

@@ -38,9 +38,7 @@ namespace ZenveVik.Common.Utils
             {
                 assemblyResolver.AddSearchDirectory(Path.GetDirectoryName(filePath));
 
-                AssemblyDefinition assemblyDefinition = AssemblyDefinition.ReadAssembly(filePath, new ReaderParameters { AssemblyResolver = assemblyResolver });
-
-                return assemblyDefinition;
+                return AssemblyDefinition.ReadAssembly(filePath, new ReaderParameters { AssemblyResolver = assemblyResolver });
             }
             finally
             {
@@ -74,9 +72,7 @@ namespace ZenveVik.Common.Utils
                     assemblyResolver.AddSearchDirectory(Path.GetDirectoryName(outputFilePath));
                 }
 
-                AssemblyDefinition assemblyDefinition = AssemblyDefinition.ReadAssembly(outputFilePath, new ReaderParameters { AssemblyResolver = assemblyResolver });
-
-                return assemblyDefinition;
+                return AssemblyDefinition.ReadAssembly(outputFilePath, new ReaderParameters { AssemblyResolver = assemblyResolver });
             }
             finally
             {
@@ -101,9 +97,7 @@ namespace ZenveVik.Common.Utils
 
                 // Reads OutputFileName as given, so it must be a path Cecil can open from the
                 // current directory or an absolute path.
-                AssemblyDefinition assemblyDefinition = AssemblyDefinition.ReadAssembly(vsProject.OutputFileName, new ReaderParameters { AssemblyResolver = assemblyResolver });
-
-                return assemblyDefinition;
+                return AssemblyDefinition.ReadAssembly(vsProject.OutputFileName, new ReaderParameters { AssemblyResolver = assemblyResolver });
             }
             finally
             {

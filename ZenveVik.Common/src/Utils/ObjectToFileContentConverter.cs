@@ -144,18 +144,15 @@ namespace ZenveVik.Common.Utils
                 }
                 else if (entity is ContentSnippet || entity.LogicalName == "adx_contentsnippet")
                 {
-                    string value = entity.GetAttributeValue<string>("adx_value");
-                    return value;
+                    return entity.GetAttributeValue<string>("adx_value");
                 }
                 else if (entity is EntityForm || entity.LogicalName == "adx_entityform")
                 {
-                    string value = entity.GetAttributeValue<string>("adx_registerstartupscript");
-                    return value;
+                    return entity.GetAttributeValue<string>("adx_registerstartupscript");
                 }
                 else if (entity is EntityList || entity.LogicalName == "adx_entitylist")
                 {
-                    string value = entity.GetAttributeValue<string>("adx_registerstartupscript");
-                    return value;
+                    return entity.GetAttributeValue<string>("adx_registerstartupscript");
                 }
                 else if (entity is WebPage || entity.LogicalName == "adx_webpage")
                 {
@@ -180,13 +177,11 @@ namespace ZenveVik.Common.Utils
                 }
                 else if (entity is WebFormStep || entity.LogicalName == "adx_webformstep")
                 {
-                    string value = entity.GetAttributeValue<string>("adx_registerstartupscript");
-                    return value;
+                    return entity.GetAttributeValue<string>("adx_registerstartupscript");
                 }
                 else if (entity is WebTemplate || entity.LogicalName == "adx_webtemplate")
                 {
-                    string value = entity.GetAttributeValue<string>("adx_source");
-                    return value;
+                    return entity.GetAttributeValue<string>("adx_source");
                 }
                 else
                 {

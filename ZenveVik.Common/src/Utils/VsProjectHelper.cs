@@ -168,8 +168,7 @@ namespace ZenveVik.Common.Utils
 
             if (!string.IsNullOrWhiteSpace(targetFrameworkString))
             {
-                var framework = GetTargetFrameworkFromString(targetFrameworkString);
-                return framework;
+                return GetTargetFrameworkFromString(targetFrameworkString);
             }
 
             return null;

@@ -72,8 +72,7 @@ namespace ZenveVik.Common.Legacy.Serialization
                 var jsonEntries = JToken.Load(reader);
                 foreach (var jsonEntry in jsonEntries)
                 {
-                    var jsonEntryStr = jsonEntry.ToString();
-                    var kvp = JsonConvert.DeserializeObject<KeyValuePair<string, object>>(jsonEntryStr.ToString(), this.JsonSettings);
+                    var kvp = JsonConvert.DeserializeObject<KeyValuePair<string, object>>(jsonEntry.ToString(), this.JsonSettings);
                     value[kvp.Key] = kvp.Value;
                 }
                 reader.Skip();

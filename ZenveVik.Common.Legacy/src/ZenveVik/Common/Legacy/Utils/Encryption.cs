@@ -60,8 +60,7 @@ namespace ZenveVik.Common.Legacy.Utils
             ICryptoTransform icryptoTransform = rijndaelManaged.CreateEncryptor(rijndaelManaged.Key, rijndaelManaged.IV);
             MemoryStream memoryStream = new MemoryStream();
             CryptoStream cryptoStream = new CryptoStream(memoryStream, icryptoTransform, CryptoStreamMode.Write);
-            byte[] array = bytes;
-            cryptoStream.Write(array, 0, array.Length);
+            cryptoStream.Write(bytes, 0, bytes.Length);
             cryptoStream.FlushFinalBlock();
             return Convert.ToBase64String(memoryStream.ToArray());
         }
