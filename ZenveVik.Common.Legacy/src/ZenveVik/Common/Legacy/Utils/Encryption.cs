@@ -50,10 +50,10 @@ namespace ZenveVik.Common.Legacy.Utils
 
         public static string Encrypt(byte[] key, byte[] iv, string value)
         {
-            ASCIIEncoding aSCIIEncoding = new ASCIIEncoding();
+            ASCIIEncoding asciiEncoding = new ASCIIEncoding();
             if (string.IsNullOrEmpty(value) || value == null)
                 return "";
-            byte[] bytes = aSCIIEncoding.GetBytes(value);
+            byte[] bytes = asciiEncoding.GetBytes(value);
             RijndaelManaged rijndaelManaged = new RijndaelManaged();
             rijndaelManaged.Key = key;
             rijndaelManaged.IV = iv;
@@ -78,13 +78,13 @@ namespace ZenveVik.Common.Legacy.Utils
                 CryptoStream cryptoStream = new CryptoStream(memoryStream, icryptoTransform, CryptoStreamMode.Write);
                 cryptoStream.Write(value, 0, value.Length);
                 cryptoStream.FlushFinalBlock();
-                string s = Convert.ToBase64String(memoryStream.ToArray());
-                MemoryStream memoryStream1 = new MemoryStream();
-                StreamWriter streamWriter = new StreamWriter(memoryStream1);
-                streamWriter.Write(s);
+                string base64 = Convert.ToBase64String(memoryStream.ToArray());
+                MemoryStream base64Stream = new MemoryStream();
+                StreamWriter streamWriter = new StreamWriter(base64Stream);
+                streamWriter.Write(base64);
                 streamWriter.Flush();
-                memoryStream1.Position = 0L;
-                return memoryStream1;
+                base64Stream.Position = 0L;
+                return base64Stream;
             }
         }
 
@@ -96,12 +96,11 @@ namespace ZenveVik.Common.Legacy.Utils
             rijndaelManaged.Key = key;
             rijndaelManaged.IV = iv;
             ICryptoTransform decryptor = rijndaelManaged.CreateDecryptor(rijndaelManaged.Key, rijndaelManaged.IV);
-            ASCIIEncoding aSCIIEncoding = new ASCIIEncoding();
+            ASCIIEncoding asciiEncoding = new ASCIIEncoding();
             byte[] buffer = Convert.FromBase64String(value);
-            byte[] array1 = new byte[buffer.Length + 1];
-            new CryptoStream(new MemoryStream(buffer), decryptor, CryptoStreamMode.Read).Read(array1, 0, array1.Length);
-            string str = aSCIIEncoding.GetString(array1);
-            return str.Trim(new char[1]);
+            byte[] decryptedBytes = new byte[buffer.Length + 1];
+            new CryptoStream(new MemoryStream(buffer), decryptor, CryptoStreamMode.Read).Read(decryptedBytes, 0, decryptedBytes.Length);
+            return asciiEncoding.GetString(decryptedBytes).Trim(new char[1]);
         }
     }
 }
