@@ -75,7 +75,7 @@ namespace ZenveVik.IntellisenseGeneration.Models
 
 		public List<CrmFormCellXmlObject> Cells
 			=> Element.Descendants("cell")
-				  .Select(control => new CrmFormCellXmlObject(control))
+				  .Select(cell => new CrmFormCellXmlObject(cell))
 				  .ToList();
 
 		public List<CrmFormControlXmlObject> Controls
@@ -108,7 +108,7 @@ namespace ZenveVik.IntellisenseGeneration.Models
 
 	public class CrmFormControlXmlObject : BaseXMLElement
 	{
-		public CrmFormControlXmlObject(XElement attributeElement, CrmFormCellXmlObject cell) : base(attributeElement)
+		public CrmFormControlXmlObject(XElement controlElement, CrmFormCellXmlObject cell) : base(controlElement)
 		{
 			Cell = cell;
 		}
@@ -193,7 +193,7 @@ namespace ZenveVik.IntellisenseGeneration.Models
 		/// </summary>
 		public List<CrmFormCellXmlObject> Cells
 			=> Element.Descendants("cell")
-				  .Select(control => new CrmFormCellXmlObject(control))
+				  .Select(cell => new CrmFormCellXmlObject(cell))
 				  .ToList();
 
 		public List<CrmFormControlXmlObject> Controls
@@ -244,7 +244,7 @@ namespace ZenveVik.IntellisenseGeneration.Models
 
 		public List<CrmFormTitleXmlObject> Titles
 			=> Element.Descendants("Title")
-				  .Select(label => new CrmFormTitleXmlObject(label))
+				  .Select(title => new CrmFormTitleXmlObject(title))
 				  .ToList();
 	}
 
