@@ -1,7 +1,7 @@
 namespace ZenveVik.Crm.ProxyClasses
 {
-	// The entities that the Organization relationships in Organization.7.cs read through their
-	// class constants.
+	// The entities that the Organization relationships in
+	// Organization.GetBatchJobsToGetPostRuleConfigurations.cs read through their class constants.
 	[System.Runtime.Serialization.DataContractAttribute(Name = "Entity", Namespace = "http://schemas.microsoft.com/xrm/2011/Contracts")]
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_batchjob")]
 	public partial class Msdyn_batchjob : BaseProxyClass
