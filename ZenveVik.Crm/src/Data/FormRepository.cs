@@ -31,8 +31,7 @@ internal class FormRepository : IFormRepository
             .Where(x => x.UniqueName == uniqueName);
         // Returns null when no form has this unique name; with duplicates, whichever the server
         // returns first wins.
-        var form = await _organizationServiceExecutor.FirstOrDefaultAsync(formQuery);
-        return form;
+        return await _organizationServiceExecutor.FirstOrDefaultAsync(formQuery);
     }
 
     public async Task<List<SystemForm>> GetFormHeadersAsync(Guid? solutionId = null)
@@ -67,8 +66,7 @@ internal class FormRepository : IFormRepository
                 .Select(pair => pair.f);
         }
 
-        var forms = await _organizationServiceExecutor.ToListAsync(formHeaderQuery);
-        return forms;
+        return await _organizationServiceExecutor.ToListAsync(formHeaderQuery);
     }
 
     public async Task<List<SystemForm>> GetFormsAsync(IEnumerable<Guid> formIds)
@@ -77,7 +75,6 @@ internal class FormRepository : IFormRepository
         var query = service
                         .Queryable<SystemForm>()
                         .Where(x => formIds.Contains(x.FormId));
-        var results = await _organizationServiceExecutor.ToListAsync(query);
-        return results;
+        return await _organizationServiceExecutor.ToListAsync(query);
     }
 }

@@ -58,8 +58,7 @@ namespace ZenveVik.Crm.Data
                             WebSite = wf.Website
                         };
             }
-            var res = await _organizationServiceExecutor.ToListAsync(query);
-            return res;
+            return await _organizationServiceExecutor.ToListAsync(query);
         }
 
         public async Task<List<WebFormStep>> RetrieveWebFormStepsAsync(IEnumerable<Guid> ids)
@@ -81,8 +80,7 @@ namespace ZenveVik.Crm.Data
                             WebSite = wf.Website
                         };
 
-            var res = await _organizationServiceExecutor.ToListAsync(query);
-            return res;
+            return await _organizationServiceExecutor.ToListAsync(query);
         }
     }
 }

@@ -232,9 +232,7 @@ namespace ZenveVik.Crm.Data
                       Name = sdkMessage.Name
                   };
 
-            var sdkMessages = await _organizationServiceExecutor.ToListAsync(query);
-
-            return sdkMessages;
+            return await _organizationServiceExecutor.ToListAsync(query);
         }
 
         public async Task<List<SdkMessagePair>> GetUpdatedSdkMessagePairsAsync(DateTime lastModified)
@@ -296,8 +294,7 @@ namespace ZenveVik.Crm.Data
                       IsVisible = sdkMessageFilter.IsVisible
                   };
 
-            var sdkMessageFilters = await _organizationServiceExecutor.ToListAsync(query);
-            return sdkMessageFilters;
+            return await _organizationServiceExecutor.ToListAsync(query);
         }
 
         public async Task<List<SdkMessageFilter>> GetSdkMessageFiltersAsync(IEnumerable<Guid> sdkMessageIds)
@@ -326,8 +323,7 @@ namespace ZenveVik.Crm.Data
                     IsVisible = mf.IsVisible
                 });
 
-            var sdkMessageFilters = await _organizationServiceExecutor.ToListAsync(query);
-            return sdkMessageFilters;
+            return await _organizationServiceExecutor.ToListAsync(query);
         }
 
         #endregion Public Methods
@@ -516,8 +512,7 @@ namespace ZenveVik.Crm.Data
                     SdkMessageRequestId = mrf.SdkMessageRequestId.Id
                 });
 
-            var sdkMessageRequestFields = await _organizationServiceExecutor.ToListAsync(query);
-            return sdkMessageRequestFields;
+            return await _organizationServiceExecutor.ToListAsync(query);
         }
 
         /// <summary>
