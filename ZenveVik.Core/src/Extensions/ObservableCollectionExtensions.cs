@@ -21,7 +21,7 @@ namespace ZenveVik.Core.Extensions
 			// The sort is done on a copy and then applied with Move, so bindings get move
 			// notifications rather than a reset. List.Sort is unstable, so equal items may change
 			// order.
-			List<T> sortedList = new List<T>((IEnumerable<T>)collection);
+			List<T> sortedList = new List<T>(collection);
 			sortedList.Sort(comparison);
 			for (int i = 0; i < sortedList.Count; i++)
 			{
@@ -39,7 +39,7 @@ namespace ZenveVik.Core.Extensions
 		public static void SortBy<TSource, TKey>(this ObservableCollection<TSource> collection, Func<TSource, TKey> keySelector)
 		{
 			// OrderBy is stable, so items with equal keys keep their current relative order.
-			List<TSource> sortedList = ((IEnumerable<TSource>)collection).OrderBy(keySelector).ToList();
+			List<TSource> sortedList = collection.OrderBy(keySelector).ToList();
 			for (int i = 0; i < sortedList.Count; i++)
 			{
 				collection.Move(IndexFrom(collection, sortedList[i], i), i);

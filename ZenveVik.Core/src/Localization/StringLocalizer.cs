@@ -32,7 +32,7 @@ namespace ZenveVik.Core.Localization
         public string GetLocalizedText(LocalizedTextBase localizedText, params object[] args)
         {
             var localizer = this._localizerFactory.Create(localizedText.GetType());
-            return (string)localizer[localizedText.LocalizationKey, this.ConvertArgs(args)];
+            return localizer[localizedText.LocalizationKey, this.ConvertArgs(args)];
         }
 
         private object[] ConvertArgs(params object[] args)
