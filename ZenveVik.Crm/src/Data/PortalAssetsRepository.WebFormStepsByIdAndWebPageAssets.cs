@@ -25,7 +25,7 @@ internal partial class PortalAssetsRepository : IPortalAssetsRepository
     /// Returns the steps whose own WebFormStepId is in ids, each carrying the website of its parent
     /// web form.
     /// </summary>
-    public async Task<List<WebFormStep>> GetWebFormStepsByWebFormIdAsync(IEnumerable<Guid> ids)
+    public async Task<List<WebFormStep>> GetWebFormStepsByIdsAsync(IEnumerable<Guid> ids)
     {
         var service = await _connectionProvider.GetOrganizationServiceAsync(true);
 
