@@ -129,14 +129,14 @@ namespace ZenveVik.Crm.Data
         public async Task<List<WebFormStep>> GetWebFormStepsAsync(IEnumerable<Guid> ids)
         {
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
-            var webFormSetpQuery = organizationService.Queryable<WebFormStep>().WhereIn(XrmHelper.IdPropertyName(XrmHelper.EntityName<WebFormStep>()),ids).Select(x => new WebFormStep(x)
+            var webFormStepQuery = organizationService.Queryable<WebFormStep>().WhereIn(XrmHelper.IdPropertyName(XrmHelper.EntityName<WebFormStep>()),ids).Select(x => new WebFormStep(x)
             {
                 WebFormStepId = x.WebFormStepId,
                 Name = x.Name,
                 Mode = x.Mode,
             });
             
-            return await _organizationServiceExecutor.ToListAsync(webFormSetpQuery);
+            return await _organizationServiceExecutor.ToListAsync(webFormStepQuery);
         }
 
         /// <summary>
