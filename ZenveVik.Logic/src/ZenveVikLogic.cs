@@ -85,7 +85,7 @@ namespace ZenveVik.Logic
                 }
             }
 
-            foreach (var mainInterfaceType in types
+            foreach (var cacheType in types
                          .Where(t => IsCache(t) && t.IsAbstract is false && t.IsClass)
                          .ToList())
             {
@@ -94,12 +94,12 @@ namespace ZenveVik.Logic
                 // throws, so every cache class needs its own interface deriving from ICache. If it
                 // has several such interfaces, only the first one reported by reflection is
                 // registered.
-                var interfaceType = mainInterfaceType.GetInterfaces()
+                var interfaceType = cacheType.GetInterfaces()
                     .FirstOrDefault(t => typeof(ICache).IsAssignableFrom(t) && t != typeof(ICache));
 
                 // Scoped, so each scope gets its own cache instance that is shared across that
                 // scope and disposed with it.
-                services.AddScoped(interfaceType, mainInterfaceType);
+                services.AddScoped(interfaceType, cacheType);
 
                 // Each concrete cache is also exposed as ICache by forwarding to its own interface
                 // registration, so resolving IEnumerable<ICache> yields the same scoped instance

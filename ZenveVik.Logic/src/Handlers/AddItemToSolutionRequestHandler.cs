@@ -79,8 +79,8 @@ namespace ZenveVik.Logic.Handlers {
 
 				await _mediator.Send(new ExecuteMultipleRequest(request.Progress, true, true, true, requests));
 
-				foreach (var achr in requests.OfType<AddSolutionComponentRequest>()) {
-					Log.Information("Item with id {recordId} and component type '{recordType}' added to the solution '{solution}'.", achr.ComponentId, achr.ComponentType, solutionUniqueName);
+				foreach (var ascr in requests.OfType<AddSolutionComponentRequest>()) {
+					Log.Information("Item with id {recordId} and component type '{recordType}' added to the solution '{solution}'.", ascr.ComponentId, ascr.ComponentType, solutionUniqueName);
 				}
 			}
 			return Unit.Value;

@@ -57,14 +57,14 @@ namespace ZenveVik.Logic.Handlers {
                         throw new Exception("No Pcf Project (*.pcfproj) file found in the solution directory.");
                     }
 
-                    var cft = FileHelper.FindPcfControlManifestFile(projectDirectory.FullName);
+                    var manifestFile = FileHelper.FindPcfControlManifestFile(projectDirectory.FullName);
                     var cdsProjectFileInfo = FileHelper.FindCdsProject(projectDirectory.FullName);
-                    if (cft == null) {
+                    if (manifestFile == null) {
                         throw new Exception("Unable to find the manifest file for the pcf control in the directory tree: " + projectDirectory.FullName);
                     }
 
                     //add one to the build version for the 'build' part of the version
-                    var pcfManifest = new PcfManifestFile(cft.FullName);
+                    var pcfManifest = new PcfManifestFile(manifestFile.FullName);
                     if (!Version.TryParse(pcfManifest.Control.Version, out Version v)) {
                         throw new Exception("Unable to parse the pcf manifest version: " + pcfManifest.Control.Version);
                     }

@@ -75,13 +75,13 @@ namespace ZenveVik.Logic.Handlers
             }
 
             //Require Assembly Targetting Framework on INPUT. Must not be higher than the ORG
-            var recommendedTargeFramework = TargetFrameworkHelper.GetTargetFrameworkForCrmVersion(request.Project.Organization.OrganizationVersion!);
+            var recommendedTargetFramework = TargetFrameworkHelper.GetTargetFrameworkForCrmVersion(request.Project.Organization.OrganizationVersion!);
 
             // Only logs a warning, so a project above the recommended framework is still
             // registered.
-            if (vsProject.TargetFramework > recommendedTargeFramework)
+            if (vsProject.TargetFramework > recommendedTargetFramework)
             {
-                Log.Warning($"The .Net Framework specified for the project is higher than is recommended and may cause issues. To ensure compatability, please downgrade to a version <= {recommendedTargeFramework}");
+                Log.Warning($"The .Net Framework specified for the project is higher than is recommended and may cause issues. To ensure compatability, please downgrade to a version <= {recommendedTargetFramework}");
             }
 
             var ppg = request.Project.Properties.FindPropertyGroup<PluginAssemblyProjectProperties>();

@@ -127,8 +127,8 @@ internal class CanvasAppService : ICanvasAppService
 
         // Source errors are collected in the error container rather than thrown, so EnsureNoErrors
         // must run before saving or a broken app could be written.
-        var (msAppDocument, errorContainter) = CanvasDocument.LoadFromSources(folderName);
-        EnsureNoErrors(msAppDocument, errorContainter);
+        var (msAppDocument, errorContainer) = CanvasDocument.LoadFromSources(folderName);
+        EnsureNoErrors(msAppDocument, errorContainer);
         msAppDocument.SaveToMsApp(outputFileName);
     }
 
@@ -198,22 +198,22 @@ internal class CanvasAppService : ICanvasAppService
             Directory.CreateDirectory(destinationFolder);
         }
 
-        var (msAppDocument, errorContainter) = CanvasDocument.LoadFromMsapp(fileName);
-        EnsureNoErrors(msAppDocument, errorContainter);
+        var (msAppDocument, errorContainer) = CanvasDocument.LoadFromMsapp(fileName);
+        EnsureNoErrors(msAppDocument, errorContainer);
         msAppDocument.SaveToSources(destinationFolder);
     }
 
     /// <summary>
     /// A null document with no recorded errors still fails, with only the generic message.
     /// </summary>
-    private void EnsureNoErrors(CanvasDocument msAppDocument, ErrorContainer errorContainter)
+    private void EnsureNoErrors(CanvasDocument msAppDocument, ErrorContainer errorContainer)
     {
-        if (msAppDocument == null || errorContainter.HasErrors)
+        if (msAppDocument == null || errorContainer.HasErrors)
         {
             string errorMessage = "There was an error packing/unpacking the Canvas App.";
-            if (errorContainter.HasErrors)
+            if (errorContainer.HasErrors)
             {
-                errorMessage += System.Environment.NewLine + string.Join(System.Environment.NewLine, errorContainter.Select(x => x.Message));
+                errorMessage += System.Environment.NewLine + string.Join(System.Environment.NewLine, errorContainer.Select(x => x.Message));
             }
 
             throw new System.Exception(errorMessage);

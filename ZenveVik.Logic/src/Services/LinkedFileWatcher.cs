@@ -283,8 +283,8 @@ namespace ZenveVik.Logic.Services
                         if (project != null)
                         {
                             // The list is copied so entries can change while it is being walked.
-                            var Files = new List<CrmFile>(project.Files);
-                            foreach (var file in Files)
+                            var files = new List<CrmFile>(project.Files);
+                            foreach (var file in files)
                             {
                                 // Plain concatenation, so this relies on RelativeFilePath starting
                                 // with a separator.

@@ -166,8 +166,8 @@ internal class OrganizationMetadataProvider : IOrganizationMetadataProvider, ICa
             deletedEntityIds = deletedEntityIds.Distinct();
 
             //remove old data from local caches
-            foreach (var id in _metadataHeaders.Values.Where(m => deletedEntityIds!.Contains(m.MetadataId.GetValueOrDefault())).ToList())
-                _metadataHeaders.TryRemove(id.LogicalName, out _);
+            foreach (var deletedEntity in _metadataHeaders.Values.Where(m => deletedEntityIds!.Contains(m.MetadataId.GetValueOrDefault())).ToList())
+                _metadataHeaders.TryRemove(deletedEntity.LogicalName, out _);
 
             // Full metadata is dropped for entities that changed, were deleted, or own a deleted
             // attribute, option set or relationship; the next GetEntityMetadataAsync call then

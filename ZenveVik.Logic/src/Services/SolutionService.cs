@@ -129,9 +129,9 @@ namespace ZenveVik.Logic.Services
 
             var registrationSystemJobId = response.AsyncJobId;
 
-            var connectionProvider = await _connectionProvider.GetOrganizationServiceAsync();
+            var organizationService = await _connectionProvider.GetOrganizationServiceAsync();
 
-            var systemJobQuery = connectionProvider.Queryable<SystemJob>()
+            var systemJobQuery = organizationService.Queryable<SystemJob>()
                 .Where(x => x.SystemJobId == registrationSystemJobId);
 
             var systemJob = await _organizationServiceExecutor.FirstOrDefaultAsync(systemJobQuery);
@@ -142,7 +142,7 @@ namespace ZenveVik.Logic.Services
                 //Keep in mind, when importing a solution, sometimes the 'Completed' status does not indicate the entire system job is finished (such as applying solution updates or upgrades).
                 //If the Status reason is not completed, then delay 3 seconds and continue the query.
                 //Update the progress just before the delay.
-                var importJobQuery = connectionProvider.Queryable<ImportJob>()
+                var importJobQuery = organizationService.Queryable<ImportJob>()
                     .Where(x => x.ImportJobId == importJobId);
 
                 // Status is checked every 3 seconds. The "pausing" reason also ends the loop,

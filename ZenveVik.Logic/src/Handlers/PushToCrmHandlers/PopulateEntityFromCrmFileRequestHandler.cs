@@ -26,8 +26,8 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
     /// target attributes by the file's type; unknown types throw rather than return a partly filled
     /// record.
     /// </summary>
-    internal class PopulateEntityFromCrmFileRequestHandler<TCrmTile> : IRequestHandler<PopulateEntityFromFileRequest<TCrmTile>, Entity>
-        where TCrmTile : CrmFile
+    internal class PopulateEntityFromCrmFileRequestHandler<TCrmFile> : IRequestHandler<PopulateEntityFromFileRequest<TCrmFile>, Entity>
+        where TCrmFile : CrmFile
     {
         private readonly IMediator _mediator;
         private readonly IGlobalSettingsProvider _globalSettingsProvider;
@@ -38,7 +38,7 @@ namespace ZenveVik.Logic.Handlers.PushToCrmHandlers
             _globalSettingsProvider = globalSettingsProvider;
         }
 
-        public async Task<Entity> Handle(PopulateEntityFromFileRequest<TCrmTile> request, CancellationToken cancellationToken)
+        public async Task<Entity> Handle(PopulateEntityFromFileRequest<TCrmFile> request, CancellationToken cancellationToken)
         {
             var crmFileType = request.CrmFile.FileType;
             var filePath = FileHelper.GetPathFromRelativePath(Path.GetDirectoryName(request.VsProject.FilePath), request.CrmFile.RelativeFilePath);

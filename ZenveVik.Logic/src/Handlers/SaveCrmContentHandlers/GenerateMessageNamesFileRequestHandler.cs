@@ -49,11 +49,11 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
                 fileRelativePath = tableNamesFile.RelativeFilePath.Substring(0, tableNamesFile.RelativeFilePath.LastIndexOf("\\") + 1);
             }
 
-            var FileName = $"{fileRelativePath}MessageNames{request.VsProject.ProgrammingLanguage.GetFileExtension()}";
+            var relativeFilePath = $"{fileRelativePath}MessageNames{request.VsProject.ProgrammingLanguage.GetFileExtension()}";
 
             var codeFile = new MessageNamesFile()
             {
-                RelativeFilePath = FileName
+                RelativeFilePath = relativeFilePath
             };
 
             return codeFile;
