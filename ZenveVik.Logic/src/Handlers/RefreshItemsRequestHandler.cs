@@ -101,7 +101,7 @@ namespace ZenveVik.Logic.Handlers
       if (request.Files == null || request.Files.Any() == false)
         return Unit.Value;
 
-      var unableToProcessFiles = await ProcessProxyFiles(request.Progress.ProgressReporter, request.Files, cancellationToken);
+      var unableToProcessFiles = await ProcessAllFilesAsync(request.Progress.ProgressReporter, request.Files, cancellationToken);
       if (unableToProcessFiles.Any())
       {
         // The error names every file left over after all steps have run, not only the first one.
@@ -116,7 +116,7 @@ namespace ZenveVik.Logic.Handlers
     /// list and passes the rest on. The files that are still left at the end could not be
     /// refreshed.
     /// </summary>
-    private async Task<IEnumerable<CrmFile>> ProcessProxyFiles(IProgressReporter progressReporter,
+    private async Task<IEnumerable<CrmFile>> ProcessAllFilesAsync(IProgressReporter progressReporter,
                                                                       IEnumerable<CrmFile>
                                                                         filesToProcess,
                                                                       CancellationToken cancellationToken)
