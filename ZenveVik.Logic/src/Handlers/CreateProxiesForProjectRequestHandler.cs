@@ -206,7 +206,7 @@ internal class CreateProxiesForProjectRequestHandler : IRequestHandler<CreatePro
             // Reflection usage in place for version 1
             // https://stackoverflow.com/questions/45839351/using-mediatr-with-a-request-object-determined-at-runtime-not-generic
             Type saveCrmContentRequestType = typeof(SaveCrmContentRequest<>).MakeGenericType(response.GetType());
-            _ = await (Task<object>)_mediator.SendGeneric(request: Activator.CreateInstance(type: saveCrmContentRequestType, args: [request.Progress, request.Project, vsProject, response, existingCrmFile]));
+            _ = await _mediator.SendGeneric(request: Activator.CreateInstance(type: saveCrmContentRequestType, args: [request.Progress, request.Project, vsProject, response, existingCrmFile]));
 
             existingCrmFile = null;
         }

@@ -45,7 +45,6 @@ namespace ZenveVik.Logic.Handlers
             execMultiRequest.Requests.AddRange(request.Requests);
 
             var response = await _organizationServiceExecutor.ExecuteAsync<ExecuteMultipleResponse>(execMultiRequest);
-            var returnResponse = response;
 
             // Response items are only present when ReturnResponses is true; fault checks depend on
             // that setting.
@@ -64,7 +63,7 @@ namespace ZenveVik.Logic.Handlers
                 }
             }
 
-            return returnResponse;
+            return response;
         }
     }
 }

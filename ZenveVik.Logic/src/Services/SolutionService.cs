@@ -59,9 +59,7 @@ namespace ZenveVik.Logic.Services
             {
                 var createEntityRequest = new CreateEntityRequest(progress, solutionEntity);
 
-                var result = await _mediator.Send(createEntityRequest);
-
-                return result;
+                return await _mediator.Send(createEntityRequest);
             }
         }
 

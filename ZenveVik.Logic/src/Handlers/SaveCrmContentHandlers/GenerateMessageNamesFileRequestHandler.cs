@@ -51,12 +51,10 @@ namespace ZenveVik.Logic.Handlers.SaveCrmContentHandlers
 
             var relativeFilePath = $"{fileRelativePath}MessageNames{request.VsProject.ProgrammingLanguage.GetFileExtension()}";
 
-            var codeFile = new MessageNamesFile()
+            return new MessageNamesFile()
             {
                 RelativeFilePath = relativeFilePath
             };
-
-            return codeFile;
         }
 
         protected override async Task<object> GetFileContentAsync(GenerateMessageNamesFileRequest request, CrmFile crmFile)
