@@ -2,7 +2,6 @@ using Microsoft.Crm.Services.Utility;
 using System;
 using System.Collections.Generic;
 using ZenveVik.ProxyGeneration.Extensions;
-using IExtendedProxyNamingService = Microsoft.Crm.Services.Utility.INamingService;
 
 namespace ZenveVik.ProxyGeneration.Core.Services
 {
@@ -11,7 +10,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
     /// one throws NotImplementedException. Any other exception, and any value it returns (null
     /// included), goes straight back to the caller without falling back.
     /// </summary>
-    public class ProxyNamingServiceWrapper : IProxyNamingService, IExtendedProxyNamingService
+    public class ProxyNamingServiceWrapper : IProxyNamingService, INamingService
     {
         private readonly IProxyNamingService _defaultNamingService;
         /// <summary>
@@ -19,14 +18,14 @@ namespace ZenveVik.ProxyGeneration.Core.Services
         /// through a runtime type test, so a plain INamingService strategy is never asked for those
         /// steps.
         /// </summary>
-        private readonly IExtendedProxyNamingService _namingService;
+        private readonly INamingService _namingService;
 
         /// <summary>
         /// Neither argument is checked. Both must be non-null, because every method dereferences
         /// one or both without a guard. The default service must also implement INamingService,
         /// since the fallbacks cast it to that interface.
         /// </summary>
-        public ProxyNamingServiceWrapper(IProxyNamingService defaultNamingService, IExtendedProxyNamingService namingService)
+        public ProxyNamingServiceWrapper(IProxyNamingService defaultNamingService, INamingService namingService)
         {
             _defaultNamingService = defaultNamingService;
             _namingService = namingService;
@@ -85,7 +84,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             {
                 // The cast is needed because the field is typed as IProxyNamingService. It fails
                 // at runtime if the default does not also implement INamingService.
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForAttribute(entityMetadata, attributeMetadata, services);
+                return ((INamingService)_defaultNamingService).GetNameForAttribute(entityMetadata, attributeMetadata, services);
             }
 
 
@@ -144,7 +143,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForEntity(entityMetadata, services);
+                return ((INamingService)_defaultNamingService).GetNameForEntity(entityMetadata, services);
             }
         }
 
@@ -156,7 +155,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForEntitySet(entityMetadata, services);
+                return ((INamingService)_defaultNamingService).GetNameForEntitySet(entityMetadata, services);
             }
         }
 
@@ -168,7 +167,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForMessagePair(messagePair, services);
+                return ((INamingService)_defaultNamingService).GetNameForMessagePair(messagePair, services);
             }
         }
 
@@ -180,7 +179,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForOption(optionSetMetadata, optionMetadata, services);
+                return ((INamingService)_defaultNamingService).GetNameForOption(optionSetMetadata, optionMetadata, services);
             }
         }
 
@@ -192,7 +191,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForOptionSet(entityMetadata, optionSetMetadata, services);
+                return ((INamingService)_defaultNamingService).GetNameForOptionSet(entityMetadata, optionSetMetadata, services);
             }
         }
 
@@ -204,7 +203,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForRelationship(entityMetadata, relationshipMetadata, reflexiveRole, services);
+                return ((INamingService)_defaultNamingService).GetNameForRelationship(entityMetadata, relationshipMetadata, reflexiveRole, services);
             }
 
         }
@@ -243,7 +242,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForRequestField(request, requestField, services);
+                return ((INamingService)_defaultNamingService).GetNameForRequestField(request, requestField, services);
             }
         }
 
@@ -272,7 +271,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForResponseField(response, responseField, services);
+                return ((INamingService)_defaultNamingService).GetNameForResponseField(response, responseField, services);
             }
         }
 
@@ -284,7 +283,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((IExtendedProxyNamingService)_defaultNamingService).GetNameForServiceContext(services);
+                return ((INamingService)_defaultNamingService).GetNameForServiceContext(services);
             }
         }
 
