@@ -215,13 +215,13 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 
 			if (propertyInfo.Code is PropertyDeclarationSyntax propertyDeclarationSyntax)
 			{
-				var getAccessor = propertyDeclarationSyntax.AccessorList?.Accessors.FirstOrDefault(x => (int)x.Kind() == (int)Microsoft.CodeAnalysis.CSharp.SyntaxKind.GetAccessorDeclaration);
+				var getAccessor = propertyDeclarationSyntax.AccessorList?.Accessors.FirstOrDefault(x => x.Kind() == Microsoft.CodeAnalysis.CSharp.SyntaxKind.GetAccessorDeclaration);
 				// For C#, only the first member access named Contains inside the getter counts,
 				// and its parent must be the invocation itself. Its first argument, stripped of
 				// double quotes, becomes the parameter name, so a getter that reads e.g.
 				// this.Results.Contains("Target") gives "Target". A getter without such a call
 				// yields no field info.
-				var invocationExpressionSyntax = getAccessor?.DescendantNodes(x => true, false).Cast<Microsoft.CodeAnalysis.CSharp.CSharpSyntaxNode>().Where(x => (int)x.Kind() == (int)Microsoft.CodeAnalysis.CSharp.SyntaxKind.SimpleMemberAccessExpression).Cast<Microsoft.CodeAnalysis.CSharp.Syntax.MemberAccessExpressionSyntax>().Where(x => x.Name.Identifier.ValueText == "Contains").FirstOrDefault()?.Parent as Microsoft.CodeAnalysis.CSharp.Syntax.InvocationExpressionSyntax;
+				var invocationExpressionSyntax = getAccessor?.DescendantNodes(x => true, false).Cast<Microsoft.CodeAnalysis.CSharp.CSharpSyntaxNode>().Where(x => x.Kind() == Microsoft.CodeAnalysis.CSharp.SyntaxKind.SimpleMemberAccessExpression).Cast<Microsoft.CodeAnalysis.CSharp.Syntax.MemberAccessExpressionSyntax>().Where(x => x.Name.Identifier.ValueText == "Contains").FirstOrDefault()?.Parent as Microsoft.CodeAnalysis.CSharp.Syntax.InvocationExpressionSyntax;
 
 				if (invocationExpressionSyntax != null)
 					return new MessageFieldNamingInfo
@@ -236,7 +236,7 @@ namespace ZenveVik.ProxyGeneration.Core.Extensions
 				var getAccessor = propertyBlockSyntax.Accessors.FirstOrDefault(x => x.Kind() == Microsoft.CodeAnalysis.VisualBasic.SyntaxKind.GetAccessorBlock);
 				// Same search as the C# branch, for a Visual Basic property block; GetExpression
 				// is used because a VB argument is not always a simple expression.
-				var invocationExpressionSyntax = getAccessor?.DescendantNodes(x => true, false).Cast<Microsoft.CodeAnalysis.VisualBasic.VisualBasicSyntaxNode>().Where(x => (int)x.Kind() == (int)Microsoft.CodeAnalysis.VisualBasic.SyntaxKind.SimpleMemberAccessExpression).Cast<Microsoft.CodeAnalysis.VisualBasic.Syntax.MemberAccessExpressionSyntax>().Where(x => x.Name.Identifier.ValueText == "Contains").FirstOrDefault()?.Parent as Microsoft.CodeAnalysis.VisualBasic.Syntax.InvocationExpressionSyntax;
+				var invocationExpressionSyntax = getAccessor?.DescendantNodes(x => true, false).Cast<Microsoft.CodeAnalysis.VisualBasic.VisualBasicSyntaxNode>().Where(x => x.Kind() == Microsoft.CodeAnalysis.VisualBasic.SyntaxKind.SimpleMemberAccessExpression).Cast<Microsoft.CodeAnalysis.VisualBasic.Syntax.MemberAccessExpressionSyntax>().Where(x => x.Name.Identifier.ValueText == "Contains").FirstOrDefault()?.Parent as Microsoft.CodeAnalysis.VisualBasic.Syntax.InvocationExpressionSyntax;
 
 				if (invocationExpressionSyntax != null)
 					return new MessageFieldNamingInfo

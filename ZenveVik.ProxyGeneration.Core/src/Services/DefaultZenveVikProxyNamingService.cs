@@ -48,7 +48,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             _codeElementNamingService = codeElementNamingService;
             _proxyGenerationSettings =
                 projectExecutionScope.Project.GetSettingGroupFromProjectOrOrganization<ProxyGenerationSettings>(
-                    globalSettingsProvider.UserSettings) as ProxyGenerationSettings;
+                    globalSettingsProvider.UserSettings);
             ProgrammingLanguage = projectExecutionScope.VsProject.ProgrammingLanguage;
             _project = projectExecutionScope.Project;
             _vsProject = projectExecutionScope.VsProject;
@@ -72,7 +72,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             // only the Entity members are reserved.
             _isCrmSvcUtil = true;
             LanguageId = languageId;
-            var fileService = new FileService(FileJsonSerializerSettingsFactory.CreateSettings() as JsonSerializerSettings);
+            var fileService = new FileService(FileJsonSerializerSettingsFactory.CreateSettings());
             var transliterationService = new TransliterationLanguageService(fileService);
             _codeElementNamingService = new CodeElementNamingService(transliterationService);
             _existingProxyNamingService = existingProxyNamingService;
@@ -124,8 +124,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 }
 
                 _proxyGenerationSettings = _project
-                    .GetSettingGroupFromProjectOrOrganization<ProxyGenerationSettings>(userSettings) as
-                    ProxyGenerationSettings;
+                    .GetSettingGroupFromProjectOrOrganization<ProxyGenerationSettings>(userSettings);
 
                 ProgrammingLanguage = _vsProject.ProgrammingLanguage;
             }

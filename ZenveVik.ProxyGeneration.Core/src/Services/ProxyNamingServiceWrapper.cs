@@ -84,7 +84,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             {
                 // The cast is needed because the field is typed as IProxyNamingService. It fails
                 // at runtime if the default does not also implement INamingService.
-                return ((INamingService)_defaultNamingService).GetNameForAttribute(entityMetadata, attributeMetadata, services);
+                return _defaultNamingService.GetNameForAttribute(entityMetadata, attributeMetadata, services);
             }
 
 
@@ -143,7 +143,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForEntity(entityMetadata, services);
+                return _defaultNamingService.GetNameForEntity(entityMetadata, services);
             }
         }
 
@@ -155,7 +155,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForEntitySet(entityMetadata, services);
+                return _defaultNamingService.GetNameForEntitySet(entityMetadata, services);
             }
         }
 
@@ -167,7 +167,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForMessagePair(messagePair, services);
+                return _defaultNamingService.GetNameForMessagePair(messagePair, services);
             }
         }
 
@@ -179,7 +179,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForOption(optionSetMetadata, optionMetadata, services);
+                return _defaultNamingService.GetNameForOption(optionSetMetadata, optionMetadata, services);
             }
         }
 
@@ -191,7 +191,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForOptionSet(entityMetadata, optionSetMetadata, services);
+                return _defaultNamingService.GetNameForOptionSet(entityMetadata, optionSetMetadata, services);
             }
         }
 
@@ -203,7 +203,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForRelationship(entityMetadata, relationshipMetadata, reflexiveRole, services);
+                return _defaultNamingService.GetNameForRelationship(entityMetadata, relationshipMetadata, reflexiveRole, services);
             }
 
         }
@@ -242,7 +242,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForRequestField(request, requestField, services);
+                return _defaultNamingService.GetNameForRequestField(request, requestField, services);
             }
         }
 
@@ -271,7 +271,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForResponseField(response, responseField, services);
+                return _defaultNamingService.GetNameForResponseField(response, responseField, services);
             }
         }
 
@@ -283,7 +283,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                return ((INamingService)_defaultNamingService).GetNameForServiceContext(services);
+                return _defaultNamingService.GetNameForServiceContext(services);
             }
         }
 

@@ -82,11 +82,11 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             _v5EntitySpecificMethods = GetEntitySpecificMethods(new Version(5, 0));
             _v6EntitySpecificMethods = GetEntitySpecificMethods(new Version(6, 0));
 
-            _cSharpEntityMethods = (CSharpSyntaxTree.ParseText(
-                File.ReadAllText(FileHelper.GetTemplateFilePath("EntityMethods", ProgrammingLanguage.CSharp))) as CSharpSyntaxTree)
+            _cSharpEntityMethods = CSharpSyntaxTree.ParseText(
+                File.ReadAllText(FileHelper.GetTemplateFilePath("EntityMethods", ProgrammingLanguage.CSharp)))
                 .GetRoot().DescendantNodes().OfType<MethodDeclarationSyntax>().ToList();
-            _vbEntityMethods = (VisualBasicSyntaxTree.ParseText(
-                File.ReadAllText(FileHelper.GetTemplateFilePath("EntityMethods", ProgrammingLanguage.VB))) as VisualBasicSyntaxTree)
+            _vbEntityMethods = VisualBasicSyntaxTree.ParseText(
+                File.ReadAllText(FileHelper.GetTemplateFilePath("EntityMethods", ProgrammingLanguage.VB)))
                 .GetRoot().DescendantNodes().OfType<MethodStatementSyntax>().ToList();
         }
 
