@@ -80,27 +80,27 @@ namespace ZenveVik.ProxyGeneration.Core.Services
 
                 // This stays null when no message pairs are requested, and the executor receives
                 // it as null in that case.
-                SdkMessageCacheContainer sdkMessages = null;
+                SdkMessageCacheContainer sdkMessageCacheContainer = null;
                 if (proxyGenerationInfo.MessagePairsToGenerate?.Any() == true)
                 {
                     ReadOnlyCollection<SdkMessagePair> messagePairs = await OrganizationSdkMessageProvider.GetSdkMessagePairsAsync(proxyGenerationInfo.MessagePairsToGenerate);
-                    ReadOnlyCollection<SdkMessage> sdkMessagess = await OrganizationSdkMessageProvider.GetSdkMessagesAsync(messagePairs.Select(x => x.SdkMessageId));
+                    ReadOnlyCollection<SdkMessage> sdkMessages = await OrganizationSdkMessageProvider.GetSdkMessagesAsync(messagePairs.Select(x => x.SdkMessageId));
                     List<ActionHeader> actionHeaders = await _workflowRepository.GetActionHeadersAsync(proxyGenerationInfo.MessagePairsToGenerate);
-                    sdkMessages = new SdkMessageCacheContainer()
+                    sdkMessageCacheContainer = new SdkMessageCacheContainer()
                     {
                         ActionHeaders = actionHeaders,
                         SdkMessagePairs = messagePairs.ToList(),
-                        SdkMessages = sdkMessagess.ToList()
+                        SdkMessages = sdkMessages.ToList()
                     };
                 }
 
                 var allMetadata = OrganizationMetadataProvider.CachedMetadata;
-                var fullMetadataLocicalNames = allMetadata.Select(x => x.LogicalName);
+                var fullMetadataLogicalNames = allMetadata.Select(x => x.LogicalName);
 
                 // Headers for entities whose full metadata is cached are dropped and replaced by
                 // the cached full metadata, so each logical name appears once and the richer copy
                 // wins. Entities without full metadata still reach the generator as headers only.
-                IEnumerable<EntityMetadata> metadataToUse = metadataHeaders.Except(metadataHeaders.Where(x => fullMetadataLocicalNames.Contains(x.LogicalName))).Union(allMetadata);
+                IEnumerable<EntityMetadata> metadataToUse = metadataHeaders.Except(metadataHeaders.Where(x => fullMetadataLogicalNames.Contains(x.LogicalName))).Union(allMetadata);
 
                 var dir = Path.GetDirectoryName(ProjectExecutionScope.VsProject.FilePath);
 
@@ -145,7 +145,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                 await crmSvcUtilExecutor.GenerateProxiesAsync(
                         tempFolderName,
                         metadataToUse,
-                        sdkMessages,
+                        sdkMessageCacheContainer,
                         existingProxyNameCacheContainer, proxyGenerationInfo, proxyGenerationSettings.MakeAllPropertiesEditable, proxyGenerationSettings.CrmSvcUtilOptions?.OptionSetPropertyGenerationOptions ?? OptionSetPropertyGenerationOptions.Default,
                         output =>
                         {

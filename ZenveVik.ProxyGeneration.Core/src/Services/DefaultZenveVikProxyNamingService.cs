@@ -984,9 +984,9 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     OrganizationMetadata;
                 var sdkMessagePair = metadata?.SdkMessagePairs?.FirstOrDefault(x =>
                     x.SdkMessagePairId == request.MessagePair.Id);
-                var requestField1 =
+                var sdkMessagePairRequestField =
                     sdkMessagePair?.SdkMessageRequest?.RequestFields?.FirstOrDefault(x => x.Name == requestField.Name);
-                fieldName = requestField1?.PublicName ?? fieldName;
+                fieldName = sdkMessagePairRequestField?.PublicName ?? fieldName;
             }
 
             var name = _codeElementNamingService.GetValidCodeElementName(fieldName, LanguageId,

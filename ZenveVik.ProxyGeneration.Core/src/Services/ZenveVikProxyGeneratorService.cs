@@ -196,12 +196,12 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             var allEntities = await OrganizationMetadataProvider.GetMetadataHeadersAsync();
 
             var entitiesWithOptionSetNames = await OrganizationMetadataProvider.FindEntitiesUsingOptionSets(optionSetNames);
-            var entitiesWithOptionsetNames = entitiesWithOptionSetNames.Select(x => x.LogicalName).Distinct().ToList();
+            var entityLogicalNamesUsingOptionSets = entitiesWithOptionSetNames.Select(x => x.LogicalName).Distinct().ToList();
 
-            entitiesWithOptionSetNames = await OrganizationMetadataProvider.GetEntityMetadataAsync(entitiesWithOptionsetNames, true, true);
+            entitiesWithOptionSetNames = await OrganizationMetadataProvider.GetEntityMetadataAsync(entityLogicalNamesUsingOptionSets, true, true);
 
             var serviceCollection = new ServiceCollection();
-            var entityMetadatas = allEntities.Except(allEntities.Where(x => entitiesWithOptionsetNames.Contains(x.LogicalName))).Union(entitiesWithOptionSetNames);
+            var entityMetadatas = allEntities.Except(allEntities.Where(x => entityLogicalNamesUsingOptionSets.Contains(x.LogicalName))).Union(entitiesWithOptionSetNames);
             serviceCollection.AddSingleton<IMetadataProviderService>(new CachedMetadataProviderService(new OrganizationMetadata(entityMetadatas, Enumerable.Empty<Microsoft.Crm.Services.Utility.SdkMessage>(),
                 Enumerable.Empty<ZenveVik.Common.Models.SdkMessages.SdkMessage>(),
                 Enumerable.Empty<ZenveVik.Common.Models.SdkMessages.SdkMessagePair>(),
@@ -213,7 +213,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             _serviceProviderForNamingService = serviceCollection.BuildServiceProvider();
             NamingService = await _proxyNamingServiceProvider.GetNamingServiceAsync();
 
-            NamingService.BeforeProcessEntities(entitiesWithOptionsetNames, _serviceProviderForNamingService);
+            NamingService.BeforeProcessEntities(entityLogicalNamesUsingOptionSets, _serviceProviderForNamingService);
 
             foreach (var optionSetName in optionSetNames)
             {
@@ -244,8 +244,8 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             NamingService = await _proxyNamingServiceProvider.GetNamingServiceAsync();
 
             var sdkMessagePairs = await OrganizationSdkMessageProvider.GetSdkMessagePairsAsync(sdkMessagePairIds, true);
-            var sdkMessagePairIdList = sdkMessagePairs.Select(x => x.SdkMessageId);
-            var sdkMessages = await OrganizationSdkMessageProvider.GetSdkMessagesAsync(sdkMessagePairIdList, true);
+            var sdkMessageIds = sdkMessagePairs.Select(x => x.SdkMessageId);
+            var sdkMessages = await OrganizationSdkMessageProvider.GetSdkMessagesAsync(sdkMessageIds, true);
             var sdkMessagePairsLocal = sdkMessages
                 .ToDictionary(x => x.SdkMessageId, x => x);
 
@@ -419,7 +419,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     {
                         proxyCodeWriter.WriteXmlSummary(codeWriter, optionSetMetadata.Description.GetLabelText(LanguageId) ?? optionSetMetadata.Name);
 
-                        var generatedCodeAttributeVersionPrecisionString = GetGetGeneratedCodeAttributeVersionPrecisionString();
+                        var generatedCodeAttributeVersionPrecisionString = GetGeneratedCodeAttributeVersionPrecisionString();
 
                         proxyCodeWriter.WriteAttribute(codeWriter, $"GeneratedCode(\"ZenveVik\", \"{generatedCodeAttributeVersionPrecisionString}\")");
 
@@ -438,7 +438,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             };
         }
 
-        private string GetGetGeneratedCodeAttributeVersionPrecisionString()
+        private string GetGeneratedCodeAttributeVersionPrecisionString()
         {
             var versionPrecision = GetGeneratedCodeAttributeVersionPrecision();
             var toolkitVersion = ZenveVikInfoProvider.Version;
@@ -534,7 +534,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             templateContent = templateContent.Replace("PrimaryNameAttributeString", entityMeta.PrimaryNameAttribute);
 
             Log.Debug($"Replacing the template part 'ZenveVikVersion'");
-            templateContent = templateContent.Replace("ZenveVikVersion", GetGetGeneratedCodeAttributeVersionPrecisionString());
+            templateContent = templateContent.Replace("ZenveVikVersion", GetGeneratedCodeAttributeVersionPrecisionString());
 
             if (_proxyGenerationSettings.AddDebuggerNonUserCodeAttribute)
             {
@@ -633,17 +633,17 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
         }
 
-        private string InsertClassAttribute(CrmProxyCodeWriter codeWriter, string fileContents, string usingNameSpace)
+        private string InsertClassAttribute(CrmProxyCodeWriter codeWriter, string fileContents, string attributeName)
         {
             if (codeWriter.Language == ProgrammingLanguage.CSharp)
             {
                 return InsertLineWithSameWhitespaceBeforeLineWith(fileContents, "public partial class",
-                    $"[{usingNameSpace}]{Environment.NewLine}");
+                    $"[{attributeName}]{Environment.NewLine}");
             }
             else if (codeWriter.Language == ProgrammingLanguage.VB)
             {
                 return InsertLineWithSameWhitespaceBeforeLineWith(fileContents, "Partial Public Class",
-                    $"<{usingNameSpace}>{Environment.NewLine}");
+                    $"<{attributeName}>{Environment.NewLine}");
             }
             else
             {
@@ -1446,23 +1446,23 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     }
                 }
 
-                var statusCodeAttributeMetadata = attributesWithOptionSets.FirstOrDefault(x => x.LogicalName == "statecode");
-                var stateCodeAttributeMetadata = attributesWithOptionSets.FirstOrDefault(x => x.LogicalName == "statuscode");
+                var stateCodeAttributeMetadata = attributesWithOptionSets.FirstOrDefault(x => x.LogicalName == "statecode");
+                var statusCodeAttributeMetadata = attributesWithOptionSets.FirstOrDefault(x => x.LogicalName == "statuscode");
 
-                if (statusCodeAttributeMetadata != null && stateCodeAttributeMetadata != null)
+                if (stateCodeAttributeMetadata != null && statusCodeAttributeMetadata != null)
                 {
-                    var statusCodeType = NamingService.GetNameForOptionSet(entityMetadata, statusCodeAttributeMetadata.OptionSet, _serviceProviderForNamingService);
                     var stateCodeType = NamingService.GetNameForOptionSet(entityMetadata, stateCodeAttributeMetadata.OptionSet, _serviceProviderForNamingService);
+                    var statusCodeType = NamingService.GetNameForOptionSet(entityMetadata, statusCodeAttributeMetadata.OptionSet, _serviceProviderForNamingService);
 
                     if (proxyCodeWriter.Language == ProgrammingLanguage.CSharp)
                     {
-                        codeWriter.WriteLine($"public void SetState(IOrganizationService service, {statusCodeType} state, {stateCodeType} status)");
+                        codeWriter.WriteLine($"public void SetState(IOrganizationService service, {stateCodeType} state, {statusCodeType} status)");
                         codeWriter.WriteLine("{");
                         codeWriter.Indent += 4;
                         codeWriter.WriteLine($"service.SetState(this, (int)state, (int)status);");
                         codeWriter.Indent -= 4;
                         codeWriter.WriteLine("}");
-                        codeWriter.WriteLine($"public async System.Threading.Tasks.Task SetStateAsync(IOrganizationService service, {statusCodeType} state, {stateCodeType} status)");
+                        codeWriter.WriteLine($"public async System.Threading.Tasks.Task SetStateAsync(IOrganizationService service, {stateCodeType} state, {statusCodeType} status)");
                         codeWriter.WriteLine("{");
                         codeWriter.Indent += 4;
                         codeWriter.WriteLine($"await service.SetStateAsync(this, (int)state, (int)status);");
@@ -1471,7 +1471,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     }
                     else if (proxyCodeWriter.Language == ProgrammingLanguage.VB)
                     {
-                        codeWriter.WriteLine($"Public Sub SetState(service As IOrganizationService, state As {statusCodeType}, status As {stateCodeType})");
+                        codeWriter.WriteLine($"Public Sub SetState(service As IOrganizationService, state As {stateCodeType}, status As {statusCodeType})");
                         codeWriter.Indent += 4;
                         codeWriter.WriteLine($"service.SetState(Me, CInt(state), CInt(status))");
                         codeWriter.Indent -= 4;
@@ -1685,67 +1685,67 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
         }
 
-        private static string GetPropertyType(AttributeMetadata attributeMetaTemp, ProgrammingLanguage language)
+        private static string GetPropertyType(AttributeMetadata attribute, ProgrammingLanguage language)
         {
-            if (attributeMetaTemp.AttributeType == AttributeTypeCode.Uniqueidentifier ||
-                attributeMetaTemp is FileAttributeMetadata)
+            if (attribute.AttributeType == AttributeTypeCode.Uniqueidentifier ||
+                attribute is FileAttributeMetadata)
             {
                 return "Guid";
             }
 
-            if (attributeMetaTemp is IntegerAttributeMetadata)
+            if (attribute is IntegerAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "int"; }
                 else if (language == ProgrammingLanguage.VB) { return "Integer"; }
             }
-            else if (attributeMetaTemp is BigIntAttributeMetadata)
+            else if (attribute is BigIntAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "long"; }
                 else if (language == ProgrammingLanguage.VB) { return "Long"; }
             }
-            else if (attributeMetaTemp is BooleanAttributeMetadata)
+            else if (attribute is BooleanAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "bool"; }
                 else if (language == ProgrammingLanguage.VB) { return "Boolean"; }
             }
-            else if (attributeMetaTemp is ManagedPropertyAttributeMetadata)
+            else if (attribute is ManagedPropertyAttributeMetadata)
             {
                 return "BooleanManagedProperty";
             }
-            else if (attributeMetaTemp is DateTimeAttributeMetadata)
+            else if (attribute is DateTimeAttributeMetadata)
             {
                 return "DateTime";
             }
-            else if (attributeMetaTemp is MoneyAttributeMetadata)
+            else if (attribute is MoneyAttributeMetadata)
             {
                 return "Money";
             }
-            else if (attributeMetaTemp is DecimalAttributeMetadata)
+            else if (attribute is DecimalAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "decimal"; }
                 else if (language == ProgrammingLanguage.VB) { return "Decimal"; }
             }
-            else if (attributeMetaTemp is DoubleAttributeMetadata)
+            else if (attribute is DoubleAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "double"; }
                 else if (language == ProgrammingLanguage.VB) { return "Double"; }
             }
-            else if (attributeMetaTemp is MemoAttributeMetadata || attributeMetaTemp is StringAttributeMetadata || attributeMetaTemp is EntityNameAttributeMetadata)
+            else if (attribute is MemoAttributeMetadata || attribute is StringAttributeMetadata || attribute is EntityNameAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "string"; }
                 else if (language == ProgrammingLanguage.VB) { return "String"; }
             }
-            else if (attributeMetaTemp is MultiSelectPicklistAttributeMetadata)
+            else if (attribute is MultiSelectPicklistAttributeMetadata)
             {
                 return "OptionSetValueCollection";
             }
-            else if (attributeMetaTemp is EnumAttributeMetadata)
+            else if (attribute is EnumAttributeMetadata)
             {
                 return "OptionSetValue";
             }
-            else if (attributeMetaTemp is LookupAttributeMetadata)
+            else if (attribute is LookupAttributeMetadata)
             {
-                if (attributeMetaTemp.AttributeType == AttributeTypeCode.PartyList)
+                if (attribute.AttributeType == AttributeTypeCode.PartyList)
                 {
                     return "EntityCollection";
                 }
@@ -1757,70 +1757,70 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             return null;
         }
 
-        private static string GetNullablePropertyType(AttributeMetadata attributeMetaTemp, ProgrammingLanguage language)
+        private static string GetNullablePropertyType(AttributeMetadata attribute, ProgrammingLanguage language)
         {
-            if (attributeMetaTemp.AttributeType == AttributeTypeCode.Uniqueidentifier)
+            if (attribute.AttributeType == AttributeTypeCode.Uniqueidentifier)
             {
                 return "Guid";
             }
-            else if (attributeMetaTemp is FileAttributeMetadata)
+            else if (attribute is FileAttributeMetadata)
             {
                 return "Guid?";
             }
-            else if (attributeMetaTemp is IntegerAttributeMetadata)
+            else if (attribute is IntegerAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "int?"; }
                 else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Integer)"; }
             }
-            else if (attributeMetaTemp is BigIntAttributeMetadata)
+            else if (attribute is BigIntAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "long?"; }
                 else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Long)"; }
             }
-            else if (attributeMetaTemp is BooleanAttributeMetadata)
+            else if (attribute is BooleanAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "bool?"; }
                 else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Boolean)"; }
             }
-            else if (attributeMetaTemp is ManagedPropertyAttributeMetadata)
+            else if (attribute is ManagedPropertyAttributeMetadata)
             {
                 return "BooleanManagedProperty";
             }
-            else if (attributeMetaTemp is DateTimeAttributeMetadata)
+            else if (attribute is DateTimeAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "DateTime?"; }
                 else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of DateTime)"; }
             }
-            else if (attributeMetaTemp is MoneyAttributeMetadata)
+            else if (attribute is MoneyAttributeMetadata)
             {
                 return "Money";
             }
-            else if (attributeMetaTemp is DecimalAttributeMetadata)
+            else if (attribute is DecimalAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "decimal?"; }
                 else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Decimal)"; }
             }
-            else if (attributeMetaTemp is DoubleAttributeMetadata)
+            else if (attribute is DoubleAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "double?"; }
                 else if (language == ProgrammingLanguage.VB) { return "System.Nullable(Of Double)"; }
             }
-            else if (attributeMetaTemp is MemoAttributeMetadata || attributeMetaTemp is StringAttributeMetadata || attributeMetaTemp is EntityNameAttributeMetadata)
+            else if (attribute is MemoAttributeMetadata || attribute is StringAttributeMetadata || attribute is EntityNameAttributeMetadata)
             {
                 if (language == ProgrammingLanguage.CSharp) { return "string"; }
                 else if (language == ProgrammingLanguage.VB) { return "String"; }
             }
-            else if (attributeMetaTemp is MultiSelectPicklistAttributeMetadata)
+            else if (attribute is MultiSelectPicklistAttributeMetadata)
             {
                 return "OptionSetValueCollection";
             }
-            else if (attributeMetaTemp is EnumAttributeMetadata)
+            else if (attribute is EnumAttributeMetadata)
             {
                 return "OptionSetValue";
             }
-            else if (attributeMetaTemp is LookupAttributeMetadata)
+            else if (attribute is LookupAttributeMetadata)
             {
-                if (attributeMetaTemp.AttributeType == AttributeTypeCode.PartyList)
+                if (attribute.AttributeType == AttributeTypeCode.PartyList)
                 {
                     return "EntityCollection";
                 }
