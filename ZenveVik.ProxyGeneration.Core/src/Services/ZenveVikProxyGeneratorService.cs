@@ -332,9 +332,8 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             var sourceCode = codeWriter.WriteCodeFile(
                 (writer) =>
                 {
-                    var xx = GetProxyTemplateText(codeWriter, entityMetadata, nameSpace, baseClassName, baseClassNameSpace,
-                        generatedBaseClassName, generatedBaseClassNameSpace, className);
-                    writer.Write(xx);
+                    writer.Write(GetProxyTemplateText(codeWriter, entityMetadata, nameSpace, baseClassName, baseClassNameSpace,
+                        generatedBaseClassName, generatedBaseClassNameSpace, className));
                 });
 
             var entityProxyResult = new EntityProxyGenerationResult
