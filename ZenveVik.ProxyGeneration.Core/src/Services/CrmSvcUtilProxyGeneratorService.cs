@@ -240,17 +240,17 @@ namespace ZenveVik.ProxyGeneration.Core.Services
 
         private void HandleConsoleOutput(List<ProxyGenerationResult> results, string output)
         {
-            if (output.Contains("ZenveVik||||"))
+            if (output.Contains(OutputConstants.OutputPrefix))
             {
                 // A tagged line is expected to look like "ZenveVik||||Kind||||field||||field...",
                 // so parts[0] is the marker text and parts[1] is the kind. An untagged line never
                 // reaches this split; it only goes to the log below.
-                var parts = output.Split(new string[] { "||||" }, StringSplitOptions.None);
+                var parts = output.Split(new string[] { OutputConstants.OutputSeparator }, StringSplitOptions.None);
 
                 var prefix = parts[1];
                 var id = parts[2];
 
-                if (prefix == "ProxyEntity")
+                if (prefix == OutputConstants.ProxyEntity)
                 {
                     // For entities the logical name sits at index 2, the same slot as id above,
                     // and the proxy name and namespace follow at 3 and 4.
@@ -275,7 +275,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     return;
                 }
 
-                if (prefix == "ProxyEnum")
+                if (prefix == OutputConstants.ProxyEnum)
                 {
                     // Enum lines carry one more field than entity lines: index 2 is the owning
                     // entity, 3 the option set name, 4 the proxy name and 5 the namespace.
@@ -297,7 +297,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     return;
                 }
 
-                if (prefix == "SdkMessagePair")
+                if (prefix == OutputConstants.SdkMessagePair)
                 {
                     results.Add(new MessageProxyGenerationResult()
                     {
@@ -310,7 +310,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
                     return;
                 }
 
-                if (prefix == "ServiceContext")
+                if (prefix == OutputConstants.ServiceContext)
                 {
                     var name = parts[2];
 
