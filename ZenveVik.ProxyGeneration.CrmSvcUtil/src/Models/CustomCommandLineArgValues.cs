@@ -144,7 +144,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
             // TryGetValue overwrites this with null when the key is absent, so the default really
             // comes from result below.
             string lcidArg = "1033";  // Default to English               
-            commandLineArgs.TryGetValue("LCID", out lcidArg);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.LanguageId, out lcidArg);
 
             int result = 1033;
 
@@ -159,7 +159,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             string solutionFilePath;
 
-            commandLineArgs.TryGetValue("SOLUTIONFILEPATH", out solutionFilePath);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.SolutionFilePath, out solutionFilePath);
 
             return solutionFilePath;
         }
@@ -168,7 +168,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             string projectName;
 
-            commandLineArgs.TryGetValue("PROJECTNAME", out projectName);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProjectName, out projectName);
 
             return projectName;
         }
@@ -177,7 +177,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             string username;
 
-            commandLineArgs.TryGetValue("url", out username);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.OrganizationUrl, out username);
 
             if (string.IsNullOrWhiteSpace(username))
                 return null;
@@ -191,7 +191,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             string namespaceArg;
 
-            commandLineArgs.TryGetValue("namespace", out namespaceArg);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.Namespace, out namespaceArg);
 
             return namespaceArg;
         }
@@ -199,7 +199,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         internal static ProgrammingLanguage GetProgrammingLanguage(IDictionary<string, string> commandLineArgs)
         {
             // Any value other than "VB" in any casing, including an empty one, selects C#.
-            if (commandLineArgs.TryGetValue("language", out string languageArg))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProgrammingLanguage, out string languageArg))
             {
                 return languageArg.ToUpperInvariant() != "VB"
                     ? ProgrammingLanguage.CSharp
@@ -211,7 +211,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
 
         internal static string GetProxyGenerationInfoFileName(IDictionary<string, string> commandLineArgs)
         {
-            return commandLineArgs.TryGetValue("PROXYGENERATIONINFOFILENAME", out string proxyGenerationInfoFileName)
+            return commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProxyGenerationInfoFileName, out string proxyGenerationInfoFileName)
                 ? proxyGenerationInfoFileName
                 : null;
         }
@@ -245,7 +245,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         /// </summary>
         internal static IEnumerable<string> GetEntitiesToGenerate(IDictionary<string, string> commandLineArgs)
         {
-            if (commandLineArgs.TryGetValue("ENTITIESTOGENERATE", out string entitiesToGenerateArg))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.EntitiesToGenerate, out string entitiesToGenerateArg))
             {
                 return string.IsNullOrWhiteSpace(entitiesToGenerateArg)
                     ? Enumerable.Empty<string>()
@@ -257,7 +257,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
 
             // Presence of the key is enough; GetProxyGenerationInfo handles a blank name or
             // missing file.
-            if (commandLineArgs.TryGetValue("PROXYGENERATIONINFOFILENAME", out string proxyGenerationInfoFileName))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProxyGenerationInfoFileName, out string proxyGenerationInfoFileName))
             {
                 return GetProxyGenerationInfo(commandLineArgs)
                     .EntitiesToGenerate;
@@ -270,7 +270,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             // Same precedence as GetEntitiesToGenerate: an explicit key, even empty, hides the
             // info file.
-            if (commandLineArgs.TryGetValue("EXISTINGENTITIES", out string existingEntitiesArg))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ExistingEntities, out string existingEntitiesArg))
             {
                 return string.IsNullOrWhiteSpace(existingEntitiesArg)
                     ? Enumerable.Empty<string>()
@@ -280,7 +280,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
                         .Where(a => !string.IsNullOrWhiteSpace(a));
             }
 
-            if (commandLineArgs.TryGetValue("PROXYGENERATIONINFOFILENAME", out string proxyGenerationInfoFileName))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProxyGenerationInfoFileName, out string proxyGenerationInfoFileName))
             {
                 return GetProxyGenerationInfo(commandLineArgs)
                     .ExistingEntities;
@@ -291,7 +291,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
 
         internal static IEnumerable<Guid> GetSdkMessagePairIds(IDictionary<string, string> commandLineArgs)
         {
-            if (commandLineArgs.TryGetValue("SDKMESSAGEPAIRIDS", out string sdkMessagePairIdsArg))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.SdkMessagePairIds, out string sdkMessagePairIdsArg))
             {
                 // Parsing is deferred, so an invalid GUID throws FormatException when the sequence
                 // is first enumerated, not here.
@@ -304,7 +304,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
                         .Select(x => Guid.Parse(x));
             }
 
-            if (commandLineArgs.TryGetValue("PROXYGENERATIONINFOFILENAME", out string proxyGenerationInfoFileName))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProxyGenerationInfoFileName, out string proxyGenerationInfoFileName))
             {
                 return GetProxyGenerationInfo(commandLineArgs).MessagePairsToGenerate;
             }
@@ -314,7 +314,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
 
         internal static string GetCustomNamingServiceDllLocation(IDictionary<string, string> commandLineArgs)
         {
-            commandLineArgs.TryGetValue("CUSTOMNAMINGSERVICEDLLFILEPATH", out string customNamingServiceDllFileName);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.CustomNamingServiceDllFilePath, out string customNamingServiceDllFileName);
 
             return customNamingServiceDllFileName;
         }
@@ -323,7 +323,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             // If this value is passed in on the command line, use it to determine
             // the type that was requested.
-            if (commandLineArgs.TryGetValue("PROXYTARGETTYPES", out string proxyTargetTypesString))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProxyTargetTypes, out string proxyTargetTypesString))
             {
                 // Any integer is cast as is, including values with no matching enum member. A
                 // non-integer value throws.
@@ -335,7 +335,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
                 throw new NotSupportedException($"Unable to determine the proxy target types based on the value '{proxyTargetTypesString}' passed to the command line.");
             }
 
-            if (commandLineArgs.TryGetValue("PROXYGENERATIONINFOFILENAME", out string proxyGenerationInfoFileName))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ProxyGenerationInfoFileName, out string proxyGenerationInfoFileName))
             {
                 return GetProxyGenerationInfo(commandLineArgs).ProxyTargetTypes;
             }
@@ -345,7 +345,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
 
         internal static string GetMetadataCacheFileName(IDictionary<string, string> commandLineArgs)
         {
-            return commandLineArgs.TryGetValue("METADATACACHEFILENAME", out string metadataCacheFileName)
+            return commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.MetadataCacheFileName, out string metadataCacheFileName)
                 ? metadataCacheFileName
                 : null;
         }
@@ -356,7 +356,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         /// </summary>
         internal static string GetSdkMessageCacheFileName(IDictionary<string, string> commandLineArgs, bool throwErrorIfNotExists = true)
         {
-            return commandLineArgs.TryGetValue("SDKMESSAGECACHEFILENAME", out string sdkMessageCacheFileName)
+            return commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.SdkMessageCacheFileName, out string sdkMessageCacheFileName)
                 ? sdkMessageCacheFileName
                 : null;
         }
@@ -365,7 +365,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             bool result = false;
 
-            if (commandLineArgs.TryGetValue("MAKEALLCOLUMNSEDITABLE", out string bSkipCommand))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.MakeAllColumnsEditable, out string bSkipCommand))
             {
                 // Only "true" or "false" in any casing are accepted; anything else leaves false.
                 bool.TryParse(bSkipCommand, out result);
@@ -378,7 +378,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             var result = string.Empty;
             // The empty-string start is overwritten; an absent key returns null.
-            commandLineArgs.TryGetValue("EXISTINGPROXYNAMESCACHEFILENAME", out result);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.ExistingProxyNamesCacheFileName, out result);
             return result;
         }
 
@@ -386,7 +386,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             var result = OptionSetPropertyGenerationOptions.Default;
 
-            if (commandLineArgs.TryGetValue("OPTIONSETPROPERTYGENERATION", out string optionsetHandlingArg))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.OptionsetPropertyGeneration, out string optionsetHandlingArg))
             {
 
                 // Any integer is cast without range checks; a non-integer value throws instead of
