@@ -44,7 +44,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
             ExistingEntities = GetExistingEntities(commandLineArgs);
             ExistingProxyNamesCacheFileName = GetExistingProxyNamesCacheFileName(commandLineArgs);
             LCID = GetLCID(commandLineArgs);
-            MakeAllColumnsVisible = GetMakeAllColumnsEditable(commandLineArgs);
+            MakeAllColumnsEditable = GetMakeAllColumnsEditable(commandLineArgs);
             MetadataCacheFileName = GetMetadataCacheFileName(commandLineArgs);
             ProgrammingLanguage = GetProgrammingLanguage(commandLineArgs);
             ProjectName = GetProjectName(commandLineArgs);
@@ -74,7 +74,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         public IEnumerable<string> ExistingEntities { get; }
         public string ExistingProxyNamesCacheFileName { get; }
         public int LCID { get; }
-        public bool MakeAllColumnsVisible { get; }
+        public bool MakeAllColumnsEditable { get; }
         public string MetadataCacheFileName { get; }
         public ProgrammingLanguage ProgrammingLanguage { get; }
         public string ProjectName { get; }
@@ -175,14 +175,14 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
 
         internal static string GetOrganizationUrl(IDictionary<string, string> commandLineArgs)
         {
-            string username;
+            string urlArg;
 
-            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.OrganizationUrl, out username);
+            commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.OrganizationUrl, out urlArg);
 
-            if (string.IsNullOrWhiteSpace(username))
+            if (string.IsNullOrWhiteSpace(urlArg))
                 return null;
 
-            Uri url = new Uri(username);
+            Uri url = new Uri(urlArg);
 
             return url.Scheme + "://" + url.Authority;
         }
@@ -365,10 +365,10 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Models
         {
             bool result = false;
 
-            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.MakeAllColumnsEditable, out string bSkipCommand))
+            if (commandLineArgs.TryGetValue(CrmSvcUtilCommandLineConstants.MakeAllColumnsEditable, out string makeAllColumnsEditableArg))
             {
                 // Only "true" or "false" in any casing are accepted; anything else leaves false.
-                bool.TryParse(bSkipCommand, out result);
+                bool.TryParse(makeAllColumnsEditableArg, out result);
             }
 
             return result;

@@ -17,12 +17,10 @@ public class CodeWriterMessageFilterService(IDictionary<string, string> commandL
     {
         var messagePairIds = sdkMessage.SdkMessagePairs.Select(x => x.Key);
 
-        var commonCount = CustomCommandLineArgValues.SdkMessagePairIds
+        var otherRequestedPairIds = CustomCommandLineArgValues.SdkMessagePairIds
             .Except(messagePairIds).ToList();
 
-        var generateMessage = commonCount.Count() < CustomCommandLineArgValues.SdkMessagePairIds.Count();
-
-        return generateMessage;
+        return otherRequestedPairIds.Count() < CustomCommandLineArgValues.SdkMessagePairIds.Count();
     }
 
     public bool GenerateSdkMessagePair(SdkMessagePair sdkMessagePair, IServiceProvider services)

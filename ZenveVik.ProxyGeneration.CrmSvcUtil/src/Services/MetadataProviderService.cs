@@ -94,7 +94,7 @@ namespace ZenveVik.ProxyGeneration.CrmSvcUtil.Services
 
         private void UpdateMetadataPropertiesBasedOnProxyGenerationSettings()
         {
-            if (CustomCommandLineArgValues.MakeAllColumnsVisible)
+            if (CustomCommandLineArgValues.MakeAllColumnsEditable)
             {
                 foreach (Microsoft.Xrm.Sdk.Metadata.AttributeMetadata attributeMetadata in _organizationMetadata.Entities.SelectMany(x => x.Attributes).ToList())
                 {

@@ -217,12 +217,12 @@ public class ProxyNamingService :
         var messageNamingInfo = _messageNamingInfos.FirstOrDefault(x => x.SdkMessagePairId == messagePair.Id);
         if (messageNamingInfo is null)
         {
-            var namespaceForEntity = _namingService.GetNameSpaceForMessagePair(messagePair, services);
+            var namespaceForMessagePair = _namingService.GetNameSpaceForMessagePair(messagePair, services);
             messageNamingInfo = new MessageNamingInfo()
             {
                 SdkMessagePairId = messagePair.Id,
                 Name = _namingService.GetNameForMessagePair(messagePair, services),
-                NameSpace = namespaceForEntity
+                NameSpace = namespaceForMessagePair
             };
             _messageNamingInfos.Add(messageNamingInfo);
         }
@@ -442,14 +442,14 @@ public class ProxyNamingService :
 
         // Calling GetNameForEntity fills in the cache, so the namespace returned is the one chosen
         // at the same time as the entity name.
-        var enumNamingInfo = _entityNamingInfos.FirstOrDefault(x => x.EntityLogicalName == entity.LogicalName);
-        if (enumNamingInfo is null)
+        var entityNamingInfo = _entityNamingInfos.FirstOrDefault(x => x.EntityLogicalName == entity.LogicalName);
+        if (entityNamingInfo is null)
         {
             GetNameForEntity(entity, services);
-            enumNamingInfo = _entityNamingInfos.FirstOrDefault(x => x.EntityLogicalName == entity.LogicalName);
+            entityNamingInfo = _entityNamingInfos.FirstOrDefault(x => x.EntityLogicalName == entity.LogicalName);
         }
 
-        return ZenveVik.Common.Utils.NamingHelper.EnsureNameIsNotLanguageKeyword(enumNamingInfo.NameSpace, ProgrammingLanguage);
+        return ZenveVik.Common.Utils.NamingHelper.EnsureNameIsNotLanguageKeyword(entityNamingInfo.NameSpace, ProgrammingLanguage);
     }
 
     public string GetNameSpaceForOptionSet(Microsoft.Xrm.Sdk.Metadata.EntityMetadata entityMetadata, Microsoft.Xrm.Sdk.Metadata.OptionSetMetadataBase optionSet, System.IServiceProvider services)
