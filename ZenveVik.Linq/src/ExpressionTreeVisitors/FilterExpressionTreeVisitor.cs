@@ -314,16 +314,16 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
                     
                     // The rebuilt member info drops the Length marker, so the condition targets
                     // the plain attribute with the pattern as its value.
-                    var memberInfo2 = new QueryMemberInfo(memberInfo.MemberType, memberInfo.AttributeLogicalName,
+                    var plainMemberInfo = new QueryMemberInfo(memberInfo.MemberType, memberInfo.AttributeLogicalName,
                         memberInfo.EntityLinqAlias, QueryMemberProperty.None);
 
                     if (leftMemberInfo != null)
                     {
-                        leftMemberInfo = memberInfo2;
+                        leftMemberInfo = plainMemberInfo;
                     }
                     else
                     {
-                        rightMemberInfo = memberInfo2;
+                        rightMemberInfo = plainMemberInfo;
                     }
 
                     // The pattern replaces the numeric constant on the same side, which keeps one
@@ -802,10 +802,10 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
                             throw new NotSupportedException(
                                 $"Unable to determine the entity alias for the expression: '{containsResultOperator.Item}'.");
 
-                        var entityInfo1 =
+                        var entityInfo =
                             _entityInfos.FirstOrDefault(x => x.Alias == entityAlias);
 
-                        if (entityInfo1 == null)
+                        if (entityInfo == null)
                             throw new Exception("Unable to find an entity info with alias: " + entityAlias);
 
                         // An empty list throws instead of building a condition, since an empty In
@@ -820,14 +820,14 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
                         // 5 } gives Equal 5 and { 5, 7 } gives In [5, 7].
                         if (objects.Count == 1)
                         {
-                            _conditionExpressions.Add(new ConditionExpressionInfo(expression, entityInfo1,
+                            _conditionExpressions.Add(new ConditionExpressionInfo(expression, entityInfo,
                                 attributeLogicalName,
                                 ConditionOperator.Equal,
                                 objects.FirstOrDefault()));
                         }
                         else
                         {
-                            _conditionExpressions.Add(new ConditionExpressionInfo(expression, entityInfo1,
+                            _conditionExpressions.Add(new ConditionExpressionInfo(expression, entityInfo,
                                 attributeLogicalName,
                                 ConditionOperator.In,
                                 objects));
@@ -880,13 +880,13 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
                                     throw new NotSupportedException(
                                         $"Unable to determine the entity alias for the expression: '{memberExpression}'.");
 
-                                var entityInfo1 =
+                                var entityInfo =
                                     _entityInfos.FirstOrDefault(x => x.Alias == entityAlias);
 
-                                if (entityInfo1 == null)
+                                if (entityInfo == null)
                                     throw new Exception("Unable to find an entity info with alias: " + entityAlias);
 
-                                _conditionExpressions.Add(new ConditionExpressionInfo(memberExpression, entityInfo1,
+                                _conditionExpressions.Add(new ConditionExpressionInfo(memberExpression, entityInfo,
                                     attributeLogicalName,
                                     ConditionOperator.ContainValues,
                                     terms));
@@ -920,14 +920,14 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
                             {
                                 var entityAlias = expression.ReferencedQuerySource.ItemName;
 
-                                var entityInfo1 =
+                                var entityInfo =
                                     _entityInfos.FirstOrDefault(x => x.Alias == entityAlias);
 
-                                if (entityInfo1 == null)
+                                if (entityInfo == null)
                                     throw new Exception($"Unable to determine the entity info for '{q.ReferencedQuerySource}'");
 
-                                _attributeLogicalName = _organizationService.GetPrimaryKeyName(entityInfo1.LogicalName);
-                                _entityLinqAlias = entityInfo1.Alias;
+                                _attributeLogicalName = _organizationService.GetPrimaryKeyName(entityInfo.LogicalName);
+                                _entityLinqAlias = entityInfo.Alias;
 
                                 return expression;
                             }
@@ -1016,16 +1016,16 @@ namespace ZenveVik.Linq.ExpressionTreeVisitors
             }
             else
             {
-                var filterExpression1 = new FilterExpressionInfo(LogicalOperator.Or);
+                var negatedConditionsFilter = new FilterExpressionInfo(LogicalOperator.Or);
 
                 foreach (var conditionExpression in filterExpression.Conditions)
                 {
-                    filterExpression1.AddCondition(GetNegatedConditionExpression(conditionExpression));
+                    negatedConditionsFilter.AddCondition(GetNegatedConditionExpression(conditionExpression));
                 }
 
                 var rootFilterExpression = new FilterExpressionInfo(LogicalOperator.Or);
 
-                rootFilterExpression.AddFilter(filterExpression1);
+                rootFilterExpression.AddFilter(negatedConditionsFilter);
                 
                 foreach (var filters in filterExpression.Filters)
                 {

@@ -26,10 +26,10 @@ namespace ZenveVik.Linq.Extensions
                 // late-bound joins; any other selector throws.
                 if (joinClause.InnerKeySelector is System.Linq.Expressions.MethodCallExpression expression)
                 {
-                    var attributeLogicalName = joinClause.InnerSequence.GetEntityLogicalName();
-                    var attributeAliasName = expression.GetAliasedEntityName();
+                    var entityLogicalName = joinClause.InnerSequence.GetEntityLogicalName();
+                    var entityAlias = expression.GetAliasedEntityName();
 
-                    return new EntityInfo(organizationService, attributeLogicalName, attributeAliasName, joinClause.ItemType);
+                    return new EntityInfo(organizationService, entityLogicalName, entityAlias, joinClause.ItemType);
                 }
 
                 throw new NotSupportedException($"Unable to determine the {nameof(EntityInfo)} for the join clause: {joinClause}");

@@ -25,20 +25,20 @@ namespace ZenveVik.Linq.Models
         /// </summary>
         public void AddAggregateInfo(AggregateColumnInfo aggregateInfo)
         {
-            var aggregateColumpn =
+            var aggregateColumn =
                 ColumnSet.SelectColumns
                     .OfType<AggregateColumnInfo>()
                     .FirstOrDefault(x => x.AttributeName == aggregateInfo.AttributeName &&
                                 x.AggregateQueryType == aggregateInfo.AggregateQueryType &&
                                 x.IsAggregateDistinct == aggregateInfo.IsAggregateDistinct);
 
-            if (aggregateColumpn == null)
+            if (aggregateColumn == null)
             {
                 ColumnSet.AddSelectColumn(aggregateInfo);
             }
             else
             {
-                aggregateColumpn.AggregateExpressions.AddRange(aggregateInfo.AggregateExpressions);
+                aggregateColumn.AggregateExpressions.AddRange(aggregateInfo.AggregateExpressions);
             }
         }
 

@@ -19,13 +19,13 @@ namespace ZenveVik.Linq.Models
             string logicalName,
             string alias,
             Type type,
-            EntityInfoBase fromAlias,
+            EntityInfoBase parentEntityInfo,
             string fromAttribute,
             string toAttribute,
             JoinOperator joinOperator)
             : base(organizationService, logicalName, alias, type)
         {
-            FromAlias = fromAlias;
+            ParentEntityInfo = parentEntityInfo;
             FromAttribute = fromAttribute;
             ToAttribute = toAttribute;
             JoinOperator = joinOperator;
@@ -38,7 +38,7 @@ namespace ZenveVik.Linq.Models
         /// <summary>
         /// The entity this link joins from; its column is named by FromAttribute.
         /// </summary>
-        public EntityInfoBase FromAlias { get; }
+        public EntityInfoBase ParentEntityInfo { get; }
         public string FromAttribute { get; }
         public string ToAttribute { get; }
         public JoinOperator JoinOperator { get; }
