@@ -14,7 +14,7 @@ namespace ZenveVik.Linq
 
         public static IQueryable<T> WithPageSize<T>(this IQueryable<T> source, int pageSize)
         {
-            return (IQueryable<T>)source.Provider.CreateQuery<T>(Expression.Call(null, WithPageSizeMethodInfo.MakeGenericMethod(typeof(T)), source.Expression, Expression.Constant(pageSize, typeof(int))));
+            return source.Provider.CreateQuery<T>(Expression.Call(null, WithPageSizeMethodInfo.MakeGenericMethod(typeof(T)), source.Expression, Expression.Constant(pageSize, typeof(int))));
         }
     }
 }

@@ -25,7 +25,6 @@ namespace ZenveVik.Linq.Helpers
         /// </summary>
         public static ObjectCreatorInfo GetObjectCreator(ConstructorInfo constructor)
         {
-            var parameterInfos = constructor.GetParameters();
             var activator = GetActivator(constructor);
             return new ObjectCreatorInfo(constructor.GetParameters().Select(x => x.Name), activator);
         }

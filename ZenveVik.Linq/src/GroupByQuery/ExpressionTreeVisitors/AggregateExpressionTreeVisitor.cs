@@ -134,8 +134,6 @@ namespace ZenveVik.Linq.GroupByQuery.ExpressionTreeVisitors
                     continue;
                 }
                 
-                // The selector will be something if the count column extension method has been used.
-                var selectorType = expression.QueryModel.SelectClause.Selector.GetType();
                 // For Sum, Avg, Min and Max the selector must be a single member access; the
                 // member expression, not the subquery, is stored and later used for lookup.
                 var memberExpression = expression.QueryModel.SelectClause.Selector as MemberExpression;
