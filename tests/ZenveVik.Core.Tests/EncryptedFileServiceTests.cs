@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 
 using Microsoft.Extensions.DependencyInjection;
 
@@ -57,10 +58,23 @@ namespace ZenveVik.Core.Tests
             Assert.Equal("https://org.example.test", connection.Url);
         }
 
+        /// <summary>
+        /// Fixed keys: with random ones, a wrong key now and then decrypts to text with a valid padding.
+        /// </summary>
+        private static void WriteKeyFile(string applicationDataDirectory, byte fill)
+        {
+            var keys = new { Key = Convert.ToBase64String(Enumerable.Repeat(fill, 32).ToArray()), IV = Convert.ToBase64String(Enumerable.Repeat(fill, 16).ToArray()) };
+            var keyFile = new FileInfo($@"{applicationDataDirectory}\Data\Encryption.keys");
+            keyFile.Directory.Create();
+            File.WriteAllText(keyFile.FullName, JsonConvert.SerializeObject(keys));
+        }
+
         [Fact]
         public void A_file_encrypted_with_other_keys_reads_as_empty()
         {
             var fileName = Path.Combine(_folder, "connections.json");
+            WriteKeyFile(Path.Combine(_folder, "first"), 1);
+            WriteKeyFile(Path.Combine(_folder, "second"), 2);
             BuildFileService(Path.Combine(_folder, "first")).SaveToFile(fileName, new Connection { Url = "https://org.example.test" });
 
             var connection = BuildFileService(Path.Combine(_folder, "second")).DeserializeFromFile<Connection>(fileName);
