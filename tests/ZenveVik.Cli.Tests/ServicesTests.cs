@@ -14,6 +14,9 @@ using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Services;
 using ZenveVik.ProxyGeneration.Core.Services;
 
+// Mono's runtime now and then crashes when two tests run at once in one test host: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZenveVik.Cli.Tests
 {
     /// <summary>

@@ -10,6 +10,9 @@ using Xunit;
 
 using ZenveVik.Core.IO;
 
+// Mono's runtime now and then crashes when two tests run at once in one test host: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZenveVik.Core.Tests
 {
     public class EncryptedFileServiceTests : IDisposable

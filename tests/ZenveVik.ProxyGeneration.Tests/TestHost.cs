@@ -25,6 +25,9 @@ using ZenveVik.IntellisenseGeneration;
 using ZenveVik.ProxyGeneration.Core;
 using Project = ZenveVik.Common.Models.Persistent.Project;
 
+// Mono's runtime now and then crashes when two tests run at once in one test host: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZenveVik.ProxyGeneration.Tests
 {
     /// <summary>
