@@ -160,21 +160,13 @@ namespace ZenveVik.Linq.Models
             if (isMainEntityInfo)
             {
                 // The main entity writes every ordering, its own and its children's, in one place;
-                // clearing them afterwards keeps link entities from writing them again, and they
-                // are put back once written so the model keeps them.
+                // link entities are rendered below with false, so they do not write them again,
+                // and the model keeps them for a later render.
                 var orderExpressionsToRender = ChildAndSelfOrderExpressions.ToList();
-
-                var savedOrderExpressions = new Dictionary<EntityInfoBase, List<OrderExpressionInfo>>();
-                SaveOrderExpressions(savedOrderExpressions);
-
-                ClearOrderExpressions();
 
                 fetchXmlElement.Add(orderExpressionsToRender
                     .Select(x => x.ToFetchXmlPart(Alias))
                     .ToArray());
-
-                foreach (var saved in savedOrderExpressions)
-                    saved.Key._orderExpressions.AddRange(saved.Value);
             }
 
             if (ConditionExpressions.Any() || FilterExpressions.Any())
@@ -212,14 +204,6 @@ namespace ZenveVik.Linq.Models
             }
 
             return fetchXmlElement;
-        }
-
-        private void SaveOrderExpressions(Dictionary<EntityInfoBase, List<OrderExpressionInfo>> savedOrderExpressions)
-        {
-            savedOrderExpressions[this] = _orderExpressions.ToList();
-
-            foreach (EntityInfoBase linkEntityInfo in _linkEntityInfos)
-                linkEntityInfo.SaveOrderExpressions(savedOrderExpressions);
         }
 
         #endregion
