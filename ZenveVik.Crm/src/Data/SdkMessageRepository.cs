@@ -57,39 +57,23 @@ namespace ZenveVik.Crm.Data
         {
             var organizationService = await _connectionProvider.GetOrganizationServiceAsync(true);
 
-            if (sdkMessageIds == null)
-            {
-                var allQuery =
-                      from sdkMessage in organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessage>()
-                      join sdkMessageFilter in organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessageFilter>()
-                      on sdkMessage.SdkMessageId equals sdkMessageFilter.SDKMessageID.Id
-                      where
-                          sdkMessage.IsPrivate == false
-                      select new SdkMessage
-                      {
-                          SdkMessageId = sdkMessage.SdkMessageId,
-                          Name = sdkMessage.Name
-                      };
-
-                return await _organizationServiceExecutor.ToListAsync(allQuery.Distinct());
-            }
-
             // Only public messages that have at least one filter are returned. The join produces
-            // one row per filter, so a message with several filters is repeated.
+            // one row per filter, so a message with several filters is repeated; without ids
+            // each message is returned once.
             var query =
                   from sdkMessage in organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessage>()
+                      .Where(sdkMessageIds != null, x => sdkMessageIds.Distinct().Contains(x.SdkMessageId))
                   join sdkMessageFilter in organizationService.Queryable<ZenveVik.Crm.ProxyClasses.SdkMessageFilter>()
                   on sdkMessage.SdkMessageId equals sdkMessageFilter.SDKMessageID.Id
                   where
-                      sdkMessage.IsPrivate == false &&
-                      sdkMessageIds.Distinct().Contains(sdkMessage.SdkMessageId)
+                      sdkMessage.IsPrivate == false
                   select new SdkMessage
                   {
                       SdkMessageId = sdkMessage.SdkMessageId,
                       Name = sdkMessage.Name
                   };
 
-            return await _organizationServiceExecutor.ToListAsync(query);
+            return await _organizationServiceExecutor.ToListAsync(sdkMessageIds == null ? query.Distinct() : query);
         }
 
         public async Task PopulateSdkMessagesAsync(IEnumerable<SdkMessage> sdkMessages)
