@@ -150,13 +150,8 @@ namespace ZenveVik.Extensions
         public static PlatformType GetActivePlatformType(this EnvDTE.Solution solution)
         {
             ThreadHelper.ThrowIfNotOnUIThread("GetActivePlatformType");
-            var configurationName = solution.GetActiveConfigurationName();
-            // The solution context is looked up by the value above, and its platform is mapped. A
-            // missing context falls back to AnyCpu.
-            var platformName = solution.SolutionBuild?.ActiveConfiguration
-                                                                         ?.SolutionContexts.Cast<EnvDTE.SolutionContext>()
-                                                                         .FirstOrDefault(x => x.ConfigurationName == configurationName)
-                                                                         ?.PlatformName;
+            // The active platform is mapped. A missing context falls back to AnyCpu.
+            var platformName = solution.GetActivePlatformName();
             return platformName switch
             {
                 "x86" => PlatformType.x86,
