@@ -208,7 +208,7 @@ public class FileSystemWatcher : IDisposable {
                     FileHelper.CompareByteArrays(oldHash, newHash) && _fileHashes.TryRemove(deletedPath.ToUpperInvariant(), out _)) {
                     Log.Verbose("Watched file moved: {0}", e.FullPath);
                     FileRenamed?.Invoke(this, new RenamedEventArgs(WatcherChangeTypes.FileMoved, e.FullPath, Path.GetFileName(e.FullPath), deletedPath, Path.GetFileName(deletedPath)));
-                } else if (deletedPath == null || !string.Equals(deletedPath, e.FullPath, StringComparison.OrdinalIgnoreCase)) {
+                } else if (!string.Equals(deletedPath, e.FullPath, StringComparison.OrdinalIgnoreCase)) {
                     Log.Verbose("Watched file created: {0}", e.FullPath);
                     FileCreated?.Invoke(this, new FileSystemEventArgs(WatcherChangeTypes.FileCreated, e.FullPath, e.Name));
                 } else {

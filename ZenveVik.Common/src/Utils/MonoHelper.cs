@@ -1,10 +1,8 @@
-using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.Xrm.Sdk;
 using Mono.Cecil;
 using Serilog;
 using System;
 using System.Collections.Generic;
-using System.Dynamic;
 using System.IO;
 using System.Linq;
 using ZenveVik.Common.Extensions;
