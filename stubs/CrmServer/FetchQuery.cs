@@ -36,7 +36,7 @@ namespace CrmServer
             _primaryId = primaryId;
         }
 
-        #region QueryExpression and QueryByAttribute to FetchXml
+        #region QueryExpression to FetchXml
 
         public static XElement ToFetch(QueryBase query)
         {

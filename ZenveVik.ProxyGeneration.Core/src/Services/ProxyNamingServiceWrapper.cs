@@ -22,8 +22,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
 
         /// <summary>
         /// Neither argument is checked. Both must be non-null, because every method dereferences
-        /// one or both without a guard. The default service must also implement INamingService,
-        /// since the fallbacks cast it to that interface.
+        /// one or both without a guard.
         /// </summary>
         public ProxyNamingServiceWrapper(IProxyNamingService defaultNamingService, INamingService namingService)
         {
@@ -82,8 +81,6 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             }
             catch (NotImplementedException)
             {
-                // The cast is needed because the field is typed as IProxyNamingService. It fails
-                // at runtime if the default does not also implement INamingService.
                 return _defaultNamingService.GetNameForAttribute(entityMetadata, attributeMetadata, services);
             }
 
