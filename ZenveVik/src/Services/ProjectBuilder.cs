@@ -155,8 +155,8 @@ namespace ZenveVik.Services
                             "There was an error in the 'XRMTK_BeforeILMerge' target. See output window for details.";
                     }
 
-                    // This runs even if XRMTK_BeforeILMerge failed, and the merge below also
-                    // proceeds regardless of either result.
+                    // This runs even if XRMTK_BeforeILMerge failed; the merge below is skipped
+                    // when either failed.
                     if (!(await (msBuildProject?.BuildAsync("CRMSM_BeforeILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
                     {
                         msBuildResult = false;
@@ -165,8 +165,9 @@ namespace ZenveVik.Services
                     }
 
                     // Get the output assebmly to merge.
-                    var ilMergeBuildResult =
-                        await _ilMergeService.MergeAssembliesAsync(progress, ilMergeSettings, vsProject);
+                    var ilMergeBuildResult = msBuildResult
+                        ? await _ilMergeService.MergeAssembliesAsync(progress, ilMergeSettings, vsProject)
+                        : new BuildResult(BuildType.ILMerge, false, null, errorText);
 
                     if (ilMergeBuildResult.IsSuccess
                         && !(await (msBuildProject?.BuildAsync("XRMTK_AfterILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
@@ -184,8 +185,8 @@ namespace ZenveVik.Services
                             "There was an error in the 'CRMSM_AfterILMerge' target. See output window for details.");
                     }
 
-                    // When merging, the merge result is returned, so a failure in a before-merge
-                    // target does not show up in it.
+                    // When merging, the merge result is returned; a failed before-merge target
+                    // is returned in its place.
                     return ilMergeBuildResult;
                 }
 
