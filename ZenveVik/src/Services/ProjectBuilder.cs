@@ -173,7 +173,7 @@ namespace ZenveVik.Services
                         && !(await (msBuildProject?.BuildAsync("XRMTK_AfterILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
                     {
                         msBuildResult = false;
-                        ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false,
+                        ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false, ilMergeBuildResult.OutputFilePath,
                             "There was an error in the 'XRMTK_AfterILMerge' target. See output window for details.");
                     }
 
@@ -181,7 +181,7 @@ namespace ZenveVik.Services
                         && !(await (msBuildProject?.BuildAsync("CRMSM_AfterILMerge") ?? Task.FromResult<bool?>(null)) ?? true))
                     {
                         msBuildResult = false;
-                        ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false,
+                        ilMergeBuildResult = new BuildResult(BuildType.ILMerge, false, ilMergeBuildResult.OutputFilePath,
                             "There was an error in the 'CRMSM_AfterILMerge' target. See output window for details.");
                     }
 
