@@ -143,11 +143,10 @@ namespace ZenveVik.Services
                     _currentConnection = await this.ConnectionInfo.GetCrmServiceClientAsync();
                     _lastConnectionTime = DateTime.Now;
                 }
-            }
 
-            // Returned outside the lock, so a later caller may already have replaced and disposed
-            // this client.
-            return _currentConnection;
+                // Read under the lock, so the caller gets the client checked or made above.
+                return _currentConnection;
+            }
         }
 
         public async Task HandleAsync(LoggedOntoOrganizationNotification notification, CancellationToken cancellationToken)
