@@ -55,10 +55,10 @@ namespace ZenveVik.Services
                         return path2;
                     }
 
-                    // The last path is returned without an existence check, so the result is never
-                    // empty and IsReportProjectAvailable is always true.
-                    return Path.Combine(vsInstallationDirectory,
+                    // Null when no template is installed, so IsReportProjectAvailable is false.
+                    var path3 = Path.Combine(vsInstallationDirectory,
                         @"PrivateAssemblies\Business Intelligence Projects\ReportProject.vsz");
+                    return System.IO.File.Exists(path3) ? path3 : null;
                 });
         }
 
