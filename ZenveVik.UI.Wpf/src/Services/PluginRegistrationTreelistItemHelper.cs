@@ -814,9 +814,9 @@ public class PluginRegistrationTreelistItemHelper
                 await _mediator.Send(new UpdateEntityRequest(progressOperation, image));
                 pluginStepImageTreelistItem.Entity = await _pluginRepository.GetImageAsync(pluginStepImageTreelistItem.Config.Id);
                 // The parent step's flag rolls up its images' state, so it is worked out again
-                // along with the image.
-                UpdateStepTreelistItemProperties(pluginStepImageTreelistItem.Parent);
+                // after the image's.
                 UpdateStepImageTreelistItemProperties(pluginStepImageTreelistItem);
+                UpdateStepTreelistItemProperties(pluginStepImageTreelistItem.Parent);
                 
                 return true;
             });
