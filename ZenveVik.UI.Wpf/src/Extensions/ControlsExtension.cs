@@ -15,6 +15,7 @@ namespace ZenveVik.UI.Wpf.Extensions;
 public static class ControlsExtension
 {
     private static readonly ConditionalWeakTable<ButtonEdit, List<ButtonInfoBase>> removedButtons = new();
+    private static readonly ConditionalWeakTable<ComboBox, object> editableComboBoxes = new();
     /// <summary>
     /// Two-way by default so a binding can reflect the flag; changing it pushes read-only state
     /// down the logical tree.
@@ -100,7 +101,11 @@ public static class ControlsExtension
     {
         if (control is ComboBox cb)
         {
-            cb.IsEditable = !isReadOnly;
+            // Only a combo box that was editable before it was made read-only is made editable
+            // again when isReadOnly is false.
+            if (isReadOnly && cb.IsEditable && !editableComboBoxes.TryGetValue(cb, out _))
+                editableComboBoxes.Add(cb, null);
+            cb.IsEditable = !isReadOnly && (cb.IsEditable || editableComboBoxes.Remove(cb));
             cb.IsReadOnly = isReadOnly;
         }
         else if (control is LookUpEditBase leb)
