@@ -202,6 +202,19 @@ namespace Contoso.Plugins
 
             Assert.Equal(content, File.ReadAllText(fileName));
         }
+
+        [Fact(Timeout = 60000)]
+        public async Task A_failed_solution_import_is_reported_as_failed()
+        {
+            var fileName = Path.Combine(_host.Directory, "Contoso.zip");
+            using (var zip = System.IO.Compression.ZipFile.Open(fileName, System.IO.Compression.ZipArchiveMode.Create))
+            {
+                zip.CreateEntry("customizations.xml");
+            }
+
+            var exception = await Assert.ThrowsAsync<Exception>(() => _host.Get<Common.Services.ISolutionService>().ImportSolutionAsync(_host.Progress(), fileName));
+            Assert.Equal("Solution import failed: The solution file holds no solution.xml.", exception.Message);
+        }
     }
 
     public class GateTests : IDisposable

@@ -146,12 +146,15 @@ namespace ZenveVik.Logic.Services
                 // Status is checked every 3 seconds. The "pausing" reason also ends the loop,
                 // because the import itself has finished and only later update or upgrade steps
                 // are waiting. The loop has no timeout: it ends only when the job reaches one of
-                // these two reasons.
+                // these reasons.
                 while (!systemJob.StatusReason.IsOneOf(
                            SystemJob_StatusReason.Pausing,
-                           SystemJob_StatusReason.Succeeded) /*Note: 
+                           SystemJob_StatusReason.Succeeded,
+                           SystemJob_StatusReason.Failed,
+                           SystemJob_StatusReason.Canceled) /*Note: 
                                                                Pausing - means that there are pending updates or upgrades to be applied.
                                                                Succeeded - means the entire import process is complete.
+                                                               Failed, Canceled - the job has ended without importing; the check below reports it.
                                                               */)
                 {
                     var importJob = await _organizationServiceExecutor.FirstOrDefaultAsync(importJobQuery);
