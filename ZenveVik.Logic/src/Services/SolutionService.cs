@@ -170,9 +170,9 @@ namespace ZenveVik.Logic.Services
                     systemJob = await _organizationServiceExecutor.FirstOrDefaultAsync(systemJobQuery);
                 }
 
-                // The loop also ends on the "pausing" reason. That is not Succeeded, so this check
-                // reports it as a failure.
-                if (systemJob.StatusReason != SystemJob_StatusReason.Succeeded)
+                // The "pausing" reason means the import has finished, as in the loop above, so only
+                // the other reasons are reported as a failure.
+                if (!systemJob.StatusReason.IsOneOf(SystemJob_StatusReason.Pausing, SystemJob_StatusReason.Succeeded))
                     throw new Exception($"Solution import failed: {systemJob.FriendlyMessage}");
 
                 await progress.ReportProgressAsync($"Solution imported successfully!");
