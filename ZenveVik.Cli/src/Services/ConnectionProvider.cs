@@ -49,11 +49,9 @@ namespace ZenveVik.Cli.Services
                     _currentConnection?.Dispose();
                     _currentConnection = await ConnectionInfo.GetCrmServiceClientAsync();
                 }
-            }
 
-            // Read after the lock is released, so a concurrent refresh may hand back a newer
-            // client.
-            return _currentConnection;
+                return _currentConnection;
+            }
         }
     }
 }

@@ -44,8 +44,8 @@ internal class IsolatedConnectionProvider : IConnectionProvider
                 _currentConnection = await ConnectionInfo.GetCrmServiceClientAsync();;
                 _lastConnectionTime = DateTime.Now;
             }
+
+            return _currentConnection;
         }
-        
-        return _currentConnection;
     }
 }
