@@ -103,6 +103,8 @@ namespace ZenveVik.ProxyGeneration.Tests
                 {
                     var message = Assert.Single(results.OfType<MessageProxyGenerationResult>());
                     Assert.Equal(TestMetadata.MessagePairId, message.SdkMessagePairId);
+                    // The optional request field gets its property and constant too.
+                    Assert.Contains("\"Comment\"", message.SourceCode);
                 }
             }
         }

@@ -97,8 +97,8 @@ namespace ZenveVik.ProxyGeneration.Core.Services.CSharp
                                             .WithModifiers(SyntaxFactory.TokenList(SyntaxFactory.Token(SyntaxKind.PublicKeyword)))
                                             .WithBody(SyntaxFactory.Block(defaultConstructorAssignments))
                                     )
-                                    .WithFields(propertiesToGenerate.Select(x => GetFieldConst(x.PropertyName + "ParameterName", x.ParameterName)).ToArray())
-                                    .WithProperties(() => GetProperties(propertiesToGenerate, "Parameters"));
+                                    .WithFields(propertyInfos.Select(x => GetFieldConst(x.PropertyName + "ParameterName", x.ParameterName)).ToArray())
+                                    .WithProperties(() => GetProperties(propertyInfos, "Parameters"));
 
                                 if (_xrmSdkMessagePair.SdkMessageRequest.IsActionRequest
                                     && !string.IsNullOrEmpty(_xrmSdkMessagePair.SdkMessageRequest.ActionLogicalName))
