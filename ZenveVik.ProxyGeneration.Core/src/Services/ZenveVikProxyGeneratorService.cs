@@ -1591,7 +1591,7 @@ namespace ZenveVik.ProxyGeneration.Core.Services
             using (var package = new ExcelPackage(new System.IO.FileInfo(DefaultFileLocations.FileTemplatesDirectory + "\\EntityMethods.xlsx")))
             {
                 ExcelWorksheet entitySpecificMethodsWorksheet = null;
-                if (version >= new Version(6, 0, 0, 0))
+                if (version.Major >= 6)
                 {
                     entitySpecificMethodsWorksheet = package.Workbook.Worksheets["CRM2013"];
                 }
