@@ -157,13 +157,13 @@ namespace ZenveVik.Crm.ProxyClasses
         #region ConstraintBasedGroup
 
         /// <summary>
-        /// Compares the businessunitid column of constraintbasedgroup with this user's Id. The
-        /// numbered siblings GetResourceGroups2 to GetResourceGroups5 filter on the usual created
-        /// and modified columns instead.
+        /// Compares the createdby column of constraintbasedgroup with this user's Id, as
+        /// GetResourceGroups2 does; GetResourceGroups3 to GetResourceGroups5 filter on the other
+        /// created and modified columns.
         /// </summary>
-        public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetResourceGroups(Microsoft.Xrm.Sdk.IOrganizationService service, params string[] columns) => BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "constraintbasedgroup", "businessunitid", columns);
+        public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetResourceGroups(Microsoft.Xrm.Sdk.IOrganizationService service, params string[] columns) => BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "constraintbasedgroup", "createdby", columns);
         // Expose Overload with ColumnSet
-        public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetResourceGroups(Microsoft.Xrm.Sdk.IOrganizationService service, Microsoft.Xrm.Sdk.Query.ColumnSet columns) => BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "constraintbasedgroup", "businessunitid", columns);
+        public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetResourceGroups(Microsoft.Xrm.Sdk.IOrganizationService service, Microsoft.Xrm.Sdk.Query.ColumnSet columns) => BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "constraintbasedgroup", "createdby", columns);
 
         /// <summary>
         /// From here to suffix 5 the resource-group lookups follow the created and modified

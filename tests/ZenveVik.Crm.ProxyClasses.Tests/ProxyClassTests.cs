@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Query;
 using Xunit;
 using ZenveVik.Crm.ProxyClasses;
 
@@ -73,6 +75,19 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
             Assert.Null(new EmailTemplate().ComponentState_Text(metadata));
         }
 
+        [Fact]
+        public void AUsersResourceGroupsAreFoundByAColumnThatHoldsTheUser()
+        {
+            var user = new User { Id = Guid.NewGuid() };
+            var group = new Entity("constraintbasedgroup", Guid.NewGuid())
+            {
+                ["createdby"] = user.ToEntityReference(),
+                ["businessunitid"] = new EntityReference("businessunit", Guid.NewGuid())
+            };
+
+            Assert.Equal(new[] { group.Id }, user.GetResourceGroups(new RecordsService(group)).Select(g => g.Id));
+        }
+
         private static T RoundTrip<T>(T record)
         {
             var serializer = new DataContractSerializer(typeof(T));
@@ -82,6 +97,32 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
                 stream.Position = 0;
                 return (T)serializer.ReadObject(stream);
             }
+        }
+
+        /// <summary>
+        /// Answers RetrieveMultiple with the given records whose lookup named in the query's first
+        /// condition holds the condition's value.
+        /// </summary>
+        private class RecordsService : IOrganizationService
+        {
+            private readonly Entity[] _records;
+
+            public RecordsService(params Entity[] records) => _records = records;
+
+            public EntityCollection RetrieveMultiple(QueryBase query)
+            {
+                var condition = ((QueryExpression)query).Criteria.Conditions[0];
+                return new EntityCollection(_records.Where(r => r.LogicalName == ((QueryExpression)query).EntityName
+                    && r.GetAttributeValue<EntityReference>(condition.AttributeName)?.Id == (Guid)condition.Values[0]).ToList());
+            }
+
+            public Guid Create(Entity entity) => throw new NotSupportedException();
+            public Entity Retrieve(string entityName, Guid id, ColumnSet columnSet) => throw new NotSupportedException();
+            public void Update(Entity entity) => throw new NotSupportedException();
+            public void Delete(string entityName, Guid id) => throw new NotSupportedException();
+            public OrganizationResponse Execute(OrganizationRequest request) => throw new NotSupportedException();
+            public void Associate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => throw new NotSupportedException();
+            public void Disassociate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => throw new NotSupportedException();
         }
     }
 }
