@@ -658,22 +658,22 @@ namespace ZenveVik.Crm.ProxyClasses
 		/// </summary>
 		public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetFacilities_Equipment(Microsoft.Xrm.Sdk.IOrganizationService service, params string[] columns)
 		{
-			return BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "equipment", "businessunitid", columns);
+			return BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "equipment", "createdby", columns);
 		}
 		/// <summary>
 		/// N:1, 'Facilities_Equipment'
 		/// </summary>
 		public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetFacilities_Equipment(Microsoft.Xrm.Sdk.IOrganizationService service, Microsoft.Xrm.Sdk.Query.ColumnSet columns)
 		{
-			return BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "equipment", "businessunitid", columns);
+			return BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "equipment", "createdby", columns);
 		}
 		/// <summary>
 		/// N:1, 'Facilities_Equipment_CreatedBy'
 		/// </summary>
 		public System.Collections.Generic.List<Microsoft.Xrm.Sdk.Entity> GetFacilities_Equipment2(Microsoft.Xrm.Sdk.IOrganizationService service, params string[] columns)
 		{
-			// For equipment the numbering is shifted by one. The suffix 2 is "createdby", because
-			// the unsuffixed name is taken by the "businessunitid" helper.
+			// For equipment the numbering is shifted by one. The suffix 2 is "createdby", which the
+			// unsuffixed name matches too.
 			return BaseProxyClass.GetRelatedOneToManyEntities(service, this.Id, "equipment", "createdby", columns);
 		}
 		/// <summary>

@@ -76,7 +76,7 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
         }
 
         [Fact]
-        public void AUsersResourceGroupsAreFoundByAColumnThatHoldsTheUser()
+        public void AUsersResourceGroupsAndEquipmentAreFoundByAColumnThatHoldsTheUser()
         {
             var user = new User { Id = Guid.NewGuid() };
             var group = new Entity("constraintbasedgroup", Guid.NewGuid())
@@ -84,8 +84,10 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
                 ["createdby"] = user.ToEntityReference(),
                 ["businessunitid"] = new EntityReference("businessunit", Guid.NewGuid())
             };
+            var equipment = new Entity("equipment", Guid.NewGuid()) { ["createdby"] = user.ToEntityReference(), ["businessunitid"] = group["businessunitid"] };
 
             Assert.Equal(new[] { group.Id }, user.GetResourceGroups(new RecordsService(group)).Select(g => g.Id));
+            Assert.Equal(new[] { equipment.Id }, user.GetFacilities_Equipment(new RecordsService(equipment)).Select(e => e.Id));
         }
 
         private static T RoundTrip<T>(T record)
