@@ -15,6 +15,7 @@ using ZenveVik.Common;
 using ZenveVik.Common.Extensions;
 using ZenveVik.Common.Legacy;
 using ZenveVik.Common.Legacy.IO;
+using ZenveVik.Common.Legacy.Serialization;
 using ZenveVik.Common.Models;
 using ZenveVik.Common.Models.Persistent;
 using ZenveVik.Common.Models.SdkMessages;
@@ -129,6 +130,18 @@ namespace ZenveVik.Common.Tests
             var script = Assert.IsType<WebResourceFile>(project.FindFile(jsId));
             Assert.Equal("build", script.GulpOptions.GulpTaskName);
             Assert.True(Assert.IsType<PluginTypeFile>(project.FindFile(@"\Activity.cs")).IsWorkflow);
+        }
+
+        [Fact]
+        public void The_legacy_binder_binds_the_types_a_settings_file_holds_and_no_other()
+        {
+            var binder = new CustomSerializationBinder();
+
+            Assert.Equal(typeof(AppObj.JavaScriptFile), binder.BindToType("SS.ZenveVik.Common", "PRINETOR.ZenveVik.Common.ApplicationObjects.JavaScriptFile"));
+            Assert.Equal(typeof(OptionSetValue), binder.BindToType("Microsoft.Xrm.Sdk", "Microsoft.Xrm.Sdk.OptionSetValue"));
+            Assert.Equal(typeof(KeyValuePair<string, object>), binder.BindToType("mscorlib", "System.Collections.Generic.KeyValuePair`2[[System.String, mscorlib],[System.Object, mscorlib]]"));
+            Assert.Equal(typeof(int), binder.BindToType(null, "System.Int32"));
+            Assert.Throws<JsonSerializationException>(() => binder.BindToType("System", "System.Uri"));
         }
 
         [Fact]
