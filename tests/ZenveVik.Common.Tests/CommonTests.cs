@@ -145,6 +145,12 @@ namespace ZenveVik.Common.Tests
         }
 
         [Fact]
+        public void A_form_typescript_intellisense_file_is_stored_as_a_form()
+        {
+            Assert.Equal("systemform", CrmFileType.TypeScriptIntellisenseForm.GetEntityLogicalName());
+        }
+
+        [Fact]
         public void Entity_metadata_written_by_the_serializer_reads_back_the_same()
         {
             var label = new Label("Account", 1033);

@@ -214,9 +214,6 @@ namespace ZenveVik.Common.Extensions
                 case CrmFileType.XSL:
                 case CrmFileType.ICO:
                 case CrmFileType.TypeScript:
-                // TypeScriptIntellisenseForm is grouped with webresource, while
-                // JavaScriptIntellisense below maps to systemform.
-                case CrmFileType.TypeScriptIntellisenseForm:
                 case CrmFileType.Less:
                 case CrmFileType.Sass:
                 case CrmFileType.Jsx:
@@ -224,9 +221,10 @@ namespace ZenveVik.Common.Extensions
                 case CrmFileType.SVG:
                 case CrmFileType.Resx:
                     return "webresource";
-                // Intellisense JavaScript is generated from form definitions, so it is keyed to
-                // the systemform entity.
+                // Intellisense JavaScript and TypeScript are generated from form definitions, so
+                // they are keyed to the systemform entity.
                 case CrmFileType.JavaScriptIntellisense:
+                case CrmFileType.TypeScriptIntellisenseForm:
                     return "systemform";
                 case CrmFileType.Sitemap:
                     return "sitemap";
