@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Threading.Tasks;
 using System.Xml;
+using System.Xml.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Metadata;
@@ -148,6 +149,14 @@ namespace ZenveVik.Common.Tests
         public void A_form_typescript_intellisense_file_is_stored_as_a_form()
         {
             Assert.Equal("systemform", CrmFileType.TypeScriptIntellisenseForm.GetEntityLogicalName());
+        }
+
+        [Fact]
+        public void An_sdk_project_targeting_net8_with_the_dotted_moniker_reports_its_framework()
+        {
+            var document = XDocument.Parse("<Project Sdk=\"Microsoft.NET.Sdk\"><PropertyGroup><TargetFramework>net8.0</TargetFramework></PropertyGroup></Project>");
+
+            Assert.Equal(ZenveVik.Core.Models.TargetFramework.net80, VsProjectHelper.GetTargetFramework(document));
         }
 
         [Fact]

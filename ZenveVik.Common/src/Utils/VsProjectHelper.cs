@@ -451,12 +451,16 @@ namespace ZenveVik.Common.Utils
                 case "net48":
                     return TargetFramework.net48;
                 case "net50":
+                case "net5.0":
                     return TargetFramework.net50;
                 case "net60":
+                case "net6.0":
                     return TargetFramework.net60;
                 case "net70":
+                case "net7.0":
                     return TargetFramework.net70;
                 case "net80":
+                case "net8.0":
                     return TargetFramework.net80;
                 default:
                     return null;
