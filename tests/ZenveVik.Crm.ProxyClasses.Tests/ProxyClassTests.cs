@@ -2,8 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using Microsoft.Crm.Sdk.Messages;
 using Microsoft.Xrm.Sdk;
-using Microsoft.Xrm.Sdk.Query;
 using Xunit;
 using ZenveVik.Crm.ProxyClasses;
 
@@ -78,16 +78,21 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
         [Fact]
         public void AUsersResourceGroupsAndEquipmentAreFoundByAColumnThatHoldsTheUser()
         {
-            var user = new User { Id = Guid.NewGuid() };
-            var group = new Entity("constraintbasedgroup", Guid.NewGuid())
+            var folder = Path.Combine(Path.GetTempPath(), "ZenveVik.Crm.ProxyClasses.Tests", Guid.NewGuid().ToString());
+            try
             {
-                ["createdby"] = user.ToEntityReference(),
-                ["businessunitid"] = new EntityReference("businessunit", Guid.NewGuid())
-            };
-            var equipment = new Entity("equipment", Guid.NewGuid()) { ["createdby"] = user.ToEntityReference(), ["businessunitid"] = group["businessunitid"] };
+                var service = new CrmServer.OrganizationService(new CrmServer.DataFolder(folder), new Uri("http://crm.test/contoso"), "admin");
+                var groupId = service.Create(new Entity("constraintbasedgroup"));
+                var equipmentId = service.Create(new Entity("equipment"));
+                var user = new User { Id = ((WhoAmIResponse)service.Execute(new WhoAmIRequest())).UserId };
 
-            Assert.Equal(new[] { group.Id }, user.GetResourceGroups(new RecordsService(group)).Select(g => g.Id));
-            Assert.Equal(new[] { equipment.Id }, user.GetFacilities_Equipment(new RecordsService(equipment)).Select(e => e.Id));
+                Assert.Equal(new[] { groupId }, user.GetResourceGroups(service).Select(g => g.Id));
+                Assert.Equal(new[] { equipmentId }, user.GetFacilities_Equipment(service).Select(e => e.Id));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         private static T RoundTrip<T>(T record)
@@ -99,32 +104,6 @@ namespace ZenveVik.Crm.ProxyClasses.Tests
                 stream.Position = 0;
                 return (T)serializer.ReadObject(stream);
             }
-        }
-
-        /// <summary>
-        /// Answers RetrieveMultiple with the given records whose lookup named in the query's first
-        /// condition holds the condition's value.
-        /// </summary>
-        private class RecordsService : IOrganizationService
-        {
-            private readonly Entity[] _records;
-
-            public RecordsService(params Entity[] records) => _records = records;
-
-            public EntityCollection RetrieveMultiple(QueryBase query)
-            {
-                var condition = ((QueryExpression)query).Criteria.Conditions[0];
-                return new EntityCollection(_records.Where(r => r.LogicalName == ((QueryExpression)query).EntityName
-                    && r.GetAttributeValue<EntityReference>(condition.AttributeName)?.Id == (Guid)condition.Values[0]).ToList());
-            }
-
-            public Guid Create(Entity entity) => throw new NotSupportedException();
-            public Entity Retrieve(string entityName, Guid id, ColumnSet columnSet) => throw new NotSupportedException();
-            public void Update(Entity entity) => throw new NotSupportedException();
-            public void Delete(string entityName, Guid id) => throw new NotSupportedException();
-            public OrganizationResponse Execute(OrganizationRequest request) => throw new NotSupportedException();
-            public void Associate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => throw new NotSupportedException();
-            public void Disassociate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => throw new NotSupportedException();
         }
     }
 }
